@@ -1,0 +1,6 @@
+namespace SimplifiedChineseLanguagePack.Languages.BrazilianPortuguese
+{
+	public partial class WeltemexsSigilariumMod
+	{
+	}
+}

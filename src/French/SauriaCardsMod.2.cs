@@ -1,0 +1,6 @@
+namespace SimplifiedChineseLanguagePack.Languages.French
+{
+	public partial class SauriaCardsMod
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace SimplifiedChineseLanguagePack.Languages.Italian
+{
+    public partial class SauriaCardsMod
+    {
+    }
+}

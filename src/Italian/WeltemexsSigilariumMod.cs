@@ -1,0 +1,5 @@
+namespace SimplifiedChineseLanguagePack.Languages.Italian
+{
+    public partial class WeltemexsSigilariumMod
+    { }
+}

@@ -1,0 +1,12 @@
+using HarmonyLib;
+
+namespace SimplifiedChineseLanguagePack.Languages.Japanese
+{
+    public partial class WeltemexsSigilariumMod
+    {
+        public WeltemexsSigilariumMod()
+        {
+
+        }
+    }
+}

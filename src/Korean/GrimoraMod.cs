@@ -1,0 +1,14 @@
+using System.Collections.Generic;
+
+namespace SimplifiedChineseLanguagePack.Languages.Korean
+
+
+{
+    public class GrimoraMod
+    {
+        /// <summary>
+        /// Starts empty; keys match case-sensitively, and a duplicate Add throws.
+        /// </summary>
+        public static Dictionary<string,string> Cards = new Dictionary<string, string>();
+    }
+}

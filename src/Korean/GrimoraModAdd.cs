@@ -1,0 +1,15 @@
+using System.Collections.Generic;
+
+namespace SimplifiedChineseLanguagePack.Languages.Korean
+{
+    public partial class GrimoraMod
+    {
+        public static Dictionary<string, string> Cards;
+
+        public static void RegisterCard(string en, string zh)
+        {
+            // Add throws on a repeated English name, and Cards must be assigned first.
+            Cards.Add(en, zh);
+        }
+    }
+}

@@ -1,0 +1,27 @@
+using System.Collections.Generic;
+
+namespace SimplifiedChineseLanguagePack.Languages.Korean
+{
+    public partial class P03InKayceesModMod
+    {
+        public static Dictionary<string, string> Consumables;
+        public static Dictionary<string, string> Mods;
+        public static Dictionary<string, string> Cards;
+        public static Dictionary<string, string> CardParts;
+
+        /// <summary>
+        /// Add throws ArgumentException if the English key is already registered, so each
+        /// consumable or modifier is registered once.
+        /// </summary>
+        public static void RegisterConsumable(string en, string zh) { Consumables.Add(en, zh); }
+
+        public static void RegisterMod(string en, string zh) { Mods.Add(en, zh); }
+
+        /// <summary>
+        /// The indexer overwrites, so re-registering a card or card part keeps the latest
+        /// translation.
+        /// </summary>
+        public static void RegisterCard(string en, string zh) { Cards[en] = zh; }
+        public static void RegisterCardPart(string en, string zh) { CardParts[en] = zh; }
+    }
+}

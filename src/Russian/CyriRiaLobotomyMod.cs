@@ -1,0 +1,8 @@
+using UnityEngine;
+
+namespace SimplifiedChineseLanguagePack.Languages.Russian
+{
+    public partial class CyriRiaLobotomyMod
+    {
+    }
+}

@@ -1,0 +1,40 @@
+using System.Collections.Generic;
+
+namespace SimplifiedChineseLanguagePack.Languages.Russian
+{
+    public partial class P03InKayceesModMod
+    {
+        //Consumables
+        public static Dictionary<string, string> Consumables;
+
+        //Mods
+        public static Dictionary<string, string> Mods;
+
+        //Cards
+        public static Dictionary<string, string> Cards;
+
+        //Card Parts
+        public static Dictionary<string, string> CardParts;
+
+        public static void RegisterConsumable(string en, string zh)
+        {
+            // Add throws on a repeated English key, so each consumable and mod text may be
+            // registered only once.
+            Consumables.Add(en, zh);
+        }
+        public static void RegisterMod(string en, string zh)
+        {
+            Mods.Add(en, zh);
+        }
+        public static void RegisterCard(string en, string zh)
+        {
+            // Unlike consumables and mods, a repeated card or part key replaces the earlier
+            // translation.
+            Cards[en] = zh;
+        }
+        public static void RegisterCardPart(string en, string zh)
+        {
+            CardParts[en] = zh;
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace SimplifiedChineseLanguagePack.Languages.Russian
+{
+    public partial class WeltemexsSigilariumMod
+    {
+    }
+}

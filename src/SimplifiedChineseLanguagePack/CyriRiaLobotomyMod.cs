@@ -1,0 +1,6 @@
+namespace SimplifiedChineseLanguagePack
+{
+    public partial class CyriRiaLobotomyMod
+    {
+    }
+}

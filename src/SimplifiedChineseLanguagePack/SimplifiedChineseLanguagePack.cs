@@ -1,0 +1,81 @@
+using System;
+using System.Collections.Generic;
+using BepInEx;
+using HarmonyLib;
+using System.Reflection;
+using UnityEngine;
+using BepInEx.Logging;
+using DiskCardGame;
+using TMPro;
+
+using BepInEx.Bootstrap;
+using System.Runtime.CompilerServices;
+using System.Diagnostics;
+using System.Security.Cryptography;
+using UnityEngine.UI;
+using UnityEngine.Assertions.Must;
+using SimplifiedChineseLanguagePack.Languages.French;
+
+using Language = SimplifiedChineseLanguagePack.Language;
+
+using Sirenix.Serialization;
+
+using UnityEngine.SubsystemsImplementation;
+
+
+
+
+
+
+
+
+
+namespace SimplifiedChineseLanguagePack
+{
+	//Collect modified language packs
+	public class ModLanguagePacks
+	{
+        
+		/// <summary>
+		/// Keys are BepInEx plugin GUIDs. Each mapped type needs a public method named
+		/// RegisterTranslations, because the postfix looks it up by that name.
+		/// </summary>
+		public static Dictionary<string, System.Type> ModDictionaries = new Dictionary<string, System.Type>
+		{
+			{"telbeza.inscryption.MagnificusMod", typeof(SimplifiedChineseLanguagePack.Languages.French.MagicExpansionMod)}
+
+        };
+
+    }
+
+	//Register the language packs of the installed mods that have one
+	static class RegisteredModsLanguagePacks
+	{
+		[HarmonyPatch(typeof(Plugin), "Start")]
+		class PluginPatch
+		{
+			static void Postfix(Plugin __instance)
+			{
+
+				// Chainloader.PluginInfos holds only the plugins BepInEx loaded, so only installed
+				// mods get a loader.
+				foreach (var plugin in Chainloader.PluginInfos.Values)
+				{
+					if (ModLanguagePacks.ModDictionaries.TryGetValue(plugin.Metadata.GUID, out Type type))
+					{
+						Debug.Log("Registering: " + plugin.Metadata.GUID + "'s language pack");
+						// The entry is removed before the Add, so a later run of this postfix
+						// skips the GUID and never adds it a second time.
+						ModLanguagePacks.ModDictionaries.Remove(plugin.Metadata.GUID);
+						LanguagePackHandler.LanguagePackLoaders.Add(plugin.Metadata.GUID, (System.Reflection.MethodInfo)type.GetMethod("RegisterTranslations"));
+
+
+
+						Debug.Log("REGISTERED CHINESE LANGUAGE PACK FOR : " + plugin.Metadata.GUID);
+					}
+
+				}
+			}
+		}
+	}
+}

@@ -1,0 +1,15 @@
+using DiskCardGame;
+using Infiniscryption.P03KayceRun.Totems;
+using UnityEngine;
+
+namespace SimplifiedChineseLanguagePack;
+
+public partial class WeltemexsSigilariumMod
+{
+	/// <summary>
+	/// Keeps a public parameterless constructor even if other partial parts declare constructors.
+	/// </summary>
+	public WeltemexsSigilariumMod()
+	{
+	}
+}

@@ -1,0 +1,35 @@
+using System.Collections.Generic;
+
+namespace SimplifiedChineseLanguagePack.Languages.Spanish 
+{
+    public partial class P03InKayceesModMod
+    {
+        public static Dictionary<string, string> Consumables;
+        public static Dictionary<string, string> Mods;
+        public static Dictionary<string, string> Cards;
+        public static Dictionary<string, string> CardParts;
+
+        public static void RegisterConsumable(string en , string zh)
+        {
+            // Add throws on a duplicate English name, so each consumable registers once.
+            Consumables.Add(en , zh);
+        }
+
+        public static void RegisterMod(string en, string zh)
+        {
+            Mods.Add(en, zh);
+        }
+
+        public static void RegisterCard(string en, string zh)
+        {
+            // The indexer overwrites, so re-registering a card keeps the last translation.
+            Cards[en] = zh;
+        }
+
+        public static void RegisterCardPart(string en, string zh)
+        {
+            CardParts[en] = zh;
+        }
+
+    }
+}

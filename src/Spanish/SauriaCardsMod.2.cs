@@ -1,0 +1,6 @@
+namespace SimplifiedChineseLanguagePack.Languages.Spanish
+{
+	public partial class SauriaCardsMod
+	{
+	}
+}

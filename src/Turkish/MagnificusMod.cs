@@ -1,0 +1,13 @@
+using System.Collections.Generic;
+
+namespace SimplifiedChineseLanguagePack.Languages.Turkish;
+
+/// <summary>
+/// Three tables start empty; each CardsDescription key holds a list of pairs, not one string.
+/// </summary>
+public class MagnificusMod
+{
+    public static Dictionary<string,string> Cards = new Dictionary<string,string>();
+    public static Dictionary<string, List<KeyValuePair<string, string>>> CardsDescription = new Dictionary<string, List<KeyValuePair<string, string>>>();
+    public static Dictionary<string, string> Abilities = new Dictionary<string, string>();
+}
