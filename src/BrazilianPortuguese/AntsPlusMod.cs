@@ -1,6 +1,5 @@
 using UnityEngine;
 using DiskCardGame;
-using APIPlugin;
 
 namespace SimplifiedChineseLanguagePack.Languages.BrazilianPortuguese
 {

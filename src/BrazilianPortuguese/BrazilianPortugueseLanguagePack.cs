@@ -8,6 +8,7 @@ using DiskCardGame;
 using InscryptionAPI.Card;
 using Sirenix.Serialization.Utilities;
 using UnityEngine;
+using Debug = UnityEngine.Debug;
 
 namespace SimplifiedChineseLanguagePack.Languages.BrazilianPortuguese;
 
@@ -38,27 +39,20 @@ internal static class BrazilianPortugueseLanguagePack
     /// </summary>
     public static void RegisterTranslations()
     {
-        APIMod.RegisterTranslations();
         AchievementsMod.RegisterTranslations();
-        RevenantMod.RegisterTranslations();
-        GrimoraMod.RegisterTranslations();
         MagicExpansionMod.RegisterTranslations();
         AgasMagnificusExpansionMod.RegisterTranslations();
         MagModExpansionMod.RegisterTranslations();
-        MagnificusMod.RegisterTranslations();
         UndeadTempleINKCMMod.RegisterTranslations();
         WildernessLegendMod.RegisterTranslations();
         OriginalModifiedMod.RegisterTranslations();
         CustomSideDeckMod.RegisterTranslations();
         PackManagementMod.RegisterTranslations();
         EndlessAct2Mod.RegisterTranslations();
-        WeltemexsSigilariumMod.RegisterTranslations();
         AllTheSigilsMod.RegisterTranslations();
-        BittysSigilsMod.RegisterTranslations();
         BittysChallengesMod.RegisterTranslations();
         NewSpellCardToolkitMod.RegisterTranslations();
         P03SigilariumMod.RegisterTranslations();
-        P03InKayceesModMod.RegisterTranslations();
         P03ExpansionPack3Mod.RegisterTranslations();
         PeltsOnlyMod.RegisterTranslations();
         DeathcardChallengesMod.RegisterTranslations();
@@ -69,7 +63,6 @@ internal static class BrazilianPortugueseLanguagePack
         LesserSideDeckMod.RegisterTranslations();
         CursesMod.RegisterTranslations();
         CyriRiaAbnormalSigilsMod.RegisterTranslations();
-        CyriRiaLobotomyMod.RegisterTranslations();
         TVFsBossesMod.RegisterTranslations();
         ZephtSunMod.RegisterTranslations();
         PlantsVSZombiesMod.RegisterTranslations();
@@ -77,7 +70,6 @@ internal static class BrazilianPortugueseLanguagePack
         MoreItemsMod.RegisterTranslations();
         DinoMod.RegisterTranslations();
         TribalPeltsMod.RegisterTranslations();
-        SmallTweakBorneMod.RegisterTranslations();
         TooManySigilsMod.RegisterTranslations();
         PizzaTowerCardsMod.RegisterTranslations();
         InGameCardCreatorMod.RegisterTranslations();
@@ -88,7 +80,6 @@ internal static class BrazilianPortugueseLanguagePack
         StarCraftCardpackMod.RegisterTranslations();
         LegendsFromTheDarknessMod.RegisterTranslations();
         GarethMod.RegisterTranslations();
-        LifeCostAPIMod.RegisterTranslations();
         EriCardExpansionMod.RegisterTranslations();
         TheBeastBossBattleMod.RegisterTranslations();
         FiveNightsAtInscryptionMod.RegisterTranslations();

@@ -1,6 +1,5 @@
 using System.Linq;
 using UnityEngine;
-using Artwork;
 using DiskCardGame;
 using HarmonyLib;
 namespace SimplifiedChineseLanguagePack.Languages.BrazilianPortuguese

@@ -2,7 +2,6 @@ using System.Linq;
 using UnityEngine;
 using DiskCardGame;
 using SimplifiedChineseLanguagePack;
-using static DiskCardGame.StoryEventsData;
 using GBC;
 
 namespace SimplifiedChineseLanguagePack.Languages.BrazilianPortuguese;

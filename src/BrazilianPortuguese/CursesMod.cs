@@ -2,10 +2,7 @@ using BepInEx;
 using UnityEngine;
 using DiskCardGame;
 using HarmonyLib;
-using InscryptionAPI.Trading;
 using System.Linq;
-using SimplifiedChineseLanguagePack.General;
-using SimplifiedChineseLanguagePack.RawNameChanges;
 
 namespace SimplifiedChineseLanguagePack.Languages.BrazilianPortuguese
 {	

@@ -2,9 +2,6 @@ using BepInEx;
 using UnityEngine;
 using DiskCardGame;
 using HarmonyLib;
-using InscryptionAPI.Trading;
-using SimplifiedChineseLanguagePack.General;
-using SimplifiedChineseLanguagePack.RawNameChanges;
 
 namespace SimplifiedChineseLanguagePack.Languages.BrazilianPortuguese
 {	

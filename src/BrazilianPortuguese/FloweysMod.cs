@@ -1,5 +1,4 @@
 using HarmonyLib;
-using InscryptionCommunityPatch.Card;
 using DiskCardGame;
 using UnityEngine;
 using static SimplifiedChineseLanguagePack.SimplifiedChineseLanguagePackPlugin;

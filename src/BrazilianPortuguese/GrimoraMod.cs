@@ -5,7 +5,6 @@ namespace SimplifiedChineseLanguagePack.Languages.BrazilianPortuguese;
 
 public partial class GrimoraMod
 {
-    public static Dictionary<string, string> Cards = [];
 
     public static void RegisterCard(string en, string zh)
     {

@@ -1,16 +1,8 @@
 using UnityEngine;
-using APIPlugin;
 using System.Linq;
 using InscryptionAPI.Card;
-using InscryptionAPI.Encounters;
 using HarmonyLib;
-using InscryptionAPI.Helpers;
-using InscryptionAPI.Helpers.Extensions;
 using DiskCardGame;
-using Pixelplacement;
-using static DiskCardGame.TurnManager;
-using InscryptionAPI.Dialogue;
-using InscryptionAPI.Regions;
 using InscryptionAPI.Ascension;
 
 namespace SimplifiedChineseLanguagePack.Languages.BrazilianPortuguese

@@ -15,5 +15,7 @@ namespace SimplifiedChineseLanguagePack.Languages.BrazilianPortuguese
         public static Dictionary<string, string> Cards = new Dictionary<string, string>();
         public static Dictionary<string, List<KeyValuePair<string, string>>> CardsDescription = new Dictionary<string, List<KeyValuePair<string, string>>>();
         public static Dictionary<string, string> Abilities = new Dictionary<string, string>();
+        public static void RegisterCard(string en, string pt, string endes, string ptdes) { Cards[en] = pt; CardsDescription[en] = new List<KeyValuePair<string, string>> { new KeyValuePair<string, string>(endes, ptdes) }; }
+        public static void RegisterAbility(string en, string pt) { Abilities[en] = pt; }
     }
 }

@@ -1,17 +1,12 @@
 using BepInEx;
-using BepInEx.Configuration;
 using BepInEx.Logging;
 using DiskCardGame;
 using HarmonyLib;
 using UnityEngine;
 using UnityEngine.UI;
-using UnityEngine.Events;
 using UnityEngine.SceneManagement;
 using InscryptionAPI.Card;
-using InscryptionAPI.Guid;
 using BepInEx.Bootstrap;
-using static DiskCardGame.CardLoader;
-using Sirenix.Serialization;
 
 namespace SimplifiedChineseLanguagePack.Languages.BrazilianPortuguese
 {

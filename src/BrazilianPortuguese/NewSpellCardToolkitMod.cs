@@ -32,7 +32,7 @@ public class NewSpellCardToolkitMod
             null,
             "Attack Up",
             "Aumentar Ataque",
-            Language.BRAZILIAN_PORTUGUESE
+            Language.BrazilianPortuguese
         );
 
         SimplifiedChineseLanguagePackPlugin.Translate(
@@ -40,7 +40,7 @@ public class NewSpellCardToolkitMod
             null,
             "Increases the target's attack for the rest of the battle.",
             "Aumenta o ataque do alvo pelo resto da batalha.",
-            Language.BRAZILIAN_PORTUGUESE
+            Language.BrazilianPortuguese
         );
 
         #endregion
@@ -52,7 +52,7 @@ public class NewSpellCardToolkitMod
             null,
             "Attack Down",
             "Reduzir Ataque",
-            Language.BRAZILIAN_PORTUGUESE
+            Language.BrazilianPortuguese
         );
 
         SimplifiedChineseLanguagePackPlugin.Translate(
@@ -60,7 +60,7 @@ public class NewSpellCardToolkitMod
             null,
             "Decreases the target's attack for the rest of the battle.",
             "Reduz o ataque do alvo pelo resto da batalha.",
-            Language.BRAZILIAN_PORTUGUESE
+            Language.BrazilianPortuguese
         );
 
         #endregion
@@ -72,7 +72,7 @@ public class NewSpellCardToolkitMod
             null,
             "Cataclysm",
             "Cataclismo",
-            Language.BRAZILIAN_PORTUGUESE
+            Language.BrazilianPortuguese
         );
 
         // The [creature] token is copied into the Portuguese exactly as it appears in the English
@@ -83,7 +83,7 @@ public class NewSpellCardToolkitMod
             null,
             "When [creature] dies, all other cards on the boards perish as well.",
             "Quando [creature] morre, todas as outras cartas nos tabuleiros também morrem.",
-            Language.BRAZILIAN_PORTUGUESE
+            Language.BrazilianPortuguese
         );
 
         #endregion
@@ -95,7 +95,7 @@ public class NewSpellCardToolkitMod
             null,
             "Direct Damage",
             "Dano Direto",
-            Language.BRAZILIAN_PORTUGUESE
+            Language.BrazilianPortuguese
         );
 
         SimplifiedChineseLanguagePackPlugin.Translate(
@@ -103,7 +103,7 @@ public class NewSpellCardToolkitMod
             null,
             "Deals damage directly to a target.",
             "Causa dano diretamente a um alvo.",
-            Language.BRAZILIAN_PORTUGUESE
+            Language.BrazilianPortuguese
         );
 
         #endregion
@@ -115,7 +115,7 @@ public class NewSpellCardToolkitMod
             null,
             "Direct Heal",
             "Cura Direta",
-            Language.BRAZILIAN_PORTUGUESE
+            Language.BrazilianPortuguese
         );
 
         SimplifiedChineseLanguagePackPlugin.Translate(
@@ -123,7 +123,7 @@ public class NewSpellCardToolkitMod
             null,
             "Heals the target. This can heal the target beyond its original max health.",
             "Cura o alvo. Pode curá-lo além de sua vida máxima original.",
-            Language.BRAZILIAN_PORTUGUESE
+            Language.BrazilianPortuguese
         );
 
         #endregion
@@ -135,7 +135,7 @@ public class NewSpellCardToolkitMod
             null,
             "Draw Twice",
             "Compra Dupla",
-            Language.BRAZILIAN_PORTUGUESE
+            Language.BrazilianPortuguese
         );
 
         // As with Cataclysm, [creature] stays untouched in the Portuguese.
@@ -144,7 +144,7 @@ public class NewSpellCardToolkitMod
             null,
             "When [creature] dies, draw two more cards and add them to your deck.",
             "Quando [creature] morre, compre mais duas cartas para sua mão.",
-            Language.BRAZILIAN_PORTUGUESE
+            Language.BrazilianPortuguese
         );
 
         #endregion
@@ -156,7 +156,7 @@ public class NewSpellCardToolkitMod
             null,
             "Gain Control",
             "Tomar Controle",
-            Language.BRAZILIAN_PORTUGUESE
+            Language.BrazilianPortuguese
         );
 
         SimplifiedChineseLanguagePackPlugin.Translate(
@@ -164,7 +164,7 @@ public class NewSpellCardToolkitMod
             null,
             "Takes control of the targeted creature.",
             "Toma o controle da criatura escolhida como alvo.",
-            Language.BRAZILIAN_PORTUGUESE
+            Language.BrazilianPortuguese
         );
 
         #endregion
@@ -176,7 +176,7 @@ public class NewSpellCardToolkitMod
             null,
             "Give Sigils",
             "Conceder Selos",
-            Language.BRAZILIAN_PORTUGUESE
+            Language.BrazilianPortuguese
         );
 
         SimplifiedChineseLanguagePackPlugin.Translate(
@@ -184,7 +184,7 @@ public class NewSpellCardToolkitMod
             null,
             "Gives this card's sigils to the target.",
             "Concede os selos desta carta ao alvo.",
-            Language.BRAZILIAN_PORTUGUESE
+            Language.BrazilianPortuguese
         );
 
         #endregion
@@ -196,7 +196,7 @@ public class NewSpellCardToolkitMod
             null,
             "Give Stats",
             "Conceder Atributos",
-            Language.BRAZILIAN_PORTUGUESE
+            Language.BrazilianPortuguese
         );
 
         SimplifiedChineseLanguagePackPlugin.Translate(
@@ -204,7 +204,7 @@ public class NewSpellCardToolkitMod
             null,
             "Gives this card's stats to the target.",
             "Concede os atributos desta carta ao alvo.",
-            Language.BRAZILIAN_PORTUGUESE
+            Language.BrazilianPortuguese
         );
 
         #endregion
@@ -216,7 +216,7 @@ public class NewSpellCardToolkitMod
             null,
             "Give Stats and Sigils",
             "Conceder Atributos e Selos",
-            Language.BRAZILIAN_PORTUGUESE
+            Language.BrazilianPortuguese
         );
 
         SimplifiedChineseLanguagePackPlugin.Translate(
@@ -224,7 +224,7 @@ public class NewSpellCardToolkitMod
             null,
             "Gives this card's stats and sigils to the target.",
             "Concede os atributos e selos desta carta ao alvo.",
-            Language.BRAZILIAN_PORTUGUESE
+            Language.BrazilianPortuguese
         );
 
         #endregion
@@ -240,7 +240,7 @@ public class NewSpellCardToolkitMod
             null,
             "Spell (Global)",
             "Feitiço (Global)",
-            Language.BRAZILIAN_PORTUGUESE
+            Language.BrazilianPortuguese
         );
 
         SimplifiedChineseLanguagePackPlugin.Translate(
@@ -248,7 +248,7 @@ public class NewSpellCardToolkitMod
             null,
             "When this card is played anywhere on the board, it will cause an immediate effect and then disappear.",
             "Quando esta carta é jogada em qualquer lugar do tabuleiro, produz um efeito imediato e desaparece.",
-            Language.BRAZILIAN_PORTUGUESE
+            Language.BrazilianPortuguese
         );
 
         // This short label is a separate source string from the longer description above it, so
@@ -258,7 +258,7 @@ public class NewSpellCardToolkitMod
             null,
             "GLOBAL SPELL.",
             "FEITIÇO GLOBAL.",
-            Language.BRAZILIAN_PORTUGUESE
+            Language.BrazilianPortuguese
         );
 
         #endregion
@@ -270,7 +270,7 @@ public class NewSpellCardToolkitMod
             null,
             "Spell (Global, Instant)",
             "Feitiço (Global, Instantâneo)",
-            Language.BRAZILIAN_PORTUGUESE
+            Language.BrazilianPortuguese
         );
 
         SimplifiedChineseLanguagePackPlugin.Translate(
@@ -278,7 +278,7 @@ public class NewSpellCardToolkitMod
             null,
             "When this card is played, it will cause an immediate effect and then disappear.",
             "Quando esta carta é jogada, produz um efeito imediato e desaparece.",
-            Language.BRAZILIAN_PORTUGUESE
+            Language.BrazilianPortuguese
         );
 
         // The English "INSTA-GLOBAL" becomes "GLOBAL INSTANTÂNEO" here, which matches the word
@@ -288,7 +288,7 @@ public class NewSpellCardToolkitMod
             null,
             "INSTA-GLOBAL SPELL.",
             "FEITIÇO GLOBAL INSTANTÂNEO.",
-            Language.BRAZILIAN_PORTUGUESE
+            Language.BrazilianPortuguese
         );
 
         #endregion
@@ -300,7 +300,7 @@ public class NewSpellCardToolkitMod
             null,
             "Spell (Targeted)",
             "Feitiço (Direcionado)",
-            Language.BRAZILIAN_PORTUGUESE
+            Language.BrazilianPortuguese
         );
 
         SimplifiedChineseLanguagePackPlugin.Translate(
@@ -308,7 +308,7 @@ public class NewSpellCardToolkitMod
             null,
             "When this card is played, it will target and affect a chosen space on the board and then disappear.",
             "Quando esta carta é jogada, ela mira e afeta um espaço escolhido no tabuleiro e depois desaparece.",
-            Language.BRAZILIAN_PORTUGUESE
+            Language.BrazilianPortuguese
         );
 
         SimplifiedChineseLanguagePackPlugin.Translate(
@@ -316,7 +316,7 @@ public class NewSpellCardToolkitMod
             null,
             "TARGETED SPELL.",
             "FEITIÇO DIRECIONADO.",
-            Language.BRAZILIAN_PORTUGUESE
+            Language.BrazilianPortuguese
         );
 
         #endregion
@@ -328,7 +328,7 @@ public class NewSpellCardToolkitMod
             null,
             "Command (Global)",
             "Comando (Global)",
-            Language.BRAZILIAN_PORTUGUESE
+            Language.BrazilianPortuguese
         );
 
         // This English text is identical, character for character, to the Global Spell
@@ -339,7 +339,7 @@ public class NewSpellCardToolkitMod
             null,
             "When this card is played anywhere on the board, it will cause an immediate effect and then disappear.",
             "Quando esta carta é jogada em qualquer lugar do tabuleiro, produz um efeito imediato e desaparece.",
-            Language.BRAZILIAN_PORTUGUESE
+            Language.BrazilianPortuguese
         );
 
         SimplifiedChineseLanguagePackPlugin.Translate(
@@ -347,7 +347,7 @@ public class NewSpellCardToolkitMod
             null,
             "GLOBAL COMMAND.",
             "COMANDO GLOBAL.",
-            Language.BRAZILIAN_PORTUGUESE
+            Language.BrazilianPortuguese
         );
 
         #endregion
@@ -359,7 +359,7 @@ public class NewSpellCardToolkitMod
             null,
             "Command (Global, Instant)",
             "Comando (Global, Instantâneo)",
-            Language.BRAZILIAN_PORTUGUESE
+            Language.BrazilianPortuguese
         );
 
         // This duplicates the Global Instant Spell description word for word, and the two
@@ -369,7 +369,7 @@ public class NewSpellCardToolkitMod
             null,
             "When this card is played, it will cause an immediate effect and then disappear.",
             "Quando esta carta é jogada, produz um efeito imediato e desaparece.",
-            Language.BRAZILIAN_PORTUGUESE
+            Language.BrazilianPortuguese
         );
 
         SimplifiedChineseLanguagePackPlugin.Translate(
@@ -377,7 +377,7 @@ public class NewSpellCardToolkitMod
             null,
             "INSTA-GLOBAL COMMAND.",
             "COMANDO GLOBAL INSTANTÂNEO.",
-            Language.BRAZILIAN_PORTUGUESE
+            Language.BrazilianPortuguese
         );
 
         #endregion
@@ -389,7 +389,7 @@ public class NewSpellCardToolkitMod
             null,
             "Command (Targeted)",
             "Comando (Direcionado)",
-            Language.BRAZILIAN_PORTUGUESE
+            Language.BrazilianPortuguese
         );
 
         // This duplicates the Targeted Spell description word for word, so any change to one
@@ -399,7 +399,7 @@ public class NewSpellCardToolkitMod
             null,
             "When this card is played, it will target and affect a chosen space on the board and then disappear.",
             "Quando esta carta é jogada, ela mira e afeta um espaço escolhido no tabuleiro e depois desaparece.",
-            Language.BRAZILIAN_PORTUGUESE
+            Language.BrazilianPortuguese
         );
 
         SimplifiedChineseLanguagePackPlugin.Translate(
@@ -407,7 +407,7 @@ public class NewSpellCardToolkitMod
             null,
             "TARGETED COMMAND.",
             "COMANDO DIRECIONADO.",
-            Language.BRAZILIAN_PORTUGUESE
+            Language.BrazilianPortuguese
         );
 
         #endregion

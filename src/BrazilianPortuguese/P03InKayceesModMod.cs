@@ -1,7 +1,6 @@
 using HarmonyLib;
 using UnityEngine;
 using UnityEngine.UI;
-using InscryptionAPI;
 using System.Collections.Generic;
 
 

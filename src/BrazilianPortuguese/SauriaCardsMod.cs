@@ -6,7 +6,7 @@ namespace SimplifiedChineseLanguagePack.Languages.BrazilianPortuguese
     /// Holds the one static method that registers this expansion's Brazilian Portuguese text. The
     /// class keeps no state, so every entry lives inside that method.
     /// </summary>
-    public class SauriaCardsMod
+    public partial class SauriaCardsMod
     {
         /// <summary>
         /// Registers each English string together with its Portuguese text, one Translate call per

@@ -1,11 +1,8 @@
 using BepInEx;
 using DiskCardGame;
 using HarmonyLib;
-using InscryptionAPI;
 using InscryptionAPI.Card;
 using UnityEngine;
-using Pixelplacement;
-using static InscryptionAPI.Card.CardManager;
 
 namespace SimplifiedChineseLanguagePack.Languages.BrazilianPortuguese
 {

@@ -1,14 +1,10 @@
 using System;
 using System.Linq;
-using APIPlugin;
 using DiskCardGame;
-using InscryptionAPI.Guid;
 using HarmonyLib;
 using BepInEx;
 using UnityEngine;
 using InscryptionAPI.Card;
-using Random = UnityEngine.Random;
-using Infiniscryption.P03KayceeRun;
 
 
 namespace SimplifiedChineseLanguagePack.Languages.BrazilianPortuguese

@@ -1,5 +1,4 @@
 using System;
-using BepInEx.Configuration;
 using Sirenix.Serialization.Utilities;
 using DiskCardGame;
 using UnityEngine;

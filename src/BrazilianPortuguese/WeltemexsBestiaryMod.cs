@@ -3,7 +3,6 @@ using System.Reflection.Emit;
 using BepInEx.Bootstrap;
 using BepInEx;
 using HarmonyLib;
-using Pixelplacement;
 using UnityEngine;
 
 namespace SimplifiedChineseLanguagePack.Languages.BrazilianPortuguese

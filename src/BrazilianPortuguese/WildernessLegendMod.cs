@@ -1,6 +1,5 @@
 using System;
 using DiskCardGame;
-using Pixelplacement;
 using UnityEngine;
 
 namespace SimplifiedChineseLanguagePack.Languages.BrazilianPortuguese;

@@ -1,5 +1,4 @@
 using DiskCardGame;
-using APIPlugin;
 using UnityEngine;
 using static SimplifiedChineseLanguagePack.SimplifiedChineseLanguagePackPlugin;
 

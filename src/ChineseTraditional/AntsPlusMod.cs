@@ -9,6 +9,7 @@ namespace SimplifiedChineseLanguagePack.Languages.ChineseTraditional
     /// </summary>
     public class AntsPlusMod
     {
+        private static class References { public const string PLUGIN_GUID = GUID; }
         /// <summary>
         /// Makes 21 Translate calls: the pack title, the pack description, then 19 card names. Each
         /// call passes the same guid, a null second argument and Language.ChineseTraditional; only

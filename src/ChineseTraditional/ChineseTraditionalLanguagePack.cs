@@ -3,11 +3,10 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using BepInEx;
 using DiskCardGame;
-using Infiniscryption.P03KayceeRun;
-using Infiniscryption.P03KayceeRun.Appearance;
 using InscryptionAPI.Card;
 using Sirenix.Serialization.Utilities;
 using UnityEngine;
+using Debug = UnityEngine.Debug;
 
 namespace SimplifiedChineseLanguagePack.Languages.ChineseTraditional;
 
@@ -82,15 +81,11 @@ internal static class ChineseTraditionalLanguagePack
     {
         // ========== 按 Mod 分组的翻译注册 ==========
 
-        APIMod.RegisterTranslations();
         AchievementsMod.RegisterTranslations();
         RevenantMod.RegisterTranslations();
-        GrimoraMod.RegisterTranslations();
         MagicExpansionMod.RegisterTranslations();
         AgasMagnificusExpansionMod.RegisterTranslations();
         MagModExpansionMod.RegisterTranslations();
-        MagnificusMod.RegisterTranslations();
-        UndeadTempleINKCMMod.RegisterTranslations();
         WildernessLegendMod.RegisterTranslations();
         OriginalModifiedMod.RegisterTranslations();
         CustomSideDeckMod.RegisterTranslations();
@@ -98,30 +93,24 @@ internal static class ChineseTraditionalLanguagePack
         EndlessAct2Mod.RegisterTranslations();
         WeltemexsSigilariumMod.RegisterTranslations();
         AllTheSigilsMod.RegisterTranslations();
-        BittysSigilsMod.RegisterTranslations();
         BittysChallengesMod.RegisterTranslations();
         NewSpellCardToolkitMod.RegisterTranslations();
         P03SigilariumMod.RegisterTranslations();
-        P03InKayceesModMod.RegisterTranslations();
         P03ExpansionPack3Mod.RegisterTranslations();
         PeltsOnlyMod.RegisterTranslations();
-        DeathcardChallengesMod.RegisterTranslations();
         PermaDeathMod.RegisterTranslations();
         KCMHammerMod.RegisterTranslations();
         BetterTotemsMod.RegisterTranslations();
-        EyeAndDaggerMod.RegisterTranslations();
         LesserSideDeckMod.RegisterTranslations();
         CursesMod.RegisterTranslations();
         CyriRiaAbnormalSigilsMod.RegisterTranslations();
         CyriRiaLobotomyMod.RegisterTranslations();
         TVFsBossesMod.RegisterTranslations();
-        ZephtSunMod.RegisterTranslations();
         PlantsVSZombiesMod.RegisterTranslations();
         SmallTweakHydraMod.RegisterTranslations();
         MoreItemsMod.RegisterTranslations();
         DinoMod.RegisterTranslations();
         TribalPeltsMod.RegisterTranslations();
-        SmallTweakBorneMod.RegisterTranslations();
         TooManySigilsMod.RegisterTranslations();
         PizzaTowerCardsMod.RegisterTranslations();
         InGameCardCreatorMod.RegisterTranslations();
@@ -132,7 +121,6 @@ internal static class ChineseTraditionalLanguagePack
         StarCraftCardpackMod.RegisterTranslations();
         LegendsFromTheDarknessMod.RegisterTranslations();
         GarethMod.RegisterTranslations();
-        LifeCostAPIMod.RegisterTranslations();
         EriCardExpansionMod.RegisterTranslations();
         TheBeastBossBattleMod.RegisterTranslations();
         FiveNightsAtInscryptionMod.RegisterTranslations();

@@ -2,7 +2,6 @@ using UnityEngine;
 using HarmonyLib;
 using BepInEx;
 using System.Runtime.CompilerServices;
-using InscryptionAPI.CardSingletons;
 
 namespace SimplifiedChineseLanguagePack.Languages.ChineseTraditional
 {

@@ -1,24 +1,12 @@
 using DiskCardGame;
-using EasyFeedback.APIs;
 using InscryptionAPI.Card;
-using InscryptionAPI.Guid;
-using InscryptionAPI;
-using InscryptionAPI.Items;
-using Pixelplacement;
 using UnityEngine;
 using BepInEx;
 using System.Collections.Generic;
-using UnityEngine.Events;
 
 
-using Infiniscryption.P03KayceeRun.Helpers;
 using InscryptionAPI.Ascension;
-using InscryptionAPI.Nodes;
-using InscryptionAPI.Regions;
-using InscryptionAPI.Saves;
-using Sirenix.Serialization;
 using UnityEngine.UI;
-using UnityEngine.Rendering;
 
 
 
@@ -294,15 +282,16 @@ namespace SimplifiedChineseLanguagePack.Languages.ChineseTraditional {
                     // The ten lines above are repeated inside this loop for the prefixed names. A
                     // template changed in one list has to be changed the same way in the other, or
                     // plain and prefixed names will get different wording.
+                    var baseEng = nameEng; var baseJpn = nameJpn;
                     foreach (var eachLastNamePrefix in lastNamePrefixes)
                     {
                         // Prefix keys carry their own separator. "Von ", "Van ", "Sir " and
                         // "Madame " end in a space, while "Mac" and "Mc" do not, so those two join
                         // with no gap.
-                        nameEng = eachLastNamePrefix.Key + nameEng;
+                        nameEng = eachLastNamePrefix.Key + baseEng;
                         // Of the Chinese prefixes, only "馮 " and "凡 " keep a trailing space; the
                         // others join the name directly.
-                        nameJpn = eachLastNamePrefix.Value + nameJpn;
+                        nameJpn = eachLastNamePrefix.Value + baseJpn;
                         SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePluginGuid, null, nameEng, nameJpn, language);
 
                         SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePluginGuid, null, "But this ain't the last of " + nameEng + "!", "但" + nameJpn + "還沒有完！", language);

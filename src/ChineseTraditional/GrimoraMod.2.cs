@@ -1,6 +1,4 @@
 using DiskCardGame;
-using Pixelplacement;
-using Sirenix.Serialization;
 using System.Collections.Generic;
 using UnityEngine;
 

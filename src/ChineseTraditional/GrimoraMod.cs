@@ -4,7 +4,6 @@ namespace SimplifiedChineseLanguagePack.Languages.ChineseTraditional;
 
 public partial class GrimoraMod
 {
-	public static Dictionary<string, string> Cards;
 
 	public static void RegisterCard(string en, string zh)
 	{

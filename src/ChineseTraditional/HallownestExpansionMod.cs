@@ -1,9 +1,7 @@
 using System;
 using System.Linq;
-using Sirenix.Serialization;
 using GBC;
 using BepInEx.Bootstrap;
-using Pixelplacement;
 using UnityEngine;
 
 namespace SimplifiedChineseLanguagePack.Languages.ChineseTraditional

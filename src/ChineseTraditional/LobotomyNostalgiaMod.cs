@@ -11,6 +11,7 @@ namespace SimplifiedChineseLanguagePack.Languages.ChineseTraditional
     /// </summary>
     public class LobotomyNostalgiaMod
     {
+        private static class References { public const string PLUGIN_GUID = GUID; }
         /// <summary>
         /// Makes 118 Translate calls, each with the same guid, a null second argument and
         /// Language.ChineseTraditional. The keys are English card names and flavour texts in the

@@ -8,6 +8,7 @@ namespace SimplifiedChineseLanguagePack.Languages.ChineseTraditional;
 /// </summary>
 public class NewSpellCardToolkitMod
 {
+    private const string ID = GUID;
     /// <summary>
     /// 註冊 NewSpellCardToolkit 模組的繁體中文翻譯
     /// </summary>

@@ -4,16 +4,16 @@ namespace SimplifiedChineseLanguagePack.Languages.ChineseTraditional;
 public partial class P03InKayceesModMod
 {
     // Consumables mods's name and description
-    public static Dictionary<string, string> Consumables;
+    public static Dictionary<string, string> Consumables = new Dictionary<string, string>();
 
     // Mods names and descriptions
-    public static Dictionary<string, string> Mods;
+    public static Dictionary<string, string> Mods = new Dictionary<string, string>();
 
     // Cards names, descriptions, and challenges
-    public static Dictionary<string, string> Cards;
+    public static Dictionary<string, string> Cards = new Dictionary<string, string>();
 
     // Card parts names and descriptions
-    public static Dictionary<string, string> CardParts;
+    public static Dictionary<string, string> CardParts = new Dictionary<string, string>();
 
     // Register consumables mods
     public static void RegisterConsumable(string en, string zh)

@@ -3,7 +3,6 @@ using System.Linq;
 using BepInEx;
 using BepInEx.Bootstrap;
 using SimplifiedChineseLanguagePack.Languages.ChineseTraditional;
-using InscryptionAPI.Helpers.Extensions;
 using UnityEngine;
 
 namespace SimplifiedChineseLanguagePack.Languages.ChineseTraditional

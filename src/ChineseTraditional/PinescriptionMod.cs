@@ -1,18 +1,12 @@
 using System;
 using BepInEx;
 using BepInEx.Bootstrap;
-using APIPlugin;
 using DiskCardGame;
 using UnityEngine;
-using BepInEx.Configuration;
 using HarmonyLib;
 using Object = UnityEngine.Object;
 using GBC;
-using InscryptionAPI;
-using InscryptionAPI.Saves;
 using InscryptionAPI.Card;
-using InscryptionAPI.Triggers;
-using static DiskCardGame.CardDatabase;
 
 namespace SimplifiedChineseLanguagePack.Languages.ChineseTraditional
 {

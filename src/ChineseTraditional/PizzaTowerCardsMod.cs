@@ -2,9 +2,7 @@ using BepInEx;
 using DiskCardGame;
 using HarmonyLib;
 using InscryptionAPI.Card;
-using InscryptionAPI.Guid;
 using UnityEngine;
-using static DiskCardGame.CombatDirector;
 
 namespace SimplifiedChineseLanguagePack.Languages.ChineseTraditional
 {

@@ -1,16 +1,10 @@
 using System.Linq;
-using InscryptionAPI;
 using SimplifiedChineseLanguagePack;
 using UnityEngine;
 using Debug = UnityEngine.Debug;
 using DiskCardGame;
 using GBC;
 using HarmonyLib;
-using EasyFeedback.APIs;
-using Pixelplacement;
-using Pixelplacement.TweenSystem;
-using UnityEngine.EventSystems;
-using Pixelplacement.Beziers;
 using UnityEngine.UI;
 using BepInEx;
 namespace SimplifiedChineseLanguagePack.Languages.ChineseTraditional

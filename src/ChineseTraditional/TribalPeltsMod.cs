@@ -2,14 +2,10 @@ using InscryptionAPI.Ascension;
 using UnityEngine;
 using GBC;
 using HarmonyLib;
-using InscryptionAPI;
 using InscryptionAPI.Card;
-using InscryptionAPI.Helpers;
 
 using DiskCardGame;
 using SimplifiedChineseLanguagePack;
-using InscryptionAPI.Guid;
-using SimplifiedChineseLanguagePack.Methods;
 
 namespace SimplifiedChineseLanguagePack.Languages.ChineseTraditional
 {

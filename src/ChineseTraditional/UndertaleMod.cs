@@ -1,8 +1,5 @@
 using BepInEx;
 using UnityEngine;
-using APIPlugin;
-using InscryptionAPI;
-using SimplifiedChineseLanguagePack.Languages;
 
 namespace SimplifiedChineseLanguagePack.Languages.ChineseTraditional {
     /// <summary>

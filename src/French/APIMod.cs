@@ -40,9 +40,9 @@ public class APIMod
         SimplifiedChineseLanguagePackPlugin.Translate(pluginGuid, null, $"CHALLENGE UNAVAILABLE", "DÉFI INDISPONIBLE", Language.French);
         // Inside an interpolated string "{{0}}" yields a literal "{0}". Both key and translation
         // therefore end with the format placeholder "{0}".
-        SimplifiedChineseLanguagePackPlugin.Translate(pluginGuid, null, $"APPENDIX XII, SUBSECTION I - MOD BOONS {{0}}", "ANNEXE XII, SECTION I - BÉNÉDICTIONS DE MODS {{0}}", Language.French);
-        SimplifiedChineseLanguagePackPlugin.Translate(pluginGuid, null, $"APPENDIX XII, SUBSECTION I - SLOT EFFECTS {{0}}", "ANNEXE XII, SECTION I - EFFETS D'EMPLACEMENT {{0}}", Language.French);
-        SimplifiedChineseLanguagePackPlugin.Translate(pluginGuid, null, $"APPENDIX XII, SUBSECTION I - MOD ABILITIES {{0}}", "ANNEXE XII, SECTION I - CAPACITÉS DE MODS {{0}}", Language.French);
+        SimplifiedChineseLanguagePackPlugin.Translate(pluginGuid, null, $"APPENDIX XII, SUBSECTION I - MOD BOONS {{0}}", $"ANNEXE XII, SECTION I - BÉNÉDICTIONS DE MODS {{0}}", Language.French);
+        SimplifiedChineseLanguagePackPlugin.Translate(pluginGuid, null, $"APPENDIX XII, SUBSECTION I - SLOT EFFECTS {{0}}", $"ANNEXE XII, SECTION I - EFFETS D'EMPLACEMENT {{0}}", Language.French);
+        SimplifiedChineseLanguagePackPlugin.Translate(pluginGuid, null, $"APPENDIX XII, SUBSECTION I - MOD ABILITIES {{0}}", $"ANNEXE XII, SECTION I - CAPACITÉS DE MODS {{0}}", Language.French);
         SimplifiedChineseLanguagePackPlugin.Translate(pluginGuid, null, "Ability Description.", "Description de la capacité.", Language.French);
         // The option values Vanilla, CustomTribes and AllTribes stay in English in the
         // translation, matching the names used in the source.

@@ -2,21 +2,11 @@ using DiskCardGame;
 using InscryptionAPI.Card;
 using UnityEngine;
 using BepInEx;
-using BepInEx.Configuration;
 using GBC;
 using HarmonyLib;
 using InscryptionAPI.Ascension;
-using InscryptionAPI.Boons;
-using InscryptionAPI.Regions;
 using InscryptionAPI.Pelts;
-using InscryptionAPI.Saves;
 using UnityEngine.UI;
-using Infiniscryption.P03KayceeRun.Cards;
-using InscryptionAPI.Resource;
-using InscryptionAPI.Encounters;
-using InscryptionAPI.Helpers;
-using InscryptionAPI.Helpers.Extensions;
-using InscryptionAPI.Guid;
 
 namespace SimplifiedChineseLanguagePack.Languages.French
 {

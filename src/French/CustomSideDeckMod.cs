@@ -1,7 +1,5 @@
 using BepInEx;
 using HarmonyLib;
-using InscryptionAPI.Helpers;
-using InscryptionAPI.Saves;
 using UnityEngine;
 
 namespace SimplifiedChineseLanguagePack.Languages.French

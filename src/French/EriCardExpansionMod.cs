@@ -1,5 +1,4 @@
 using System;
-using I2.Loc;
 
 namespace SimplifiedChineseLanguagePack.Languages.French
 {

@@ -1,5 +1,4 @@
 using BepInEx;
-using SimplifiedChineseLanguagePack.Patches;
 using UnityEngine;
 
 namespace SimplifiedChineseLanguagePack.Languages.French

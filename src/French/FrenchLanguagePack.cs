@@ -87,25 +87,18 @@ internal static class FrenchLanguagePack
     {
         APIMod.RegisterTranslations();
         AchievementsMod.RegisterTranslations();
-        RevenantMod.RegisterTranslations();
-        GrimoraMod.RegisterTranslations();
         MagicExpansionMod.RegisterTranslations();
         AgasMagnificusExpansionMod.RegisterTranslations();
         MagModExpansionMod.RegisterTranslations();
-        MagnificusMod.RegisterTranslations();
         UndeadTempleINKCMMod.RegisterTranslations();
         WildernessLegendMod.RegisterTranslations();
-        OriginalModifiedMod.RegisterTranslations();
         CustomSideDeckMod.RegisterTranslations();
         PackManagementMod.RegisterTranslations();
         EndlessAct2Mod.RegisterTranslations();
-        WeltemexsSigilariumMod.RegisterTranslations();
         AllTheSigilsMod.RegisterTranslations();
-        BittysSigilsMod.RegisterTranslations();
         BittysChallengesMod.RegisterTranslations();
         NewSpellCardToolkitMod.RegisterTranslations();
         P03SigilariumMod.RegisterTranslations();
-        P03InKayceesModMod.RegisterTranslations();
         P03ExpansionPack3Mod.RegisterTranslations();
         PeltsOnlyMod.RegisterTranslations();
         DeathcardChallengesMod.RegisterTranslations();
@@ -116,7 +109,6 @@ internal static class FrenchLanguagePack
         LesserSideDeckMod.RegisterTranslations();
         CursesMod.RegisterTranslations();
         CyriRiaAbnormalSigilsMod.RegisterTranslations();
-        CyriRiaLobotomyMod.RegisterTranslations();
         TVFsBossesMod.RegisterTranslations();
         ZephtSunMod.RegisterTranslations();
         PlantsVSZombiesMod.RegisterTranslations();

@@ -4,7 +4,6 @@ namespace SimplifiedChineseLanguagePack.Languages.French
 {
     public partial class GrimoraMod
     {
-        public static Dictionary<string, string> Cards;
         public static void RegisterCard(string en, string zh)
         {
             // Throws on a null or already registered English name; never overwrites.

@@ -16,9 +16,9 @@ namespace SimplifiedChineseLanguagePack.Languages.French
         public static void RegisterTranslations()                                                                           
         {
             Debug.Log("Registering Translations for HealthForAnts Mod");
-            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", last_source_text_or_id: null, "Dome Ant", "Fourmi dôme", Language.French);
-            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", last_source_text_or_id: null, "Loves to guard his friends", "Elle aime protéger ses amis.", Language.French);
-            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", last_source_text_or_id: null, "Ants (Health)", "Fourmis (santé)", Language.French);
+            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Dome Ant", "Fourmi dôme", Language.French);
+            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Loves to guard his friends", "Elle aime protéger ses amis.", Language.French);
+            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Ants (Health)", "Fourmis (santé)", Language.French);
         }
     }
 

@@ -3,20 +3,13 @@ using BepInEx;
 using HarmonyLib;
 using UnityEngine;
 using DiskCardGame;
-using InscryptionAPI.Encounters;
 using GBC;
-using GameMap;
 using System.Collections.Generic;
 using Random = System.Random;
-using pp;
-using Rewired;
 using System.Linq;
 using InscryptionAPI.Card;
-using InscryptionAPI.Boons;
 using UnityEngine.UI;
-using InscryptionAPI;
 using InscryptionAPI.Ascension;
-using UnityEngine.Rendering;
 
 namespace SimplifiedChineseLanguagePack.Languages.French
 {

@@ -3,8 +3,6 @@ using HarmonyLib;
 using UnityEngine;
 using GBC;
 using InscryptionAPI.Card;
-using InscryptionAPI.CardSearch.Helpers;
-using Infiniscryption.P03KayceeRun.Cards;
 
 namespace SimplifiedChineseLanguagePack.Languages.French
 {

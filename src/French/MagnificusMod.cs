@@ -28,6 +28,17 @@ namespace SimplifiedChineseLanguagePack.Languages.French
 	public static Dictionary<String,String> Abilities = new Dictionary<String,String> {
 	};
 
+	public static void RegisterCard(string en, string fr, string endes, string frdes)
+	{
+		Cards[en] = fr;
+		CardsDescription[en] = new List<KeyValuePair<String,String>> { new KeyValuePair<String,String>(endes, frdes) };
+	}
+
+	public static void RegisterAbility(string en, string fr)
+	{
+		Abilities[en] = fr;
+	}
+
     }
 }
 #endregion

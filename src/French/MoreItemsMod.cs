@@ -1,6 +1,4 @@
 using BepInEx;
-using InscryptionAPI.Helpers;
-using InscryptionAPI.Encounters;
 using InscryptionAPI.Card;
 using DiskCardGame;
 using System.Linq;

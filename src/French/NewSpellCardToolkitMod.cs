@@ -3,7 +3,6 @@ using DiskCardGame;
 using HarmonyLib;
 using BepInEx;
 using UnityEngine;
-using Pixelplacement;
 using GBC;
 
 namespace SimplifiedChineseLanguagePack.Languages.French

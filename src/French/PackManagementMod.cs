@@ -1,9 +1,6 @@
 using BepInEx;
 using HarmonyLib;
 using InscryptionAPI.Card;
-using InscryptionAPI.Encounters;
-using InscryptionAPI.Helpers;
-using InscryptionAPI.Saves;
 using Sirenix.Serialization.Utilities;
 using System.Collections.Generic;
 using System.Linq;

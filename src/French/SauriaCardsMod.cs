@@ -8,7 +8,7 @@ namespace SimplifiedChineseLanguagePack.Languages.French;
 /// <summary>
 /// Provides French translations for the Sauria Cards mod.
 /// </summary>
-public class SauriaCardsMod
+public partial class SauriaCardsMod
 {
     /// <summary>
     /// Registers every English–French pair for this card set in one straight run of calls. Each

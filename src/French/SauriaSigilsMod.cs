@@ -1,8 +1,6 @@
 using System.Linq;
 using DiskCardGame;
-using APIPlugin;
 using InscryptionAPI.Card;
-using InscryptionAPI.Helpers;
 using UnityEngine;
 
 namespace SimplifiedChineseLanguagePack.Languages.French

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using SimplifiedChineseLanguagePack.Utility;
 namespace SimplifiedChineseLanguagePack.Languages.French
 {
     /// <summary>

@@ -21,85 +21,84 @@ namespace SimplifiedChineseLanguagePack.Languages.French
 
 			// The phrase argument holds the English text exactly as the character speaks it, with
 			// its bracketed tags. Every tag is copied unchanged into the French text, in the same
-			// order, and only the words between the tags change. The arguments are named, which
-			// keeps English and French from being swapped by position.
+			// order, and only the words between the tags change.
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "Oh, this one. Right. You can keep it. Not much use to me, anyway.",
-				translatedPhrase: "Ah, celui-là. Bon. Tu peux le garder. Il ne m'est guère utile, de toute façon.",
+				null, "Oh, this one. Right. You can keep it. Not much use to me, anyway.",
+				"Ah, celui-là. Bon. Tu peux le garder. Il ne m'est guère utile, de toute façon.",
 				language: Language.French);
 
 			// This entry and the "Not-So-Awesome Opossum" one are plain names with no tags, so
 			// only the words are translated.
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "Awesome Opossum",
-				translatedPhrase: "Opossum formidable",
+				null, "Awesome Opossum",
+				"Opossum formidable",
 				language: Language.French);
 
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "Playing dead? What a despicable creature.",
-				translatedPhrase: "Faire le mort ? Quelle créature méprisable.",
+				null, "Playing dead? What a despicable creature.",
+				"Faire le mort ? Quelle créature méprisable.",
 				language: Language.French);
 
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "Not-So-Awesome Opossum",
-				translatedPhrase: "Opossum pas si formidable",
+				null, "Not-So-Awesome Opossum",
+				"Opossum pas si formidable",
 				language: Language.French);
 
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "[e:anger]Alright.[w:1]",
-				translatedPhrase: "[e:anger]D'accord.[w:1]",
+				null, "[e:anger]Alright.[w:1]",
+				"[e:anger]D'accord.[w:1]",
 				language: Language.French);
 
 			// The word inside the [c:...] and closing [c:] span must be the French counterpart of
 			// the English word in that span. That keeps the same word marked in both languages.
 			// The [w:...] tags before and after stay where the English has them.
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "[e:neutral]You must be... [w:0.4][c:#280085]confused[c:][w:1].",
-				translatedPhrase: "[e:neutral]Tu dois être... [w:0.4][c:#280085]perplexe[c:][w:1].",
+				null, "[e:neutral]You must be... [w:0.4][c:#280085]confused[c:][w:1].",
+				"[e:neutral]Tu dois être... [w:0.4][c:#280085]perplexe[c:][w:1].",
 				language: Language.French);
 
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "I get it.[w:0.2] I do.[w:0.2] It sucks.[w:0.4]",
-				translatedPhrase: "Je comprends.[w:0.2] Vraiment.[w:0.2] C'est nul.[w:0.4]",
+				null, "I get it.[w:0.2] I do.[w:0.2] It sucks.[w:0.4]",
+				"Je comprends.[w:0.2] Vraiment.[w:0.2] C'est nul.[w:0.4]",
 				language: Language.French);
 
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "[e:surprise]So, uh.[w:0.2] Hi.[w:0.2]",
-				translatedPhrase: "[e:surprise]Alors, euh.[w:0.2] Salut.[w:0.2]",
+				null, "[e:surprise]So, uh.[w:0.2] Hi.[w:0.2]",
+				"[e:surprise]Alors, euh.[w:0.2] Salut.[w:0.2]",
 				language: Language.French);
 
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "We're...[w:0.6] [e:anger]stuck together, I suppose.[w:0.2]",
-				translatedPhrase: "On est...[w:0.6] [e:anger]coincés ensemble, j'imagine.[w:0.2]",
+				null, "We're...[w:0.6] [e:anger]stuck together, I suppose.[w:0.2]",
+				"On est...[w:0.6] [e:anger]coincés ensemble, j'imagine.[w:0.2]",
 				language: Language.French);
 
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "[e:neutral]It could be worse.[w:0.2]",
-				translatedPhrase: "[e:neutral]Ça pourrait être pire.[w:0.2]",
+				null, "[e:neutral]It could be worse.[w:0.2]",
+				"[e:neutral]Ça pourrait être pire.[w:0.2]",
 				language: Language.French);
 
 			// French puts a space before "!" and "?". That space sits inside the span here, before
 			// the closing [c:], while the tags keep the English positions.
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "Look on the [c:#280085]bright side![c:][w:0.4]",
-				translatedPhrase: "Vois le [c:#280085]bon côté ![c:][w:0.4]",
+				null, "Look on the [c:#280085]bright side![c:][w:0.4]",
+				"Vois le [c:#280085]bon côté ![c:][w:0.4]",
 				language: Language.French);
 
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "... There's no bright side.",
-				translatedPhrase: "... Il n'y a pas de bon côté.",
+				null, "... There's no bright side.",
+				"... Il n'y a pas de bon côté.",
 				language: Language.French);
 
 			// Text inside a [leshy:...] tag is translated, but the tag name and the following
 			// [w:...] stay in English.
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "We're all doomed.[leshy:Quiet now.][w:2]",
-				translatedPhrase: "Nous sommes tous condamnés.[leshy:Silence, maintenant.][w:2]",
+				null, "We're all doomed.[leshy:Quiet now.][w:2]",
+				"Nous sommes tous condamnés.[leshy:Silence, maintenant.][w:2]",
 				language: Language.French);
 
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "Good luck.[w:1]",
-				translatedPhrase: "Bonne chance.[w:1]",
+				null, "Good luck.[w:1]",
+				"Bonne chance.[w:1]",
 				language: Language.French);
 
 
@@ -108,153 +107,153 @@ namespace SimplifiedChineseLanguagePack.Languages.French
 			// the split at the same point, so the second part starts in lowercase ("un scrybe")
 			// and only reads correctly after this one.
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "[e:surprise]You know,[w:0.2] I was[w:0.4]",
-				translatedPhrase: "[e:surprise]Tu sais,[w:0.2] j'étais[w:0.4]",
+				null, "[e:surprise]You know,[w:0.2] I was[w:0.4]",
+				"[e:surprise]Tu sais,[w:0.2] j'étais[w:0.4]",
 				language: Language.French);
 
 			// "scrybe" is left untranslated inside the span, and the trailing "once" becomes ",
 			// autrefois" before the closing tag.
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "[e:quiet]A [c:#280085]scrybe[c:] once.[w:1]",
-				translatedPhrase: "[e:quiet]un [c:#280085]scrybe[c:], autrefois.[w:1]",
+				null, "[e:quiet]A [c:#280085]scrybe[c:] once.[w:1]",
+				"[e:quiet]un [c:#280085]scrybe[c:], autrefois.[w:1]",
 				language: Language.French);
 
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "Good times, good times.[w:0.6] Alas.[w:0.6]",
-				translatedPhrase: "Le bon vieux temps.[w:0.6] Hélas.[w:0.6]",
+				null, "Good times, good times.[w:0.6] Alas.[w:0.6]",
+				"Le bon vieux temps.[w:0.6] Hélas.[w:0.6]",
 				language: Language.French);
 
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "[e:surprise]Now I'm a fucking possum.[w:1]",
-				translatedPhrase: "[e:surprise]Et maintenant je suis un putain d'opossum.[w:1]",
+				null, "[e:surprise]Now I'm a fucking possum.[w:1]",
+				"[e:surprise]Et maintenant je suis un putain d'opossum.[w:1]",
 				language: Language.French);
 
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "[e:anger]... This man over there?[w:0.4]",
-				translatedPhrase: "[e:anger]... Cet homme là-bas ?[w:0.4]",
+				null, "[e:anger]... This man over there?[w:0.4]",
+				"[e:anger]... Cet homme là-bas ?[w:0.4]",
 				language: Language.French);
 
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "That guy?[w:0.6]",
-				translatedPhrase: "Ce type ?[w:0.6]",
+				null, "That guy?[w:0.6]",
+				"Ce type ?[w:0.6]",
 				language: Language.French);
 
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "[e:quiet]He wasn't so bad before this.[w:1]",
-				translatedPhrase: "[e:quiet]Il n'était pas si mauvais avant tout ça.[w:1]",
+				null, "[e:quiet]He wasn't so bad before this.[w:1]",
+				"[e:quiet]Il n'était pas si mauvais avant tout ça.[w:1]",
 				language: Language.French);
 
 			// This line and the next form one sentence, so "du bon en lui" continues this French
 			// line in lowercase.
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "I still think he has...[w:0.6]",
-				translatedPhrase: "Je pense toujours qu'il a...[w:0.6]",
+				null, "I still think he has...[w:0.6]",
+				"Je pense toujours qu'il a...[w:0.6]",
 				language: Language.French);
 
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "... Some good in him.[w:0.4]",
-				translatedPhrase: "... du bon en lui.[w:0.4]",
+				null, "... Some good in him.[w:0.4]",
+				"... du bon en lui.[w:0.4]",
 				language: Language.French);
 
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "[e:anger]Some.[w:1]",
-				translatedPhrase: "[e:anger]Un peu.[w:1]",
+				null, "[e:anger]Some.[w:1]",
+				"[e:anger]Un peu.[w:1]",
 				language: Language.French);
 
 			// The English breaks off with a dash where the [leshy:...] tag cuts in. The French
 			// uses "..." in the same place, and the tag that follows is kept whole.
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "[e:quiet]... Anyway,[w:0.4] here's my plan-[leshy:Silence.][w:3]",
-				translatedPhrase: "[e:quiet]... Bref,[w:0.4] voici mon plan...[leshy:Silence.][w:3]",
+				null, "[e:quiet]... Anyway,[w:0.4] here's my plan-[leshy:Silence.][w:3]",
+				"[e:quiet]... Bref,[w:0.4] voici mon plan...[leshy:Silence.][w:3]",
 				language: Language.French);
 
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "Aight. Got the memo.[w:0.6]",
-				translatedPhrase: "D'accord. J'ai compris.[w:0.6]",
+				null, "Aight. Got the memo.[w:0.6]",
+				"D'accord. J'ai compris.[w:0.6]",
 				language: Language.French);
 
 
 
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "[e:anger]Good luck, traveler.[w:1]",
-				translatedPhrase: "[e:anger]Bonne chance, voyageur.[w:1]",
+				null, "[e:anger]Good luck, traveler.[w:1]",
+				"[e:anger]Bonne chance, voyageur.[w:1]",
 				language: Language.French);
 
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "[e:quiet]I'm rooting for you.[w:1]",
-				translatedPhrase: "[e:quiet]Je te soutiens.[w:1]",
+				null, "[e:quiet]I'm rooting for you.[w:1]",
+				"[e:quiet]Je te soutiens.[w:1]",
 				language: Language.French);
 
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "[a:anger]Here we go again.[w:1]",
-				translatedPhrase: "[a:anger]C'est reparti.[w:1]",
+				null, "[a:anger]Here we go again.[w:1]",
+				"[a:anger]C'est reparti.[w:1]",
 				language: Language.French);
 
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "Isn't this FUN?[w:1] [e:surprise]Nope.[w:0.4]",
-				translatedPhrase: "C'est AMUSANT, non ?[w:1] [e:surprise]Non.[w:0.4]",
+				null, "Isn't this FUN?[w:1] [e:surprise]Nope.[w:0.4]",
+				"C'est AMUSANT, non ?[w:1] [e:surprise]Non.[w:0.4]",
 				language: Language.French);
 
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "It's not fun.[w:1]",
-				translatedPhrase: "Ce n'est pas amusant.[w:1]",
+				null, "It's not fun.[w:1]",
+				"Ce n'est pas amusant.[w:1]",
 				language: Language.French);
 
 			// The French for this line and the next is one clause, "je crois que tu as...". The
 			// "que" was moved to the start of the second entry.
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "[e:neutral]You know, I think[w:0.4]",
-				translatedPhrase: "[e:neutral]Tu sais, je crois[w:0.4]",
+				null, "[e:neutral]You know, I think[w:0.4]",
+				"[e:neutral]Tu sais, je crois[w:0.4]",
 				language: Language.French);
 
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "[e:quiet]You have potential.[w:1]",
-				translatedPhrase: "[e:quiet]que tu as du potentiel.[w:1]",
+				null, "[e:quiet]You have potential.[w:1]",
+				"[e:quiet]que tu as du potentiel.[w:1]",
 				language: Language.French);
 
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "I'm rooting for you.[w:1]",
-				translatedPhrase: "Je te soutiens.[w:1]",
+				null, "I'm rooting for you.[w:1]",
+				"Je te soutiens.[w:1]",
 				language: Language.French);
 
 			// The commas and "euh" sit between the same [w:...] tags as in the English, even where
 			// the French words are shorter.
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "[e:neutral]Also,[w:0.2] if you[w:0.2], uh[w:0.4]",
-				translatedPhrase: "[e:neutral]Et puis,[w:0.2] si tu[w:0.2], euh[w:0.4]",
+				null, "[e:neutral]Also,[w:0.2] if you[w:0.2], uh[w:0.4]",
+				"[e:neutral]Et puis,[w:0.2] si tu[w:0.2], euh[w:0.4]",
 				language: Language.French);
 
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "If you find an...[w:0.4] [c:#280085]odd-looking wolf...[c:][w:1]",
-				translatedPhrase: "Si tu trouves un...[w:0.4] [c:#280085]loup à l'air étrange...[c:][w:1]",
+				null, "If you find an...[w:0.4] [c:#280085]odd-looking wolf...[c:][w:1]",
+				"Si tu trouves un...[w:0.4] [c:#280085]loup à l'air étrange...[c:][w:1]",
 				language: Language.French);
 
 			// Like the other cut-off lines, the dash becomes "..." before the [leshy:...] tag. The
 			// spoken text inside the tag is translated.
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "[e:quiet]... Tell him I-[leshy:Enough of that now.][w:2]",
-				translatedPhrase: "[e:quiet]... Dis-lui que je...[leshy:Ça suffit maintenant.][w:2]",
+				null, "[e:quiet]... Tell him I-[leshy:Enough of that now.][w:2]",
+				"[e:quiet]... Dis-lui que je...[leshy:Ça suffit maintenant.][w:2]",
 				language: Language.French);
 
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "Killjoy.[w:1]",
-				translatedPhrase: "Rabat-joie.[w:1]",
+				null, "Killjoy.[w:1]",
+				"Rabat-joie.[w:1]",
 				language: Language.French);
 
 
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "[e:anger]This is getting old.[w:1]",
-				translatedPhrase: "[e:anger]Ça commence à bien faire.[w:1]",
+				null, "[e:anger]This is getting old.[w:1]",
+				"[e:anger]Ça commence à bien faire.[w:1]",
 				language: Language.French);
 
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "[e:anger]... You know...[w:0.4]",
-				translatedPhrase: "[e:anger]... Tu sais...[w:0.4]",
+				null, "[e:anger]... You know...[w:0.4]",
+				"[e:anger]... Tu sais...[w:0.4]",
 				language: Language.French);
 
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "That old man over there?[w:0.4]",
-				translatedPhrase: "Ce vieux là-bas ?[w:0.4]",
+				null, "That old man over there?[w:0.4]",
+				"Ce vieux là-bas ?[w:0.4]",
 				language: Language.French);
 
 			// These three entries are one sentence built around an English idiom. The French
@@ -263,294 +262,294 @@ namespace SimplifiedChineseLanguagePack.Languages.French
 			// changed as a set. The [e:anger] tag stays before the second fragment even though the
 			// French word there differs.
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "[e:neutral]He has no idea[w:0.2]",
-				translatedPhrase: "[e:neutral]Il n'a aucune idée[w:0.2]",
+				null, "[e:neutral]He has no idea[w:0.2]",
+				"[e:neutral]Il n'a aucune idée[w:0.2]",
 				language: Language.French);
 
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "He's biting[w:0.2] [e:anger]way[w:0.2] more[w:0.2]",
-				translatedPhrase: "qu'il a les yeux[w:0.2] [e:anger]bien[w:0.2] plus gros[w:0.2]",
+				null, "He's biting[w:0.2] [e:anger]way[w:0.2] more[w:0.2]",
+				"qu'il a les yeux[w:0.2] [e:anger]bien[w:0.2] plus gros[w:0.2]",
 				language: Language.French);
 
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "[e:surprise]Than he can possibly chew.[w:1]",
-				translatedPhrase: "[e:surprise]que le ventre.[w:1]",
+				null, "[e:surprise]Than he can possibly chew.[w:1]",
+				"[e:surprise]que le ventre.[w:1]",
 				language: Language.French);
 
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "[e:neutral]Listen to me now.[w:0.6]",
-				translatedPhrase: "[e:neutral]Écoute-moi bien.[w:0.6]",
+				null, "[e:neutral]Listen to me now.[w:0.6]",
+				"[e:neutral]Écoute-moi bien.[w:0.6]",
 				language: Language.French);
 
 			// The cut-off before the tag becomes "..." here too, and "vermin" is rendered as
 			// "vermine" both inside the tag and in the following entry. Those two lines reply to
 			// each other, so the wording should match.
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "[e:anger]You have to-[leshy:Quiet, vermin.][w:2]",
-				translatedPhrase: "[e:anger]Tu dois...[leshy:Silence, vermine.][w:2]",
+				null, "[e:anger]You have to-[leshy:Quiet, vermin.][w:2]",
+				"[e:anger]Tu dois...[leshy:Silence, vermine.][w:2]",
 				language: Language.French);
 
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "[e:surprise]... Vermin?[w:0.2] Excuse me?[w:0.4]",
-				translatedPhrase: "[e:surprise]... Vermine ?[w:0.2] Pardon ?[w:0.4]",
+				null, "[e:surprise]... Vermin?[w:0.2] Excuse me?[w:0.4]",
+				"[e:surprise]... Vermine ?[w:0.2] Pardon ?[w:0.4]",
 				language: Language.French);
 
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "You know my name.[w:0.4]",
-				translatedPhrase: "Tu connais mon nom.[w:0.4]",
+				null, "You know my name.[w:0.4]",
+				"Tu connais mon nom.[w:0.4]",
 				language: Language.French);
 
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "It's-[leshy:I said quiet.][w:2]",
-				translatedPhrase: "C'est...[leshy:J'ai dit silence.][w:2]",
+				null, "It's-[leshy:I said quiet.][w:2]",
+				"C'est...[leshy:J'ai dit silence.][w:2]",
 				language: Language.French);
 
 			// "Lamb to the slaughter." has four entries in this file, and each differs in its
 			// leading tag or colour value. Only the exact tag combination tells them apart, so
 			// each must keep its own tags. All four carry the same French words.
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "[e:anger][c:#280085]Lamb to the slaughter.[c:][w:1]",
-				translatedPhrase: "[e:anger][c:#280085]Un agneau à l'abattoir.[c:][w:1]",
+				null, "[e:anger][c:#280085]Lamb to the slaughter.[c:][w:1]",
+				"[e:anger][c:#280085]Un agneau à l'abattoir.[c:][w:1]",
 				language: Language.French);
 
 
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "[e:surprise]NOT THE FACE!",
-				translatedPhrase: "[e:surprise]PAS LE VISAGE !",
+				null, "[e:surprise]NOT THE FACE!",
+				"[e:surprise]PAS LE VISAGE !",
 				language: Language.French);
 
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "[e:surprise]LEAVE ME ALONE.",
-				translatedPhrase: "[e:surprise]LAISSE-MOI TRANQUILLE.",
+				null, "[e:surprise]LEAVE ME ALONE.",
+				"[e:surprise]LAISSE-MOI TRANQUILLE.",
 				language: Language.French);
 
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "[e:surprise]QUIT IT, GODDAMMIT.",
-				translatedPhrase: "[e:surprise]ARRÊTE, BORDEL.",
+				null, "[e:surprise]QUIT IT, GODDAMMIT.",
+				"[e:surprise]ARRÊTE, BORDEL.",
 				language: Language.French);
 
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "[e:surprise]You're lucky I'm trapped as a marsupial.",
-				translatedPhrase: "[e:surprise]Tu as de la chance que je sois coincé dans un corps de marsupial.",
+				null, "[e:surprise]You're lucky I'm trapped as a marsupial.",
+				"[e:surprise]Tu as de la chance que je sois coincé dans un corps de marsupial.",
 				language: Language.French);
 
 			// The trailing "--" of the English becomes "..." in French.
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "[e:surprise]Okay, I see how it is--",
-				translatedPhrase: "[e:surprise]Bon, je vois comment c'est...",
+				null, "[e:surprise]Okay, I see how it is--",
+				"[e:surprise]Bon, je vois comment c'est...",
 				language: Language.French);
 
 			// This entry and the next both start with "AGAIN??". They remain separate entries
 			// because their full strings differ. The French doubles the "??" as the English does,
 			// with a space before it.
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "[e:surprise]AGAIN??",
-				translatedPhrase: "[e:surprise]ENCORE ??",
+				null, "[e:surprise]AGAIN??",
+				"[e:surprise]ENCORE ??",
 				language: Language.French);
 
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "[e:surprise]AGAIN?? REALLY??",
-				translatedPhrase: "[e:surprise]ENCORE ?? VRAIMENT ??",
+				null, "[e:surprise]AGAIN?? REALLY??",
+				"[e:surprise]ENCORE ?? VRAIMENT ??",
 				language: Language.French);
 
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "[e:surprise]Odd feeling.",
-				translatedPhrase: "[e:surprise]Drôle de sensation.",
+				null, "[e:surprise]Odd feeling.",
+				"[e:surprise]Drôle de sensation.",
 				language: Language.French);
 
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "[e:quiet]Maybe skip me, perhaps?",
-				translatedPhrase: "[e:quiet]Tu pourrais peut-être me laisser tranquille ?",
+				null, "[e:quiet]Maybe skip me, perhaps?",
+				"[e:quiet]Tu pourrais peut-être me laisser tranquille ?",
 				language: Language.French);
 
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "[e:surprise]I'd rather you didn't.",
-				translatedPhrase: "[e:surprise]Je préférerais que tu ne le fasses pas.",
+				null, "[e:surprise]I'd rather you didn't.",
+				"[e:surprise]Je préférerais que tu ne le fasses pas.",
 				language: Language.French);
 
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "[e:quiet]Have you seen a strange-looking wolf?",
-				translatedPhrase: "[e:quiet]As-tu vu un loup à l'air étrange ?",
+				null, "[e:quiet]Have you seen a strange-looking wolf?",
+				"[e:quiet]As-tu vu un loup à l'air étrange ?",
 				language: Language.French);
 
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "[e:neutral]It'd be... acceptable.",
-				translatedPhrase: "[e:neutral]Ce serait... acceptable.",
+				null, "[e:neutral]It'd be... acceptable.",
+				"[e:neutral]Ce serait... acceptable.",
 				language: Language.French);
 
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "[e:surprise]I mean, if you insist.",
-				translatedPhrase: "[e:surprise]Enfin, si tu insistes.",
+				null, "[e:surprise]I mean, if you insist.",
+				"[e:surprise]Enfin, si tu insistes.",
 				language: Language.French);
 
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "[e:quiet]Would it suit me?",
-				translatedPhrase: "[e:quiet]Est-ce que ça m'irait ?",
+				null, "[e:quiet]Would it suit me?",
+				"[e:quiet]Est-ce que ça m'irait ?",
 				language: Language.French);
 
 			// The French text is identical to the English here and in the "acceptable" entry
 			// further down. The entries are still registered so the phrase has a French pair.
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "[e:surprise]... Ah.[w:1]",
-				translatedPhrase: "[e:surprise]... Ah.[w:1]",
+				null, "[e:surprise]... Ah.[w:1]",
+				"[e:surprise]... Ah.[w:1]",
 				language: Language.French);
 
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "[e:anger]The board.[w:0.4] Again.[w:0.6]",
-				translatedPhrase: "[e:anger]Le plateau.[w:0.4] Encore.[w:0.6]",
+				null, "[e:anger]The board.[w:0.4] Again.[w:0.6]",
+				"[e:anger]Le plateau.[w:0.4] Encore.[w:0.6]",
 				language: Language.French);
 
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "[c:#1e0040]Lamb to the slaughter.[c:][w:1]",
-				translatedPhrase: "[c:#1e0040]Un agneau à l'abattoir.[c:][w:1]",
+				null, "[c:#1e0040]Lamb to the slaughter.[c:][w:1]",
+				"[c:#1e0040]Un agneau à l'abattoir.[c:][w:1]",
 				language: Language.French);
 
 			// There are no spaces around the [w:...] tags in this English line. The French keeps
 			// them unspaced in the same way.
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "[e:surprise]I get it.[w:0.2]I do.[w:0.2]I do.[w:0.4]",
-				translatedPhrase: "[e:surprise]Je comprends.[w:0.2]Vraiment.[w:0.2]Je comprends.[w:0.4]",
+				null, "[e:surprise]I get it.[w:0.2]I do.[w:0.2]I do.[w:0.4]",
+				"[e:surprise]Je comprends.[w:0.2]Vraiment.[w:0.2]Je comprends.[w:0.4]",
 				language: Language.French);
 
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "Do as you must,[w:0.2] traveler.[w:1]",
-				translatedPhrase: "Fais ce que tu dois,[w:0.2] voyageur.[w:1]",
+				null, "Do as you must,[w:0.2] traveler.[w:1]",
+				"Fais ce que tu dois,[w:0.2] voyageur.[w:1]",
 				language: Language.French);
 
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "[e:neutral]I'm rooting for you.[w:1]",
-				translatedPhrase: "[e:neutral]Je te soutiens.[w:1]",
+				null, "[e:neutral]I'm rooting for you.[w:1]",
+				"[e:neutral]Je te soutiens.[w:1]",
 				language: Language.French);
 
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "[e:surprise]Ah.[w:0.2] The board, again.[w:0.2] I see.[w:1]",
-				translatedPhrase: "[e:surprise]Ah.[w:0.2] Encore le plateau.[w:0.2] Je vois.[w:1]",
+				null, "[e:surprise]Ah.[w:0.2] The board, again.[w:0.2] I see.[w:1]",
+				"[e:surprise]Ah.[w:0.2] Encore le plateau.[w:0.2] Je vois.[w:1]",
 				language: Language.French);
 
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "[e:anger][c:#1e0040]Lamb to the slaughter.[c:][w:1]",
-				translatedPhrase: "[e:anger][c:#1e0040]Un agneau à l'abattoir.[c:][w:1]",
+				null, "[e:anger][c:#1e0040]Lamb to the slaughter.[c:][w:1]",
+				"[e:anger][c:#1e0040]Un agneau à l'abattoir.[c:][w:1]",
 				language: Language.French);
 
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "[e:surprise]... I suppose.[w:1]",
-				translatedPhrase: "[e:surprise]... J'imagine.[w:1]",
+				null, "[e:surprise]... I suppose.[w:1]",
+				"[e:surprise]... J'imagine.[w:1]",
 				language: Language.French);
 
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "[e:quiet]Ah, this.[w:1] [e:surprise]Once again.[w:1]",
-				translatedPhrase: "[e:quiet]Ah, ça.[w:1] [e:surprise]Encore une fois.[w:1]",
+				null, "[e:quiet]Ah, this.[w:1] [e:surprise]Once again.[w:1]",
+				"[e:quiet]Ah, ça.[w:1] [e:surprise]Encore une fois.[w:1]",
 				language: Language.French);
 
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "[e:anger]... I'm ready.[w:1]",
-				translatedPhrase: "[e:anger]... Je suis prêt.[w:1]",
+				null, "[e:anger]... I'm ready.[w:1]",
+				"[e:anger]... Je suis prêt.[w:1]",
 				language: Language.French);
 
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "[e:surprise]You know what's funny?[w:0.4]",
-				translatedPhrase: "[e:surprise]Tu sais ce qui est drôle ?[w:0.4]",
+				null, "[e:surprise]You know what's funny?[w:0.4]",
+				"[e:surprise]Tu sais ce qui est drôle ?[w:0.4]",
 				language: Language.French);
 
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "[e:neutral]I really liked animals[w:0.4]",
-				translatedPhrase: "[e:neutral]J'aimais beaucoup les animaux[w:0.4]",
+				null, "[e:neutral]I really liked animals[w:0.4]",
+				"[e:neutral]J'aimais beaucoup les animaux[w:0.4]",
 				language: Language.French);
 
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "Before all of this.[w:1]",
-				translatedPhrase: "avant tout ça.[w:1]",
+				null, "Before all of this.[w:1]",
+				"avant tout ça.[w:1]",
 				language: Language.French);
 
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "[e:surprise]Now not so much.[w:1]",
-				translatedPhrase: "[e:surprise]Maintenant, beaucoup moins.[w:1]",
+				null, "[e:surprise]Now not so much.[w:1]",
+				"[e:surprise]Maintenant, beaucoup moins.[w:1]",
 				language: Language.French);
 
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "[e:anger]Cameras are ruined too.[w:2]",
-				translatedPhrase: "[e:anger]Les appareils photo aussi sont gâchés pour moi.[w:2]",
+				null, "[e:anger]Cameras are ruined too.[w:2]",
+				"[e:anger]Les appareils photo aussi sont gâchés pour moi.[w:2]",
 				language: Language.French);
 
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "[e:anger]Aim for their throat.[w:1]",
-				translatedPhrase: "[e:anger]Vise leur gorge.[w:1]",
+				null, "[e:anger]Aim for their throat.[w:1]",
+				"[e:anger]Vise leur gorge.[w:1]",
 				language: Language.French);
 
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "[e:neutral]... What?[w:0.4]",
-				translatedPhrase: "[e:neutral]... Quoi ?[w:0.4]",
+				null, "[e:neutral]... What?[w:0.4]",
+				"[e:neutral]... Quoi ?[w:0.4]",
 				language: Language.French);
 
 			// The English question is split after "you". The French inverts the verb, so "me" ends
 			// this entry and "regardes-tu" opens the next. The two only make sense together.
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "[e:quiet]Why are you[w:0.2]",
-				translatedPhrase: "[e:quiet]Pourquoi me[w:0.2]",
+				null, "[e:quiet]Why are you[w:0.2]",
+				"[e:quiet]Pourquoi me[w:0.2]",
 				language: Language.French);
 
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "looking at me like that?[w:0.6]",
-				translatedPhrase: "regardes-tu comme ça ?[w:0.6]",
+				null, "looking at me like that?[w:0.6]",
+				"regardes-tu comme ça ?[w:0.6]",
 				language: Language.French);
 
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "[e:surprise]... If you must.[w:1]",
-				translatedPhrase: "[e:surprise]... Si tu y tiens.[w:1]",
+				null, "[e:surprise]... If you must.[w:1]",
+				"[e:surprise]... Si tu y tiens.[w:1]",
 				language: Language.French);
 
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "[e:surprise][c:#1e0040]Lamb to the slaughter.[c:][w:1]",
-				translatedPhrase: "[e:surprise][c:#1e0040]Un agneau à l'abattoir.[c:][w:1]",
+				null, "[e:surprise][c:#1e0040]Lamb to the slaughter.[c:][w:1]",
+				"[e:surprise][c:#1e0040]Un agneau à l'abattoir.[c:][w:1]",
 				language: Language.French);
 
 			// This line and the next are one sentence. The colour span in the second entry wraps
 			// the same single word in both languages.
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "[e:anger]This sounds...[w:0.6]",
-				translatedPhrase: "[e:anger]Ça semble...[w:0.6]",
+				null, "[e:anger]This sounds...[w:0.6]",
+				"[e:anger]Ça semble...[w:0.6]",
 				language: Language.French);
 
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "[e:surprise]... [c:#1e0040]acceptable.[c:][w:1]",
-				translatedPhrase: "[e:surprise]... [c:#1e0040]acceptable.[c:][w:1]",
+				null, "[e:surprise]... [c:#1e0040]acceptable.[c:][w:1]",
+				"[e:surprise]... [c:#1e0040]acceptable.[c:][w:1]",
 				language: Language.French);
 
 			// The French repeats "ça va" across this entry and the next, just as the English
 			// repeats "gonna". The [w:...] pauses stay on the same fragments.
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "[e:quiet]Is it...[w:0.4] gonna...[w:0.4]",
-				translatedPhrase: "[e:quiet]Est-ce que...[w:0.4] ça va...[w:0.4]",
+				null, "[e:quiet]Is it...[w:0.4] gonna...[w:0.4]",
+				"[e:quiet]Est-ce que...[w:0.4] ça va...[w:0.4]",
 				language: Language.French);
 
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "Is it gonna hurt?[w:1]",
-				translatedPhrase: "Est-ce que ça va faire mal ?[w:1]",
+				null, "Is it gonna hurt?[w:1]",
+				"Est-ce que ça va faire mal ?[w:1]",
 				language: Language.French);
 
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "[e:surprise]This is...[w:0.6] [e:quiet]fine.[w:1]",
-				translatedPhrase: "[e:surprise]C'est...[w:0.6] [e:quiet]supportable.[w:1]",
+				null, "[e:surprise]This is...[w:0.6] [e:quiet]fine.[w:1]",
+				"[e:surprise]C'est...[w:0.6] [e:quiet]supportable.[w:1]",
 				language: Language.French);
 
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "... I suppose.[w:1]",
-				translatedPhrase: "... J'imagine.[w:1]",
+				null, "... I suppose.[w:1]",
+				"... J'imagine.[w:1]",
 				language: Language.French);
 
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "[e:anger]... Why me?[w:1]",
-				translatedPhrase: "[e:anger]... Pourquoi moi ?[w:1]",
+				null, "[e:anger]... Why me?[w:1]",
+				"[e:anger]... Pourquoi moi ?[w:1]",
 				language: Language.French);
 
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "[e:anger]... This is weird.[w:1]",
-				translatedPhrase: "[e:anger]... C'est bizarre.[w:1]",
+				null, "[e:anger]... This is weird.[w:1]",
+				"[e:anger]... C'est bizarre.[w:1]",
 				language: Language.French);
 
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-				phrase: "[e:quiet]Fate deals its cards.[w:1]",
-				translatedPhrase: "[e:quiet]Le destin distribue ses cartes.[w:1]",
+				null, "[e:quiet]Fate deals its cards.[w:1]",
+				"[e:quiet]Le destin distribue ses cartes.[w:1]",
 				language: Language.French);
 		}
 	}

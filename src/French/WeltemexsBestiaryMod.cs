@@ -1,6 +1,5 @@
 using UnityEngine;
 using HarmonyLib;
-using Infiniscryption.P03KayceeRun.CardPools;
 
 namespace SimplifiedChineseLanguagePack.Languages.French
 {
@@ -24,7 +23,7 @@ namespace SimplifiedChineseLanguagePack.Languages.French
 			// Held in a local so that every call targets the same language. All French strings
 			// below are written for this value, so changing it would file the French text under
 			// whatever language it names.
-			Language french = Language.FRENCH;
+			Language french = Language.French;
 			// Every call passes this same identifier. It is the language pack's own string, not
 			// one taken from the bestiary expansion, so all of these pairs are filed under the
 			// pack. Editing this one literal changes the identifier for every pair below at once.

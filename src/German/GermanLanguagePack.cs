@@ -4,12 +4,10 @@ using System.Diagnostics;
 using DiskCardGame;
 using GBC;
 using InscryptionAPI.Card;
-using InscryptionAPI.Encounters;
-using InscryptionAPI.Guid;
 using Sirenix.Serialization.Utilities;
 using UnityEngine;
 using Debug = UnityEngine.Debug;
-using static SimplifiedChineseLanguagePackPlugin;
+using static SimplifiedChineseLanguagePack.SimplifiedChineseLanguagePackPlugin;
 
 namespace SimplifiedChineseLanguagePack.Languages.German
 {
@@ -45,24 +43,20 @@ namespace SimplifiedChineseLanguagePack.Languages.German
             APIMod.RegisterTranslations();
             AchievementsMod.RegisterTranslations();
             RevenantMod.RegisterTranslations();
-            GrimoraMod.RegisterTranslations();
             MagicExpansionMod.RegisterTranslations();
             AgasMagnificusExpansionMod.RegisterTranslations();
             MagModExpansionMod.RegisterTranslations();
-            MagnificusMod.RegisterTranslations();
             UndeadTempleINKCMMod.RegisterTranslations();
             WildernessLegendMod.RegisterTranslations();
             OriginalModifiedMod.RegisterTranslations();
             CustomSideDeckMod.RegisterTranslations();
             PackManagementMod.RegisterTranslations();
             EndlessAct2Mod.RegisterTranslations();
-            WeltemexsSigilariumMod.RegisterTranslations();
             AllTheSigilsMod.RegisterTranslations();
             BittysSigilsMod.RegisterTranslations();
             BittysChallengesMod.RegisterTranslations();
             NewSpellCardToolkitMod.RegisterTranslations();
             P03SigilariumMod.RegisterTranslations();
-            P03InKayceesModMod.RegisterTranslations();
             P03ExpansionPack3Mod.RegisterTranslations();
             PeltsOnlyMod.RegisterTranslations();
             DeathcardChallengesMod.RegisterTranslations();
@@ -73,7 +67,6 @@ namespace SimplifiedChineseLanguagePack.Languages.German
             LesserSideDeckMod.RegisterTranslations();
             CursesMod.RegisterTranslations();
             CyriRiaAbnormalSigilsMod.RegisterTranslations();
-            CyriRiaLobotomyMod.RegisterTranslations();
             TVFsBossesMod.RegisterTranslations();
             ZephtSunMod.RegisterTranslations();
             PlantsVSZombiesMod.RegisterTranslations();
@@ -92,7 +85,6 @@ namespace SimplifiedChineseLanguagePack.Languages.German
             StarCraftCardpackMod.RegisterTranslations();
             LegendsFromTheDarknessMod.RegisterTranslations();
             GarethMod.RegisterTranslations();
-            LifeCostAPIMod.RegisterTranslations();
             EriCardExpansionMod.RegisterTranslations();
             TheBeastBossBattleMod.RegisterTranslations();
             FiveNightsAtInscryptionMod.RegisterTranslations();

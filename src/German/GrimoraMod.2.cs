@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace SimplifiedChineseLanguagePack.Languages.German
 {
-    public class GrimoraMod
+    public partial class GrimoraMod
     {
         /// <summary>
         /// The initializer adds no pairs, so this table starts empty.

@@ -25,449 +25,449 @@ namespace SimplifiedChineseLanguagePack.Languages.German
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "You entered the [c:bR]card creation[c:] mode.",
             "Du hast den Modus zur [c:bR]Kartenerstellung[c:] betreten.",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "It appears that you lost normally.",
             "Anscheinend hast du auf gewöhnliche Weise verloren.",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "Only worthy challengers may access the Card Creator.",
             "Nur würdige Herausforderer dürfen den Kartenersteller nutzen.",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "Try again, but this time open the backroom door normally.",
             "Versuche es erneut, aber öffne diesmal die Tür zum Hinterzimmer auf normale Weise.",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "current card",
             "aktuelle Karte",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "You should give it a name.",
             "Du solltest ihr einen Namen geben.",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "Please type the description.",
             "Bitte gib die Beschreibung ein.",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "It is time for you to return.",
             "Es ist Zeit für deine Rückkehr.",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "Loading portraits.",
             "Kartenbilder werden geladen.",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "previous page",
             "vorherige Seite",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "next page",
             "nächste Seite",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "And another. This time I will use its [c:bR]power[c:].",
             "Und noch eine. Diesmal nutze ich ihre [c:bR]Kraft[c:].",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "Choose the [c:bR]complexity[c:] of card. This determines when it is unlocked in the tutorial.",
             "Wähle die [c:bR]Komplexität[c:] der Karte. Sie bestimmt, wann diese im Tutorial freigeschaltet wird.",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "free",
             "Kostenlos",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "Please, choose a card to draw the [c:bR]cost[c:] from.",
             "Wähle eine Karte, deren [c:bR]Kosten[c:] übernommen werden sollen.",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "Do you want to add another [c:bR]cost[c:]?",
             "Möchtest du weitere [c:bR]Kosten[c:] hinzufügen?",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "Choose which card it will evolve into.",
             "Wähle, zu welcher Karte sie sich entwickeln soll.",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "Choose which card it will create upon death.",
             "Wähle, welche Karte sie bei ihrem Tod erzeugt.",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "[c:bR]How many turns[c:] should it take for this card to evolve?",
             "Nach [c:bR]wie vielen Zügen[c:] soll sich diese Karte entwickeln?",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "And another. This time I will use its [c:bR]health[c:].",
             "Und noch eine. Diesmal nutze ich ihre [c:bR]Gesundheit[c:].",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "regular",
             "Gewöhnlich",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "rare",
             "selten",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "hidden",
             "Verborgen",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "Choose the [c:bR]type[c:] of card.",
             "Wähle den [c:bR]Typ[c:] der Karte.",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "Now choose some cards from which we will extract the [c:bR]sigils[c:]. Note that some may not work correctly.",
             "Wähle nun einige Karten, aus denen wir die [c:bR]Siegel[c:] übernehmen. Beachte, dass manche möglicherweise nicht richtig funktionieren.",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "Finally, choose the hidden [c:bR]special abilities[c:] and [c:bR]traits[c:]. Again, some may not function properly.",
             "Wähle schließlich die versteckten [c:bR]Spezialfähigkeiten[c:] und [c:bR]Eigenschaften[c:]. Auch hier funktionieren manche möglicherweise nicht richtig.",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "cost (set)",
             "Kosten (festlegen)",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "cost (add)",
             "Kosten (hinzufügen)",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "sigils",
             "Siegel",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "tribes",
             "Familien",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "sp. abilities",
             "Spezialfähigkeiten",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "portrait",
             "Kartenbild",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "complexity",
             "Komplexität",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "alternate portrait",
             "alternatives Kartenbild",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "finish",
             "abschließen",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "Choose a property.",
             "Wähle eine Eigenschaft.",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "Now choose the [c:bR]tribes[c:].",
             "Wähle nun die [c:bR]Familien[c:].",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "export and quit",
             "exportieren und beenden",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "export and create another",
             "exportieren und weitere Karte erstellen",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "quit without exporting",
             "ohne Export beenden",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "create another without exporting",
             "ohne Export weitere Karte erstellen",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "What should I do with this card?",
             "Was soll ich mit dieser Karte tun?",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "Exporting card...",
             "Karte wird exportiert...",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "The card has been created, loaded, and exported to IGCCExports inside the BepInEx plugins folder.",
             "Die Karte wurde erstellt, geladen und in IGCCExports im BepInEx-Plugin-Ordner exportiert.",
-            Language.GERMAN);
+            Language.German);
 
             // The German keeps the key's {0} placeholder unchanged.
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "A [c:bR]Special Ability of {0}[c:].",
             "Eine [c:bR]Spezialfähigkeit von {0}[c:].",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "A [c:bR]Trait of {0}[c:].",
             "Eine [c:bR]Eigenschaft von {0}[c:].",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "[c:bR]No Special Abilities. No Traits[c:].",
             "[c:bR]Keine Spezialfähigkeiten. Keine Eigenschaften[c:].",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "A [c:bR]Sigil of {0}[c:].",
             "Ein [c:bR]Siegel von {0}[c:].",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "[c:bR]No Sigils[c:].",
             "[c:bR]Keine Siegel[c:].",
-            Language.GERMAN);
+            Language.German);
 
             // Word order changes around the placeholder: "{0} Tribe" becomes "Familie: {0}", with
             // the markup still around both.
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "[c:bR]{0} Tribe[c:].",
             "[c:bR]Familie: {0}[c:].",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "[c:bR]No Tribes[c:].",
             "[c:bR]Keine Familien[c:].",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "default (+1/2)",
             "Standard (+1/2)",
-            Language.GERMAN);
+            Language.German);
 
             // The key is matched character for character, so its spelling stays exactly as written
             // even where the German spells the word differently.
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "default (opposum)",
             "Standard (Opossum)",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "Bell",
             "Glocke",
-            Language.GERMAN);
+            Language.German);
 
             // Keys from here to the numeric loop are single identifier words without spaces. They
             // must keep that exact spelling and case to match.
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "CardInHand",
             "Karte auf der Hand",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "GreenGems",
             "Grüne Edelsteine",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "Mirror",
             "Spiegel",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "SacrificesThisTurn",
             "Opfer in diesem Zug",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "DeathcardCreationNonOption",
             "Keine Option bei der Todeskartenerstellung",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "Fused",
             "Verschmolzen",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "Gem",
             "Edelstein",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "KillsSurvivors",
             "Tötet Überlebende",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "Pelt",
             "Fell",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "SatisfiesRingTrial",
             "Erfüllt die Ringprüfung",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "Terrain",
             "Gelände",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "Uncuttable",
             "Nicht schneidbar",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "Bear",
             "Bär",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "Blind",
             "Blind",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "EatsWarrens",
             "Frisst Kaninchenbauten",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "FeedsStoat",
             "Füttert das Hermelin",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "Juvenile",
             "Jungtier",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "LikesHoney",
             "Mag Honig",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "Structure",
             "Struktur",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "ProtectsCub",
             "Beschützt das Junge",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "Undead",
             "Untoter",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "BellProximity",
             "Glockennähe",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "BrokenCoinLeft",
             "Zerbrochene Münze links",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "BrokenCoinRight",
             "Zerbrochene Münze rechts",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "Daus",
             "Daus",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "GiantCard",
             "Riesenkarte",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "GiantMoon",
             "Riesenmond",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "GiantShip",
             "Riesenschiff",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "GreenMage",
             "Grüner Magier",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "JerseyDevil",
             "Jerseyteufel",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "RandomCard",
             "Zufällige Karte",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "SpawnLice",
             "Erzeugt Läuse",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "TalkingCardChooser",
             "Auswahl sprechender Karten",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "TrapSpawner",
             "Erzeugt Fallen",
-            Language.GERMAN);
+            Language.German);
 
 
             // Keys are matched as exact strings, so every number label is registered ahead of
@@ -479,66 +479,66 @@ namespace SimplifiedChineseLanguagePack.Languages.German
                 SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
                 i.ToString() + " blood",
                 i.ToString() + " Blut",
-                Language.GERMAN);
+                Language.German);
 
                 SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
                 i.ToString() + " bones",
                 i.ToString() + " Knochen",
-                Language.GERMAN);
+                Language.German);
 
                 SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
                 i.ToString() + " energy",
                 i.ToString() + " Energie",
-                Language.GERMAN);
+                Language.German);
 
                 // English keeps the plural "turns" for every i, while German picks the noun by
                 // count: "1 turns" -> "1 Zug", "0 turns" -> "0 Züge", "2 turns" -> "2 Züge".
                 SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
                 i.ToString() + " turns",
                 i.ToString() + " " + (i == 1 ? "Zug" : "Züge"),
-                Language.GERMAN);
+                Language.German);
 
                 SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
                 i.ToString() + " power",
                 i.ToString() + " Kraft",
-                Language.GERMAN);
+                Language.German);
 
                 SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
                 i.ToString() + " health",
                 i.ToString() + " Gesundheit",
-                Language.GERMAN);
+                Language.German);
 
                 SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
                 "A cost of [c:bR]" + i.ToString() + " energy[c:].",
                 "Kosten: [c:bR]" + i.ToString() + " Energie[c:].",
-                Language.GERMAN);
+                Language.German);
 
                 SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
                 "A cost of [c:bR]" + i.ToString() + " bones[c:].",
                 "Kosten: [c:bR]" + i.ToString() + " Knochen[c:].",
-                Language.GERMAN);
+                Language.German);
 
                 SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
                 "A cost of [c:bR]" + i.ToString() + " blood[c:].",
                 "Kosten: [c:bR]" + i.ToString() + " Blut[c:].",
-                Language.GERMAN);
+                Language.German);
 
                 SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
                 "[c:bR]" + i.ToString() + " Power[c:].",
                 "[c:bR]" + i.ToString() + " Kraft[c:].",
-                Language.GERMAN);
+                Language.German);
 
                 SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
                 "[c:bR]" + i.ToString() + " Health[c:].",
                 "[c:bR]" + i.ToString() + " Gesundheit[c:].",
-                Language.GERMAN);
+                Language.German);
 
                 // Same count rule as the plain turn label. The closing markup is appended after
                 // the noun, so it still wraps both number and noun.
                 SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
                 "[c:bR]" + i.ToString() + " turns[c:].",
                 "[c:bR]" + i.ToString() + " " + (i == 1 ? "Zug" : "Züge") + "[c:].",
-                Language.GERMAN);
+                Language.German);
             }
 
             // The loop only produces plural English such as "1 bones", so the singular English
@@ -546,36 +546,36 @@ namespace SimplifiedChineseLanguagePack.Languages.German
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "A cost of [c:bR]1 bone[c:].",
             "Kosten von [c:bR]1 Knochen[c:].",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "A cost of... [c:bR]free[c:].",
             "Kosten von... [c:bR]kostenlos[c:].",
-            Language.GERMAN);
+            Language.German);
 
             // Singular counterpart of the loop's "[c:bR]1 turns[c:]." key; both map to "1 Zug".
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "[c:bR]1 turn[c:].",
             "[c:bR]1 Zug[c:].",
-            Language.GERMAN);
+            Language.German);
 
             // The loop also produces "1 blood" at i = 1, with the same German text.
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "1 blood",
             "1 Blut",
-            Language.GERMAN);
+            Language.German);
 
             // Singular English key. "Knochen" is the same in singular and plural, so the German
             // matches the loop's "1 bones" entry.
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "1 bone",
             "1 Knochen",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "1 turn",
             "1 Zug",
-            Language.GERMAN);
+            Language.German);
 
             // The two dictionaries must hold the same GemType keys. The loop walks the keys of the
             // German one and indexes the English one with each, so a colour present only in
@@ -592,7 +592,7 @@ namespace SimplifiedChineseLanguagePack.Languages.German
                 SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
                 gemStrings[gemType] + " gem",
                 "Edelstein der Farbe " + gemStringsTranslations[gemType],
-                Language.GERMAN);
+                Language.German);
 
                 // The markup moves: in English it wraps the colour and "gem", in German only the
                 // colour. For Green the German reads "Kosten: ein Edelstein der Farbe
@@ -600,79 +600,79 @@ namespace SimplifiedChineseLanguagePack.Languages.German
                 SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
                 "A cost of a [c:bR]" + gemStrings[gemType] + " gem[c:].",
                 "Kosten: ein Edelstein der Farbe [c:bR]" + gemStringsTranslations[gemType] + "[c:].",
-                Language.GERMAN);
+                Language.German);
             }
 
             // "CardsInHand" is a separate key from "CardInHand" and needs its own entry.
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "CardsInHand",
             "Karten auf der Hand",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "lice",
             "Läuse",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "simple",
             "einfach",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "intermediate",
             "mittelschwer",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "advanced",
             "Fortgeschritten",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "A [c:bR]regular[c:] card.",
             "Eine [c:bR]gewöhnliche[c:] Karte.",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "A [c:bR]rare[c:] card.",
             "Eine [c:bR]seltene[c:] Karte.",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "A [c:bR]hidden[c:] card.",
             "Eine [c:bR]verborgene[c:] Karte.",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "squirrel tribe",
             "Eichhörnchenfamilie",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "bird tribe",
             "Vogelfamilie",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "canine tribe",
             "Hundefamilie",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "hooved tribe",
             "Huftierstamm",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "reptile tribe",
             "Reptilienfamilie",
-            Language.GERMAN);
+            Language.German);
 
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.ModID, null,
             "insect tribe",
             "Insektenstamm",
-            Language.GERMAN);
+            Language.German);
 
 
         }

@@ -4,7 +4,6 @@ using BepInEx.Logging;
 using DiskCardGame;
 using GBC;
 using HarmonyLib;
-using Pixelplacement;
 using UnityEngine;
 
 namespace SimplifiedChineseLanguagePack.Languages.German
@@ -31,7 +30,7 @@ namespace SimplifiedChineseLanguagePack.Languages.German
             string ger = "Kartenpaket: NMW";
             // This is set once and reused by every call below, so all entries here apply only to
             // German.
-            Language lang = Language.GERMAN;
+            Language lang = Language.German;
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.PluginID, null, gem, ger, lang);
 
             // This is the sigil name. Its rules text follows on the next entry.

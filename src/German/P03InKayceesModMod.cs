@@ -1,7 +1,6 @@
 using BepInEx;
 using BepInEx.Bootstrap;
 using HarmonyLib;
-using InscryptionAPI.Helpers;
 using System.Collections.Generic;
 using UnityEngine;
 
@@ -9,11 +8,11 @@ namespace SimplifiedChineseLanguagePack.Languages.German
 {
     public partial class P03InKayceesModMod
     {
-        public static Dictionary<string, string> Consumables;
-        public static Dictionary<string, string> Mods;
-        public static Dictionary<string, string> Cards;
+        public static Dictionary<string, string> Consumables = new Dictionary<string, string>();
+        public static Dictionary<string, string> Mods = new Dictionary<string, string>();
+        public static Dictionary<string, string> Cards = new Dictionary<string, string>();
 
-        public static Dictionary<string, string> CardParts;
+        public static Dictionary<string, string> CardParts = new Dictionary<string, string>();
 
         public static void RegisterConsumable(string en, string zh)
         {

@@ -1,10 +1,5 @@
 using BepInEx;
 using DiskCardGame;
-using InscryptionAPI.Helpers;
-using SimplifiedChineseLanguagePack.Functionality.DictionaryFix;
-using SimplifiedChineseLanguagePack.Functionality.LocaleEncodingFix;
-using SimplifiedChineseLanguagePack.Functionality.L10n;
-using I2.Loc;
 using HarmonyLib;
 using System;
 using System.Linq;

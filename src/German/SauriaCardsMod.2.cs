@@ -2,9 +2,6 @@ using DiskCardGame;
 using UnityEngine;
 using HarmonyLib;
 using InscryptionAPI.Card;
-using InscryptionAPI.Helpers;
-using InscryptionAPI.Guid;
-using InscryptionAPI.Saves;
 using SimplifiedChineseLanguagePack;
 using TMPro;
 

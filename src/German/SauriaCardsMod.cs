@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
-using Sirenix;
-using Sirenix.Serialization;
 using UnityEngine.UI;
 using Text = UnityEngine.UI.Text;
 using HarmonyLib;
@@ -14,7 +12,7 @@ namespace SimplifiedChineseLanguagePack.Languages.German
     /// <summary>
     /// Holds the German text for this card set in one static method. It keeps no state.
     /// </summary>
-    public class SauriaCardsMod
+    public partial class SauriaCardsMod
     {
         /// <summary>
         /// Registers every English–German pair in one pass. Each call passes the plugin's own GUID,

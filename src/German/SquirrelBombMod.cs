@@ -3,7 +3,6 @@ using UnityEngine.UI;
 using TMPro;
 using BepInEx;
 using BepInEx.Logging;
-using Pixelplacement;
 using HarmonyLib;
 using System.Linq;
 using Sirenix.Serialization.Utilities;

@@ -1,8 +1,6 @@
 using System.Linq;
 using GBC;
-using Pixelplacement;
 using InscryptionAPI.Card;
-using Infiniscryption.P03KayceeRun.Cards;
 using static SimplifiedChineseLanguagePack.SimplifiedChineseLanguagePackPlugin;
 
 namespace SimplifiedChineseLanguagePack.Languages.German

@@ -1,8 +1,6 @@
 using DiskCardGame;
 using HarmonyLib;
 using InscryptionAPI.Card;
-using InscryptionAPI.Guid;
-using InscryptionAPI.Helpers.Extensions;
 using System.Linq;
 using UnityEngine;
 

@@ -1,15 +1,10 @@
 using UnityEngine;
 using System.Linq;
 using DiskCardGame;
-using Pixelplacement;
 using BepInEx;
 using HarmonyLib;
-using InscryptionAPI.Helpers;
-using InscryptionAPI.CardCosts;
 using InscryptionAPI.Card;
 using System.Reflection.Emit;
-using InscryptionCommunityPatch.Card;
-using InscryptionAPI.Regions;
 
 namespace SimplifiedChineseLanguagePack.Languages.German
 {

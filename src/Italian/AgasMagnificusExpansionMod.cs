@@ -1,6 +1,5 @@
 using DiskCardGame;
 using UnityEngine;
-using Pixelplacement;
 
 namespace SimplifiedChineseLanguagePack.Languages.Italian
 {

@@ -3,15 +3,11 @@ using System.Linq;
 using BepInEx;
 using HarmonyLib;
 using InscryptionAPI.Card;
-using InscryptionAPI.Guid;
 using UnityEngine;
 using UnityEngine.UI;
 using DiskCardGame;
-using InscryptionAPI.Helpers;
-using Random = UnityEngine.Random;
 using Object = System.Object;
 using BepInEx.Bootstrap;
-using APIPlugin;
 
 namespace SimplifiedChineseLanguagePack.Languages.Italian;
 

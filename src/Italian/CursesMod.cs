@@ -1,6 +1,5 @@
 using BepInEx;
 using HarmonyLib;
-using Sirenix.Serialization;
 using System.Linq;
 using System.Reflection.Emit;
 using System.Text.RegularExpressions;

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 
 namespace SimplifiedChineseLanguagePack.Languages.Italian {
     public partial class GrimoraMod {
-        public static Dictionary<string, string> Cards;
 
         public static void RegisterCard(string en, string zh) {
             // Throws on a null or already registered English name, never overwrites.

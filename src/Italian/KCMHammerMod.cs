@@ -1,6 +1,5 @@
 using BepInEx;
 using HarmonyLib;
-using Sirenix.Serialization;
 using System.ComponentModel;
 using System.Reflection.Emit;
 using SimplifiedChineseLanguagePack.Languages;

@@ -2,9 +2,7 @@ using System.Linq;
 using BepInEx;
 using BepInEx.Bootstrap;
 using HarmonyLib;
-using Infiniscryption.P03KayceeRun;
 using UnityEngine;
-using InscryptionAPI;
 
 namespace SimplifiedChineseLanguagePack.Languages.Italian
 {

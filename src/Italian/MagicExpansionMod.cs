@@ -2,14 +2,11 @@ using System;
 using System.Linq;
 using BepInEx;
 using BepInEx.Bootstrap;
-using BepInEx.Configuration;
 using DiskCardGame;
 using HarmonyLib;
 using InscryptionAPI.Card;
-using InscryptionAPI.Guid;
 using UnityEngine;
 using static SimplifiedChineseLanguagePack.SimplifiedChineseLanguagePackPlugin;
-using MagnificusModAPI;
 
 namespace SimplifiedChineseLanguagePack.Languages.Italian
 {

@@ -1,15 +1,7 @@
 using BepInEx;
 using DiskCardGame;
 using HarmonyLib;
-using Infiniscryption.P03KayceeRun;
-using Infiniscryption.P03KayceeRun.Helpers;
 using InscryptionAPI.Card;
-using InscryptionAPI.CardCosts;
-using InscryptionAPI.Guid;
-using InscryptionAPI.Helpers;
-using InscryptionAPI.Saves;
-using Pixelplacement;
-using Sirenix.Utilities;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using UnityEngine;
@@ -25,4 +17,15 @@ public partial class MagnificusMod
     public static Dictionary<string, string> Cards = [];
     public static Dictionary<string, List<KeyValuePair<string, string>>> CardsDescription = [];
     public static Dictionary<string, string> Abilities = [];
+
+    public static void RegisterCard(string en, string it, string endes, string itdes)
+    {
+        Cards[en] = it;
+        CardsDescription[en] = new List<KeyValuePair<string, string>> { new KeyValuePair<string, string>(endes, itdes) };
+    }
+
+    public static void RegisterAbility(string en, string it)
+    {
+        Abilities[en] = it;
+    }
 }

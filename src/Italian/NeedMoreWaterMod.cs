@@ -1,20 +1,12 @@
 using BepInEx;
 using InscryptionAPI.Card;
-using InscryptionAPI.Guid;
 using DiskCardGame;
 using UnityEngine;
-using InscryptionAPI.Boons;
 using GBC;
 using HarmonyLib;
-using Pixelplacement;
-using Sirenix.Serialization;
 using UnityEngine.UI;
 using InscryptionAPI.Ascension;
 using System.Runtime.Serialization.Formatters.Binary;
-using InscryptionAPI.Encounters;
-using Pixelplacement.TweenSystem;
-using InscryptionAPI.CardSwallowing;
-using InscryptionAPI.Card.SpecialAbilities;
 
 namespace SimplifiedChineseLanguagePack.Languages.Italian
 {

@@ -2,12 +2,10 @@ using System.Linq;
 using InscryptionAPI.Ascension;
 using InscryptionAPI.Card;
 using UnityEngine;
-using InscryptionAPI.Quests;
 using DiskCardGame;
 using InscryptionAPI.Pelts;
 using GBC;
 using BepInEx;
-using InscryptionAPI.Boons;
 
 namespace SimplifiedChineseLanguagePack.Languages.Italian
 {

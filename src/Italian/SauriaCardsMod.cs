@@ -7,7 +7,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Italian
     /// This holds the Italian entries for the SauriaCards mod. It has no state; its only behaviour
     /// is the static registration method below.
     /// </summary>
-    public class SauriaCardsMod
+    public partial class SauriaCardsMod
     {
         /// <summary>
         /// Every call in this method passes this value as its first argument, so changing it

@@ -1,6 +1,4 @@
 using HarmonyLib;
-using Pixelplacement;
-using Spectrum;
 using System.Collections.ObjectModel;
 using System.Linq;
 using UnityEngine;

@@ -1,4 +1,3 @@
-using InscryptionAPI.Text;
 using UnityEngine;
 
 namespace SimplifiedChineseLanguagePack.Languages.Italian

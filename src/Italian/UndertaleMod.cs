@@ -4,7 +4,6 @@ using UnityEngine;
 
 using GBC;
 using HarmonyLib;
-using InscryptionAPI.Masks;
 
 namespace SimplifiedChineseLanguagePack.Languages.Italian
 {

@@ -1,6 +1,5 @@
 using DiskCardGame;
 using InscryptionAPI.Card;
-using InscryptionAPI.Helpers.Extensions;
 using System;
 using System.Linq;
 using UnityEngine;

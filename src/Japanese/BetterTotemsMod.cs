@@ -1,5 +1,4 @@
 using UnityEngine;
-using SimplifiedChineseLanguagePack.Localization;
 
 namespace SimplifiedChineseLanguagePack.Languages.Japanese
 {
@@ -15,8 +14,8 @@ namespace SimplifiedChineseLanguagePack.Languages.Japanese
 
             // Better Totems
             // The Woodcarver will no longer give you totems with weak sigils
-            SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.PluginGuid, null, "Better Totems", "より良いトーテム", Language.JP);
-            SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.PluginGuid, null, "The Woodcarver will no longer give you totems with weak sigils", "木彫り師は弱い印のトーテムをもう渡さない", Language.JP);
+            SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.PluginGuid, null, "Better Totems", "より良いトーテム", Language.Japanese);
+            SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.PluginGuid, null, "The Woodcarver will no longer give you totems with weak sigils", "木彫り師は弱い印のトーテムをもう渡さない", Language.Japanese);
         }
     }
 }

@@ -3,7 +3,6 @@ using DiskCardGame;
 using HarmonyLib;
 using UnityEngine;
 using UnityEngine.UI;
-using APIPlugin;
 using GBC;
 
 namespace SimplifiedChineseLanguagePack.Languages.Japanese

@@ -2,18 +2,11 @@ using System.Linq;
 using UnityEngine;
 using BepInEx;
 using HarmonyLib;
-using Sirenix.Serialization;
 using DiskCardGame;
-using Pixelplacement;
 using System.Reflection.Emit;
 using InscryptionAPI;
-using InscryptionAPI.Boons;
-using InscryptionAPI.Saves;
-using InscryptionAPI.PixelContent;
 using System.Runtime.CompilerServices;
 using UnityEngine.UI;
-using UnityEngine.EventSystems;
-using InscryptionAPI.Dialogue;
 
 namespace SimplifiedChineseLanguagePack.Languages.Japanese;
 

@@ -1,6 +1,5 @@
 using UnityEngine;
 using BepInEx;
-using InscryptionAPI.Guid;
 using SimplifiedChineseLanguagePack.Languages;
 
 namespace SimplifiedChineseLanguagePack.Languages.Japanese

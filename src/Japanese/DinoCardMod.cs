@@ -4,7 +4,6 @@ using BepInEx;
 using BepInEx.Bootstrap;
 using DiskCardGame;
 using InscryptionAPI.Card;
-using InscryptionAPI.Helpers;
 using HarmonyLib;
 using UnityEngine;
 

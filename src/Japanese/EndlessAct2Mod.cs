@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using HarmonyLib;
-using InscryptionAPI.Helpers;
-using Sirenix.Utilities;
 using UnityEngine;
 namespace SimplifiedChineseLanguagePack.Languages.Japanese ;
 /// <summary>
@@ -24,7 +22,7 @@ public class EndlessAct2Mod {
         null,
         "SELECT A DECK TO USE.\nTHIS WILL OVERRIDE YOUR CURRENT DECK!",
         "使うデッキを選べ。\n現在のデッキは上書きされる！",
-        Language.JAPANESE);
+        Language.Japanese);
         // Scores are registered as whole rendered lines, one for each value from 0 to 100
         // inclusive, so 101 entries. For example, i = 42 gives "High Score: 42" and "ハイスコア：42".
         // Both sides append the same int, so the digits always agree. A score below 0 or above 100
@@ -35,67 +33,67 @@ public class EndlessAct2Mod {
         null,
         @"High Score: " + i,
         @"ハイスコア：" + i,
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "Picked up your new deck.",
         "新しいデッキを受け取った。",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "The card was added to your collection.",
         "カードをコレクションに加えた。",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "buh",
         "ぶっ",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "Choose a card type.",
         "カードの種類を選ぶ。",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "You need at least 20 cards in your deck!",
         "デッキにはカードが最低20枚必要だ！",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "...",
         "…",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "Good offering.",
         "いい生贄だ。",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "Have this.",
         "これを受け取れ。",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "You have a choice of merging two cards here..",
         "ここで二枚のカードを融合できる。",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "Bounty",
         "賞金",
-        Language.JAPANESE);
+        Language.Japanese);
         // The count of 3 battles in the Japanese has to match the number stated in the English.
         // Only the text is registered here; the rule itself is not set by this file.
         SimplifiedChineseLanguagePackPlugin.Translate(
@@ -103,67 +101,67 @@ public class EndlessAct2Mod {
         null,
         "Every 3 succesful battles, you gain a bounty star. With bounty stars, random bounty hunters will start to spawn in battles.",
         "戦闘に3回勝つごとに賞金の星を一つ得る。賞金の星があると、ランダムな賞金稼ぎが戦闘に現れるようになる。",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "Boon",
         "恩恵",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "You have only one boon slot.",
         "恩恵スロットは一つだけだ。",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "Elite",
         "エリート",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "Every regular card battle is replaced with an elite battle.",
         "通常のカード戦闘は全てエリート戦闘に置き換わる。",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "Don't merge.",
         "融合しない。",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "Merge Field Mice",
         "野ネズミを融合",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "Merge Sentry Drone",
         "セントリードローンを融合",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "Merge Blue Mage",
         "ブルー・メイジを融合",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "Merge Gravedigger",
         "墓掘人を融合",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "You have a choice of merging two cards here..",
         "ここで二枚のカードを融合できる……",
-        Language.JAPANESE);
+        Language.Japanese);
         // The {} placeholder must survive in the Japanese text. It sits before デッキ to suit
         // Japanese word order, not at the English position.
         SimplifiedChineseLanguagePackPlugin.Translate(
@@ -171,7 +169,7 @@ public class EndlessAct2Mod {
         null,
         "Select the {} deck?",
         "{}デッキを選ぶ？",
-        Language.JAPANESE);
+        Language.Japanese);
         // The four named deck prompts are separate keys from the {} pattern above, so each needs
         // its own full sentence.
         SimplifiedChineseLanguagePackPlugin.Translate(
@@ -179,91 +177,91 @@ public class EndlessAct2Mod {
         null,
         "Select the Deck of Beasts?",
         "獣のデッキを選ぶ？",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "Select the Deck of the Dead?",
         "死者のデッキを選ぶ？",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "Select the Deck of Technology?",
         "技術のデッキを選ぶ？",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "Select the Deck of Magick?",
         "魔法のデッキを選ぶ？",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "Take the deck.",
         "デッキを取る。",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "Leave it.",
         "そのままにする。",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "You need at least 20 cards in your deck!",
         "デッキにはカードが最低20枚必要だ！",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "No offering in your deck?",
         "デッキに生贄がないのか？",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "Fine. Take this instead.",
         "いいだろう。代わりにこれを取れ。",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "What? You still crave more?",
         "何だ？　まだもっと欲しいのか？",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "Fine. Take this.",
         "いいだろう。これを取れ。",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "Reincarnation",
         "輪廻",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "Voltage",
         "電圧",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "Construct",
         "構築",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "Fossil",
         "化石",
-        Language.JAPANESE);
+        Language.Japanese);
         // "BountyHunter" with no space and "Bounty Hunter" further down are different keys. Both
         // map to 賞金稼ぎ, so either spelling gets the same Japanese.
         SimplifiedChineseLanguagePackPlugin.Translate(
@@ -271,25 +269,25 @@ public class EndlessAct2Mod {
         null,
         "BountyHunter",
         "賞金稼ぎ",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "Nuzlocke",
         "ナズロック",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "Boon of Luck",
         "幸運の恩恵",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "Start each battle with a clover.",
         "各戦闘をクローバーを持った状態で始める。",
-        Language.JAPANESE);
+        Language.Japanese);
         // Each boon description is registered twice: once on its own, and once after "With this
         // boon equipped, ". The longer text is a separate key and needs its own complete
         // translation, including the capital letter after the comma. In Japanese the matching
@@ -299,121 +297,121 @@ public class EndlessAct2Mod {
         null,
         "With this boon equipped, Start each battle with a clover.",
         "この恩恵を装備している間、各戦闘をクローバーを持った状態で始める。",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "Boon of Flesh",
         "肉の恩恵",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "Mox may be sacrificed.",
         "モックスを生贄にできる。",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "With this boon equipped, Mox may be sacrificed.",
         "この恩恵を装備している間、モックスを生贄にできる。",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "Boon of Voltage",
         "電圧の恩恵",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "When you sacrifice a beast card, you increase your max energy and gain an energy cell.",
         "獣のカードを生贄に捧げると、最大エナジーが増え、エナジーセルを一つ得る。",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "With this boon equipped, When you sacrifice a beast card, you increase your max energy and gain an energy cell.",
         "この恩恵を装備している間、獣のカードを生贄に捧げると、最大エナジーが増え、エナジーセルを一つ得る。",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "Boon of Reincarnation",
         "輪廻の恩恵",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "When a Skeleton is sacrificed, draw a squirrel.",
         "ガイコツが生贄になると、リスを一枚引く。",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "With this boon equipped, When a Skeleton is sacrificed, draw a squirrel.",
         "この恩恵を装備している間、ガイコツが生贄になると、リスを一枚引く。",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "Boon of Necromancy",
         "死霊術の恩恵",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "When a Skeleton dies, a random mox is placed in it's place.",
         "ガイコツが死ぬと、そのマスにランダムなモックスが置かれる。",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "With this boon equipped, When a Skeleton dies, a random mox is placed in it's place.",
         "この恩恵を装備している間、ガイコツが死ぬと、そのマスにランダムなモックスが置かれる。",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "Boon of Scrap",
         "スクラップの恩恵",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "Whenever you reach full energy, you gain a bone.",
         "エナジーが満タンになるたび、骨を一本得る。",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "With this boon equipped, Whenever you reach full energy, you gain a bone.",
         "この恩恵を装備している間、エナジーが満タンになるたび、骨を一本得る。",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "Boon of Construct",
         "構築の恩恵",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "Any tech card that costs more than 2 energy will drop a random mox on death.",
         "コストがエナジー2を超える技術カードは、死ぬとランダムなモックスを落とす。",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "With this boon equipped, Any tech card that costs more than 2 energy will drop a random mox on death.",
         "この恩恵を装備している間、コストがエナジー2を超える技術カードは、死ぬとランダムなモックスを落とす。",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "Boon of The Saving Grace",
         "救いの恩恵",
-        Language.JAPANESE);
+        Language.Japanese);
         // The \n splits the rule from the ONCE PER BATTLE line. The Japanese keeps the single
         // break in the same place, and keeps the value 4 from the English.
         SimplifiedChineseLanguagePackPlugin.Translate(
@@ -421,37 +419,37 @@ public class EndlessAct2Mod {
         null,
         "Whenever you would recieve fatal damage, the scales are only tipped down to 4.\nONCE PER BATTLE",
         "致命的なダメージを受けるとき、天秤は自分に不利な方向へ4までしか傾かない。\n戦闘につき一回",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "With this boon equipped, Whenever you would recieve fatal damage, the scales are only tipped down to 4.\nONCE PER BATTLE",
         "この恩恵を装備している間、致命的なダメージを受けるとき、天秤は自分に不利な方向へ4までしか傾かない。\n戦闘につき一回",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "Start each battle with a black goat on the board.",
         "各戦闘を盤上に黒ヤギがいる状態で始める。",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "With this boon equipped, Start each battle with a black goat on the board.",
         "この恩恵を装備している間、各戦闘を盤上に黒ヤギがいる状態で始める。",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "Start each battle with +3 bones.",
         "各戦闘を骨+3で始める。",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "With this boon equipped, Start each battle with +3 bones.",
         "この恩恵を装備している間、各戦闘を骨+3で始める。",
-        Language.JAPANESE);
+        Language.Japanese);
         // The limit of 20 cards matches the deck-size message registered earlier. The Japanese
         // 20枚未満 keeps the "less than" sense, so 20 itself does not qualify.
         SimplifiedChineseLanguagePackPlugin.Translate(
@@ -459,85 +457,85 @@ public class EndlessAct2Mod {
         null,
         "Draw 2 cards each turn instead of 1, but it will only function if you have less than 20 cards in your deck while battling.",
         "毎ターン1枚ではなく2枚引く。ただし戦闘中にデッキが20枚未満の場合のみ機能する。",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "With this boon equipped, Draw 2 cards each turn instead of 1, but it will only function if you have less than 20 cards in your deck while battling.",
         "この恩恵を装備している間、毎ターン1枚ではなく2枚引く。ただし戦闘中にデッキが20枚未満の場合のみ機能する。",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "Start each battle with 2 firs in your hand.",
         "各戦闘を手札にモミの大木2枚がある状態で始める。",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "With this boon equipped, Start each battle with 2 firs in your hand.",
         "この恩恵を装備している間、各戦闘を手札にモミの大木2枚がある状態で始める。",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "Boon of Fossils",
         "化石の恩恵",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "Terrain cards yield 3 bones on death instead of 1.",
         "地形カードは死ぬと骨を1本ではなく3本生む。",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "With this boon equipped, Terrain cards yield 3 bones on death instead of 1.",
         "この恩恵を装備している間、地形カードは死ぬと骨を1本ではなく3本生む。",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "Boon of Marrow",
         "骨髄の恩恵",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "Sacrificing undead cards yields 2 bones instead of 1.",
         "アンデッドのカードを生贄にすると、骨を1本ではなく2本得る。",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "With this boon equipped, Sacrificing undead cards yields 2 bones instead of 1.",
         "この恩恵を装備している間、アンデッドのカードを生贄にすると、骨を1本ではなく2本得る。",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "Boon of Bloodstone",
         "血石の恩恵",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "You may sacrifice terrain cards.",
         "地形カードを生贄にできる。",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "With this boon equipped, You may sacrifice terrain cards.",
         "この恩恵を装備している間、地形カードを生贄にできる。",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "Boon of Ouroboros",
         "ウロボロスの恩恵",
-        Language.JAPANESE);
+        Language.Japanese);
         // This is five lines joined by \n: a heading, then one line per dungeon in the order
         // Beast, Death, Tech, Magick. The Japanese keeps the same order and the same number of
         // breaks. Its values, +2 bones, +1 energy, two mox and 2 squirrels, follow the English.
@@ -546,19 +544,19 @@ public class EndlessAct2Mod {
         null,
         "You get a different effect depending on the region:\nBeast Dungeon:+2 Starting bones each battle.\nDeath Dungeon:+1 Starting Energy each battle\nTech Dungeon:Start the game with two random mox in your hand.\nMagick Dungeon:Start the game with 2 Squirrels in your hand.",
         "地域に応じて異なる効果を得る：\n獣の地下牢：各戦闘の開始時に骨+2。\n死の地下牢：各戦闘の開始時にエナジー+1。\n技術の地下牢：各戦闘の開始時に手札にランダムなモックスが二枚。\n魔法の地下牢：各戦闘の開始時に手札にリスが2枚。",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "With this boon equipped, You get a different effect depending on the region:\nBeast Dungeon:+2 Starting bones each battle.\nDeath Dungeon:+1 Starting Energy each battle\nTech Dungeon:Start the game with two random mox in your hand.\nMagick Dungeon:Start the game with 2 Squirrels in your hand.",
         "この恩恵を装備している間、地域に応じて異なる効果を得る：\n獣の地下牢：各戦闘の開始時に骨+2。\n死の地下牢：各戦闘の開始時にエナジー+1。\n技術の地下牢：各戦闘の開始時に手札にランダムなモックスが二枚。\n魔法の地下牢：各戦闘の開始時に手札にリスが2枚。",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "Ay yo yaw cant stand right here",
         "おい、ここに立つなよ。",
-        Language.JAPANESE);
+        Language.Japanese);
         // The terrain card names start here. Fir becomes モミの大木, the same term used in the two-firs
         // boon text, so a card name and its boon description read alike.
         SimplifiedChineseLanguagePackPlugin.Translate(
@@ -566,55 +564,55 @@ public class EndlessAct2Mod {
         null,
         "Fir",
         "モミの大木",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "Tombstone",
         "墓石",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "Conduit Tower",
         "導線タワー",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "Broken Bot",
         "故障ボット",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "Bridge Railing",
         "橋の手すり",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "Emerald Boulder",
         "エメラルドの岩",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "Ruby Boulder",
         "ルビーの岩",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "Sapphire Boulder",
         "サファイアの岩",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "Bounty Hunter",
         "賞金稼ぎ",
-        Language.JAPANESE);
+        Language.Japanese);
         // The hunter lines from here to the deck-type words are fixed strings that contain no
         // hunter name. The named taunts are generated in the loops below.
         SimplifiedChineseLanguagePackPlugin.Translate(
@@ -622,127 +620,127 @@ public class EndlessAct2Mod {
         null,
         "Waddup, to all rappers shut up with your shutting up.",
         "よう、ラッパーども、黙るのを黙れ。",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "My injuries.. They are severe.",
         "私の傷は……深い。",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "I am forced to retire.. for now.",
         "引退せざるを得ない……今のところは。",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "Argh!! What have you done to me?",
         "うわっ！！　私に何をした？",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "Everything hurts... But.. I'll be back..",
         "全身が痛い……だが……戻ってくる……",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "Well.. you stopped me..",
         "そうか……君に止められたか……",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "I WILL get you.. challenger..",
         "必ず捕まえる……挑戦者よ……",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "I've been scrapped!",
         "スクラップにされた！",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "You beat me fair and square...",
         "正々堂々、君に負けた……",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "So I will retreat.. well played.. Expect a rematch soon though..",
         "だから退こう……見事だった……だがすぐ再戦しよう……",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "So, we meet again..",
         "また会ったな……",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "Oh.. Its You..",
         "ああ……君か……",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "Aha! Found you!",
         "ははっ！　見つけたぞ！",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "I've come to get my revenge!",
         "復讐しに来た！",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "Surprise!",
         "驚いたか！",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "Hey.",
         "やあ。",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "Well, Hello there.",
         "おや、こんにちは。",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "Greeetings!",
         "ごきげんよう！",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "Just what do YOU think you're doing? Wandering around and destroying our dungeons.",
         "いったい何をしているつもりだ？　うろつき回って私たちの地下牢を破壊するとは。",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "A little mouse wanders into my sight..",
         "小さなネズミが私の視界に入ってきた……",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "At last, I have found you..",
         "やっと君を見つけた……",
-        Language.JAPANESE);
+        Language.Japanese);
         // Single-word deck types. These are separate keys from the full "Select the Deck of …?"
         // prompts above.
         SimplifiedChineseLanguagePackPlugin.Translate(
@@ -750,25 +748,25 @@ public class EndlessAct2Mod {
         null,
         "Beasts",
         "獣",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "Technology",
         "技術",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "Magick",
         "魔法",
-        Language.JAPANESE);
+        Language.Japanese);
         SimplifiedChineseLanguagePackPlugin.Translate(
         $"telbeza.inscryption.mods_simplified_chinese_language_pack",
         null,
         "Dead",
         "死亡",
-        Language.JAPANESE);
+        Language.Japanese);
 
         // Base hunter names, 30 entries, each paired with a katakana form. Dictionary.Add throws
         // ArgumentException on a duplicate key. Adding a name that is already present therefore
@@ -852,7 +850,7 @@ public class EndlessAct2Mod {
                 null,
                 enemyRaw,
                 enemyTrans,
-                Language.JAPANESE);
+                Language.Japanese);
                 // Each taunt template puts the name where Japanese word order needs it, so the two
                 // halves of a template are built differently. For "Let's see you stop X." the name
                 // comes first in Japanese. Edit both halves together, and make the same edit to
@@ -862,49 +860,49 @@ public class EndlessAct2Mod {
             null,
             "But this ain't the last of " + enemyRaw + "!",
             "だが、" + enemyTrans + "はこれで終わりじゃない！",
-            Language.JAPANESE);
+            Language.Japanese);
             SimplifiedChineseLanguagePackPlugin.Translate(
             $"telbeza.inscryption.mods_simplified_chinese_language_pack",
             null,
             enemyRaw + ". Seeking revenge..",
             enemyTrans + "。復讐に来た……",
-            Language.JAPANESE);
+            Language.Japanese);
             SimplifiedChineseLanguagePackPlugin.Translate(
             $"telbeza.inscryption.mods_simplified_chinese_language_pack",
             null,
             "The one who destroyed " + enemyRaw + "... You won't get away with it again.",
             enemyTrans + "を倒した奴……今度は逃がさない。",
-            Language.JAPANESE);
+            Language.Japanese);
             SimplifiedChineseLanguagePackPlugin.Translate(
             $"telbeza.inscryption.mods_simplified_chinese_language_pack",
             null,
             "Didn't expect to see " + enemyRaw + " again, did ya?",
             "また" + enemyTrans + "に会うとは思わなかっただろう？",
-            Language.JAPANESE);
+            Language.Japanese);
             SimplifiedChineseLanguagePackPlugin.Translate(
             $"telbeza.inscryption.mods_simplified_chinese_language_pack",
             null,
             "Unfortunately, " + enemyRaw + " is back.",
             "残念ながら、" + enemyTrans + "は戻ってきた。",
-            Language.JAPANESE);
+            Language.Japanese);
             SimplifiedChineseLanguagePackPlugin.Translate(
             $"telbeza.inscryption.mods_simplified_chinese_language_pack",
             null,
             "They call me.. " + enemyRaw + ".. You can't defeat ME!",
             "俺の名は……" + enemyTrans + "……この俺は倒せない！",
-            Language.JAPANESE);
+            Language.Japanese);
             SimplifiedChineseLanguagePackPlugin.Translate(
             $"telbeza.inscryption.mods_simplified_chinese_language_pack",
             null,
             "Let's see you stop " + enemyRaw + ".",
             enemyTrans + "を止められるか見せてみろ。",
-            Language.JAPANESE);
+            Language.Japanese);
             SimplifiedChineseLanguagePackPlugin.Translate(
             $"telbeza.inscryption.mods_simplified_chinese_language_pack",
             null,
             "Just remember that " + enemyRaw + " can not be defeated.",
             "覚えておけ、" + enemyTrans + "は倒せない。",
-            Language.JAPANESE);
+            Language.Japanese);
             // The English puts the name first here, but the Japanese leads with 今夜は. The name goes
             // in the middle, so this is not a plain string swap.
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -912,7 +910,7 @@ public class EndlessAct2Mod {
             null,
             enemyRaw + " will be your executioner for the evening.",
             "今夜は" + enemyTrans + "がお前の処刑人だ。",
-            Language.JAPANESE);
+            Language.Japanese);
             // Saves the suffixed name before the prefix loop reuses enemyRaw and enemyTrans. Each
             // prefix is applied to this saved value, so prefixes never stack. Without it the
             // second prefix would be prepended to the first result, producing "Mc" + "MacBoltson".
@@ -931,61 +929,61 @@ public class EndlessAct2Mod {
                 null,
                 enemyRaw,
                 enemyTrans,
-                Language.JAPANESE);
+                Language.Japanese);
                 SimplifiedChineseLanguagePackPlugin.Translate(
             $"telbeza.inscryption.mods_simplified_chinese_language_pack",
             null,
             "But this ain't the last of " + enemyRaw + "!",
             "だが、" + enemyTrans + "はこれで終わりじゃない！",
-            Language.JAPANESE);
+            Language.Japanese);
             SimplifiedChineseLanguagePackPlugin.Translate(
             $"telbeza.inscryption.mods_simplified_chinese_language_pack",
             null,
             enemyRaw + ". Seeking revenge..",
             enemyTrans + "。復讐に来た……",
-            Language.JAPANESE);
+            Language.Japanese);
             SimplifiedChineseLanguagePackPlugin.Translate(
             $"telbeza.inscryption.mods_simplified_chinese_language_pack",
             null,
             "The one who destroyed " + enemyRaw + "... You won't get away with it again.",
             enemyTrans + "を倒した奴……今度は逃がさない。",
-            Language.JAPANESE);
+            Language.Japanese);
             SimplifiedChineseLanguagePackPlugin.Translate(
             $"telbeza.inscryption.mods_simplified_chinese_language_pack",
             null,
             "Didn't expect to see " + enemyRaw + " again, did ya?",
             "また" + enemyTrans + "に会うとは思わなかっただろう？",
-            Language.JAPANESE);
+            Language.Japanese);
             SimplifiedChineseLanguagePackPlugin.Translate(
             $"telbeza.inscryption.mods_simplified_chinese_language_pack",
             null,
             "Unfortunately, " + enemyRaw + " is back.",
             "残念ながら、" + enemyTrans + "は戻ってきた。",
-            Language.JAPANESE);
+            Language.Japanese);
             SimplifiedChineseLanguagePackPlugin.Translate(
             $"telbeza.inscryption.mods_simplified_chinese_language_pack",
             null,
             "They call me.. " + enemyRaw + ".. You can't defeat ME!",
             "俺の名は……" + enemyTrans + "……この俺は倒せない！",
-            Language.JAPANESE);
+            Language.Japanese);
             SimplifiedChineseLanguagePackPlugin.Translate(
             $"telbeza.inscryption.mods_simplified_chinese_language_pack",
             null,
             "Let's see you stop " + enemyRaw + ".",
             enemyTrans + "を止められるか見せてみろ。",
-            Language.JAPANESE);
+            Language.Japanese);
             SimplifiedChineseLanguagePackPlugin.Translate(
             $"telbeza.inscryption.mods_simplified_chinese_language_pack",
             null,
             "Just remember that " + enemyRaw + " can not be defeated.",
             "覚えておけ、" + enemyTrans + "は倒せない。",
-            Language.JAPANESE);
+            Language.Japanese);
             SimplifiedChineseLanguagePackPlugin.Translate(
             $"telbeza.inscryption.mods_simplified_chinese_language_pack",
             null,
             enemyRaw + " will be your executioner for the evening.",
             "今夜は" + enemyTrans + "がお前の処刑人だ。",
-            Language.JAPANESE);
+            Language.Japanese);
             }
         }
         }

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using Unity;
 using UnityEngine;
 
 namespace SimplifiedChineseLanguagePack.Languages.Japanese

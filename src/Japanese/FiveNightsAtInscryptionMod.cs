@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 
-using InscryptionAPI.Encounters;
 
 using BepInEx;
 
@@ -9,7 +8,6 @@ using DiskCardGame;
 using UnityEngine;
 
 using SimplifiedChineseLanguagePack;
-using BepInEx.Configuration;
 
 namespace SimplifiedChineseLanguagePack.Languages.Japanese
 {

@@ -4,7 +4,6 @@ namespace SimplifiedChineseLanguagePack.Languages.Japanese
 {
     public partial class GrimoraMod
     {
-        public static Dictionary<string, string> Cards;
         public static void RegisterCard(string en, string zh)
         {
             // Add throws on a repeated English name, so register each card once.

@@ -4,14 +4,9 @@ using BepInEx;
 using DiskCardGame;
 using UnityEngine;
 using HarmonyLib;
-using Sirenix.Serialization;
 using System.Security.Cryptography;
 using UnityEngine.UI;
-using Infiniscryption.P03KayceeRun.Quests;
-using Infiniscryption.P03KayceeRun;
 using InscryptionAPI.Card;
-using Infiniscryption.P03KayceeRun.Encounters;
-using Infiniscryption.P03KayceeRun.Patchers;
 
 namespace SimplifiedChineseLanguagePack.Languages.Japanese;
 /// <summary>

@@ -33,40 +33,28 @@ namespace SimplifiedChineseLanguagePack.Languages.Japanese
 
         public static void RegisterTranslations()
         {
-            APIMod.RegisterTranslations();
-            AchievementsMod.RegisterTranslations();
-            RevenantMod.RegisterTranslations();
-            GrimoraMod.RegisterTranslations();
             MagicExpansionMod.RegisterTranslations();
             AgasMagnificusExpansionMod.RegisterTranslations();
             MagModExpansionMod.RegisterTranslations();
-            MagnificusMod.RegisterTranslations();
-            UndeadTempleINKCMMod.RegisterTranslations();
             WildernessLegendMod.RegisterTranslations();
-            OriginalModifiedMod.RegisterTranslations();
             CustomSideDeckMod.RegisterTranslations();
             PackManagementMod.RegisterTranslations();
             EndlessAct2Mod.RegisterTranslations();
-            WeltemexsSigilariumMod.RegisterTranslations();
             AllTheSigilsMod.RegisterTranslations();
             BittysSigilsMod.RegisterTranslations();
             BittysChallengesMod.RegisterTranslations();
             NewSpellCardToolkitMod.RegisterTranslations();
             P03SigilariumMod.RegisterTranslations();
-            P03InKayceesModMod.RegisterTranslations();
             P03ExpansionPack3Mod.RegisterTranslations();
             PeltsOnlyMod.RegisterTranslations();
             DeathcardChallengesMod.RegisterTranslations();
             PermaDeathMod.RegisterTranslations();
             KCMHammerMod.RegisterTranslations();
             BetterTotemsMod.RegisterTranslations();
-            EyeAndDaggerMod.RegisterTranslations();
             LesserSideDeckMod.RegisterTranslations();
             CursesMod.RegisterTranslations();
             CyriRiaAbnormalSigilsMod.RegisterTranslations();
-            CyriRiaLobotomyMod.RegisterTranslations();
             TVFsBossesMod.RegisterTranslations();
-            ZephtSunMod.RegisterTranslations();
             PlantsVSZombiesMod.RegisterTranslations();
             SmallTweakHydraMod.RegisterTranslations();
             MoreItemsMod.RegisterTranslations();
@@ -83,7 +71,6 @@ namespace SimplifiedChineseLanguagePack.Languages.Japanese
             StarCraftCardpackMod.RegisterTranslations();
             LegendsFromTheDarknessMod.RegisterTranslations();
             GarethMod.RegisterTranslations();
-            LifeCostAPIMod.RegisterTranslations();
             EriCardExpansionMod.RegisterTranslations();
             TheBeastBossBattleMod.RegisterTranslations();
             FiveNightsAtInscryptionMod.RegisterTranslations();

@@ -1,5 +1,4 @@
 using UnityEngine;
-using SimplifiedChineseLanguagePack.Localization;
 
 namespace SimplifiedChineseLanguagePack.Languages.Japanese
 {
@@ -15,8 +14,8 @@ namespace SimplifiedChineseLanguagePack.Languages.Japanese
 
             // Hammer
             // You may use the hammer to destroy your own cards
-            SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.PluginGuid, null, "Hammer", "ハンマー", Language.JP);
-            SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.PluginGuid, null, "You may use the hammer to destroy your own cards", "自分のカードをハンマーで破壊できる", Language.JP);
+            SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.PluginGuid, null, "Hammer", "ハンマー", Language.Japanese);
+            SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.PluginGuid, null, "You may use the hammer to destroy your own cards", "自分のカードをハンマーで破壊できる", Language.Japanese);
         }
     }
 }

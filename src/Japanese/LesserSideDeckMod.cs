@@ -1,6 +1,5 @@
 using System.Linq;
 using UnityEngine;
-using SimplifiedChineseLanguagePack.Localization;
 
 namespace SimplifiedChineseLanguagePack.Languages.Japanese
 {
@@ -15,10 +14,10 @@ namespace SimplifiedChineseLanguagePack.Languages.Japanese
 
             // Smaller Side Deck
             // Remove 2 cards from your side deck.
-            SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.PluginGuid, null, "Smaller Side Deck", "小さいサイドデッキ", Language.JP);
+            SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.PluginGuid, null, "Smaller Side Deck", "小さいサイドデッキ", Language.Japanese);
             // The count 2 stays a digit in the Japanese, so both texts name the same number of
             // cards.
-            SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.PluginGuid, null, "Remove 2 cards from your side deck.", "あなたのサイドデッキからカードを2枚取り除く。", Language.JP);
+            SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.PluginGuid, null, "Remove 2 cards from your side deck.", "あなたのサイドデッキからカードを2枚取り除く。", Language.Japanese);
         }
     }
 }

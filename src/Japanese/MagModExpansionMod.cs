@@ -1,16 +1,10 @@
 using UnityEngine;
 using DiskCardGame;
 using HarmonyLib;
-using Pixelplacement;
 using UnityEngine.UI;
 using System.Runtime.CompilerServices;
 using TMPro;
 using System.Linq;
-using InscryptionAPI.CardCosts;
-using InscryptionAPI.Helpers;
-using InscryptionAPI.Saves;
-using Infiniscryption.P03KayceeRun.Cards;
-using Infiniscryption.P03KayceeRun.Helpers;
 
 namespace SimplifiedChineseLanguagePack.Languages.Japanese;
 

@@ -1,30 +1,22 @@
-using Pixelplacement;
 using DiskCardGame;
 using UnityEngine;
 using UnityEngine.UI;
-using APIPlugin;
-using Artwork;
 using System.Collections.Generic;
 using System;
-using Sirenix.Utilities;
 using GBC;
 using System.Linq;
 using BepInEx;
-using Infiniscryption.P03KayceeRun;
-using P03.Paintings;
-using Map.Core;
-using Sirenix.Serialization;
 using static SimplifiedChineseLanguagePack.SimplifiedChineseLanguagePackPlugin;
-using P03KayceeRun.CardModifiers;
 
 namespace SimplifiedChineseLanguagePack.Languages.Japanese
 {
     /// <summary>
     /// Japanese strings for the third expansion pack. Every entry is tagged with the plugin's
-    /// modGUID, which comes in through the static using of the plugin class.
+    /// modGUID, which equals the GUID that comes in through the static using of the plugin class.
     /// </summary>
     public class P03ExpansionPack3Mod
     {
+        private const string modGUID = GUID;
         /// <summary>
         /// Each key must match the English source text character for character, including spacing,
         /// punctuation and inline tags. A key that differs by even one character registers an entry

@@ -6,7 +6,6 @@ using UnityEngine;
 using UnityEngine.UI;
 using System.Collections.Generic;
 using System.Linq;
-using APIPlugin;
 using GBC;
 
 namespace SimplifiedChineseLanguagePack.Languages.Japanese

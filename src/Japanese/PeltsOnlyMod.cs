@@ -1,5 +1,4 @@
 using UnityEngine;
-using SimplifiedChineseLanguagePack.Localization;
 
 namespace SimplifiedChineseLanguagePack.Languages.Japanese
 {
@@ -19,8 +18,8 @@ namespace SimplifiedChineseLanguagePack.Languages.Japanese
 
             // Pelts Only
             // All Card Choices are replaced with either Trapper or Trader.
-            SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.PluginGuid, null, "Pelts Only", "毛皮のみ", Language.JP);
-            SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.PluginGuid, null, "All Card Choices are replaced with either Trapper or Trader.", "全てのカード選択が罠猟師か毛皮商人に置き換わる。", Language.JP);
+            SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.PluginGuid, null, "Pelts Only", "毛皮のみ", Language.Japanese);
+            SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.PluginGuid, null, "All Card Choices are replaced with either Trapper or Trader.", "全てのカード選択が罠猟師か毛皮商人に置き換わる。", Language.Japanese);
         }
     }
 }

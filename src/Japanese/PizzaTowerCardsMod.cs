@@ -1,4 +1,5 @@
 using UnityEngine;
+using Translator = System.String;
 
 #nullable disable
 namespace SimplifiedChineseLanguagePack.Languages.Japanese

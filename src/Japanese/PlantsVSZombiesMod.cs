@@ -1,5 +1,4 @@
 using System;
-using Pixelplacement;
 using UnityEngine;
 using UnityEngine.UI;
 using Random = System.Random;

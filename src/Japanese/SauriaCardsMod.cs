@@ -5,7 +5,6 @@ using UnityEngine;
 using UnityEngine.UI;
 using DiskCardGame;
 using HarmonyLib;
-using InscryptionAPI.Regions;
 using System.Reflection.Emit;
 
 namespace SimplifiedChineseLanguagePack.Languages.Japanese

@@ -1,5 +1,4 @@
 using DiskCardGame;
-using APIPlugin;
 using BepInEx;
 using HarmonyLib;
 using UnityEngine;

@@ -2,7 +2,6 @@ using System.Linq;
 
 using InscryptionAPI;
 using InscryptionAPI.Card;
-using InscryptionAPI.Dialogue;
 using DiskCardGame;
 using UnityEngine;
 

@@ -1,14 +1,10 @@
 using System.Linq;
 using UnityEngine;
 using HarmonyLib;
-using InscryptionAPI.Helpers;
 using DiskCardGame;
-using InscryptionAPI.Guid;
 using InscryptionAPI.Card;
 using System.Diagnostics;
-using InscryptionAPI.Dialogue;
 using InscryptionAPI.Ascension;
-using InscryptionAPI.Sound;
 namespace SimplifiedChineseLanguagePack.Languages.Japanese
 {
     /// <summary>

@@ -2,25 +2,11 @@ using UnityEngine;
 using HarmonyLib;
 using DiskCardGame;
 using SimplifiedChineseLanguagePack;
-using APIPlugin;
-using Pixelplacement;
 using GBC;
-using Sirenix.Serialization;
 using BepInEx;
 using BepInEx.Logging;
-using Infiniscryption.P03KayceeRun.Helpers;
-using Infiniscryption.P03KayceeRun.Patchers;
-using Sirenix.Utilities;
 using Color = UnityEngine.Color;
-using InscryptionAPI.Helpers;
-using static DiskCardGame.DialogueEvent;
-using InscryptionAPI.Helpers.Extensions;
-using Infiniscryption.P03KayceeRun.Sequences;
-using Infiniscryption.P03KayceeRun.Quests;
-using Infiniscryption.P03KayceeRun.Cards;
 using InscryptionAPI.Card;
-using InscryptionAPI.Saves;
-using static TextDisplayer;
 
 
 namespace SimplifiedChineseLanguagePack.Languages.Korean

@@ -1,11 +1,8 @@
 using System.Collections.Generic;
 using DiskCardGame;
-using DeckEditor;
 using UnityEngine;
-using InscryptionAPI;
 using BepInEx;
 using GBC;
-using EasyFeedback.APIs;
 using TMPro;
 
 namespace SimplifiedChineseLanguagePack.Languages.Korean
@@ -33,7 +30,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
 				null,
 				"SELECT A DECK TO USE.\nTHIS WILL OVERRIDE YOUR CURRENT DECK!",
 				"사용할 덱을 선택하세요.\n현재 덱이 덮어씌워집니다!",
-				Language.KOREAN);
+				Language.Korean);
 
 			// The bound is inclusive, so 101 entries are made, from "High Score: 0" to "High
 			// Score: 100". The text is built by concatenation, so i = 42 gives "High Score: 42"
@@ -45,7 +42,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
 						null,
 						"High Score: " + i,
 						"최고 점수: " + i,
-						Language.KOREAN);			
+						Language.Korean);			
 			}
 			
 			SimplifiedChineseLanguagePackPlugin.Translate(
@@ -53,28 +50,28 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
 						null,
 						"Picked up your new deck.",
 						"새 덱을 획득했다.",
-						Language.KOREAN);
+						Language.Korean);
 			
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"The card was added to your collection.",
 						"카드가 수집품에 추가되었다.",
-						Language.KOREAN);
+						Language.Korean);
 			
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"buh",
 						"어",
-						Language.KOREAN);
+						Language.Korean);
 			
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"Choose a card type.",
 						"카드 종류를 선택한다.",
-						Language.KOREAN);
+						Language.Korean);
 			
 			// The 20-card minimum in this text matches the figure given in the two-cards-per-turn
 			// boon description. The number appears in each string on its own, so change both if
@@ -84,7 +81,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
 						null,
 						"You need at least 20 cards in your deck!",
 						"덱에 카드가 최소 20장 필요하다!",
-						Language.KOREAN);
+						Language.Korean);
 			
 			//dialogue
 			SimplifiedChineseLanguagePackPlugin.Translate(
@@ -92,19 +89,19 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
 						null,
 						"...",
 						"…",
-						Language.KOREAN);
+						Language.Korean);
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"Good offering.",
 						"좋은 제물이군.",
-						Language.KOREAN);
+						Language.Korean);
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"Have this.",
 						"이걸 받아라.",
-						Language.KOREAN);
+						Language.Korean);
 			// This English text ends with two periods. The text is matched as written, so keep
 			// that ending.
 			SimplifiedChineseLanguagePackPlugin.Translate(
@@ -112,7 +109,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
 						null,
 						"You have a choice of merging two cards here..",
 						"여기서 카드 두 장을 합칠 수 있다.",
-						Language.KOREAN);
+						Language.Korean);
 			
 			//boon descriptions
 						
@@ -121,7 +118,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
 						null,
 						"Bounty",
 						"현상금",
-						Language.KOREAN);
+						Language.Korean);
 						
 			// The English text is kept with its spelling as written, because it is passed as is.
 			SimplifiedChineseLanguagePackPlugin.Translate(
@@ -129,77 +126,77 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
 						null,
 						"Every 3 succesful battles, you gain a bounty star. With bounty stars, random bounty hunters will start to spawn in battles.",
 						"전투에서 3번 이길 때마다 현상금 별 하나를 얻는다. 현상금 별이 있으면 무작위 현상금 사냥꾼이 전투에 등장하기 시작한다.",
-						Language.KOREAN);
+						Language.Korean);
 			
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"Boon",
 						"보상",
-						Language.KOREAN);
+						Language.Korean);
 						
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"You have only one boon slot.",
 						"보상 슬롯이 하나뿐이다.",
-						Language.KOREAN);
+						Language.Korean);
 			
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"Elite",
 						"정예",
-						Language.KOREAN);
+						Language.Korean);
 						
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"Every regular card battle is replaced with an elite battle.",
 						"모든 일반 카드 전투가 정예 전투로 대체된다.",
-						Language.KOREAN);
+						Language.Korean);
 						
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"Don't merge.",
 						"합치지 않는다.",
-						Language.KOREAN);
+						Language.Korean);
 			
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"Merge Field Mice",
 						"들쥐 합치기",
-						Language.KOREAN);
+						Language.Korean);
 						
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"Merge Sentry Drone",
 						"감시 드론 합치기",
-						Language.KOREAN);
+						Language.Korean);
 					
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"Merge Blue Mage",
 						"파란 마법사 합치기",
-						Language.KOREAN);
+						Language.Korean);
 						
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"Merge Gravedigger",
 						"도굴꾼 합치기",
-						Language.KOREAN);
+						Language.Korean);
 			
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"You have a choice of merging two cards here..",
 						"여기서 카드 두 장을 합칠 수 있다...",
-						Language.KOREAN);
+						Language.Korean);
 						
 			// The literal "{}" is part of both the English and the Korean text. The Korean keeps
 			// it, moved to the front to suit Korean word order, so it must not be dropped or
@@ -209,7 +206,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
 						null,
 						"Select the {} deck?",
 						"{} 덱을 선택할까요?",
-						Language.KOREAN);
+						Language.Korean);
 						
 			// The deck words used here, 야수, 기술 and 마법, match the one-word trader entries below.
 			// Change them together.
@@ -218,28 +215,28 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
 						null,
 						"Select the Deck of Beasts?",
 						"야수 덱을 선택할까요?",
-						Language.KOREAN);
+						Language.Korean);
 						
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"Select the Deck of the Dead?",
 						"죽은 자의 덱을 선택할까요?",
-						Language.KOREAN);
+						Language.Korean);
 						
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"Select the Deck of Technology?",
 						"기술 덱을 선택할까요?",
-						Language.KOREAN);
+						Language.Korean);
 						
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"Select the Deck of Magick?",
 						"마법 덱을 선택할까요?",
-						Language.KOREAN);
+						Language.Korean);
 			
 			
 			SimplifiedChineseLanguagePackPlugin.Translate(
@@ -247,14 +244,14 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
 						null,
 						"Take the deck.",
 						"덱을 가져간다.",
-						Language.KOREAN);
+						Language.Korean);
 			
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"Leave it.",
 						"그대로 둔다.",
-						Language.KOREAN);
+						Language.Korean);
 				
 			
 			SimplifiedChineseLanguagePackPlugin.Translate(
@@ -262,63 +259,63 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
 						null,
 						"You need at least 20 cards in your deck!",
 						"덱에 카드가 최소 20장 필요하다!",
-						Language.KOREAN);
+						Language.Korean);
 						
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"No offering in your deck?",
 						"덱에 제물이 없나?",
-						Language.KOREAN);
+						Language.Korean);
 						
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"Fine. Take this instead.",
 						"좋다. 대신 이걸 받아라.",
-						Language.KOREAN);
+						Language.Korean);
 						
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"What? You still crave more?",
 						"뭐? 아직 더 원하는가?",
-						Language.KOREAN);
+						Language.Korean);
 						
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"Fine. Take this.",
 						"좋다. 이걸 받아라.",
-						Language.KOREAN);
+						Language.Korean);
 						
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"Reincarnation",
 						"윤회",
-						Language.KOREAN);
+						Language.Korean);
 						
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"Voltage",
 						"전압",
-						Language.KOREAN);
+						Language.Korean);
 						
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"Construct",
 						"구축",
-						Language.KOREAN);
+						Language.Korean);
 						
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"Fossil",
 						"화석",
-						Language.KOREAN);
+						Language.Korean);
 						
 			// This key has no space, so it is a separate entry from "Bounty Hunter" registered
 			// with the dialogue below. Both map to the same Korean text.
@@ -327,28 +324,28 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
 						null,
 						"BountyHunter",
 						"현상금 사냥꾼",
-						Language.KOREAN);
+						Language.Korean);
 						
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"Nuzlocke",
 						"너즐록",
-						Language.KOREAN);
+						Language.Korean);
 			
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"Boon of Luck",
 						"행운의 보상",
-						Language.KOREAN);
+						Language.Korean);
 			
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"Start each battle with a clover.",
 						"매 전투를 클로버 하나를 지닌 채 시작한다.",
-						Language.KOREAN);
+						Language.Korean);
 						
 			// Each boon description is registered twice: once on its own and once after "With this
 			// boon equipped, ". The English keeps the capital letter that follows the comma, and
@@ -359,139 +356,139 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
 						null,
 						"With this boon equipped, Start each battle with a clover.",
 						"이 보상을 장착한 동안 매 전투를 클로버 하나를 지닌 채 시작한다.",
-						Language.KOREAN);
+						Language.Korean);
 			
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"Boon of Flesh",
 						"살의 보상",
-						Language.KOREAN);
+						Language.Korean);
 						
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"Mox may be sacrificed.",
 						"목스를 희생할 수 있다.",
-						Language.KOREAN);
+						Language.Korean);
 						
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"With this boon equipped, Mox may be sacrificed.",
 						"이 보상을 장착한 동안 목스를 희생할 수 있다.",
-						Language.KOREAN);
+						Language.Korean);
 
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"Boon of Voltage",
 						"전압의 보상",
-						Language.KOREAN);
+						Language.Korean);
 						
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"When you sacrifice a beast card, you increase your max energy and gain an energy cell.",
 						"야수 카드를 희생하면 최대 에너지가 늘고 에너지 슬롯 하나를 얻는다.",
-						Language.KOREAN);
+						Language.Korean);
 						
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"With this boon equipped, When you sacrifice a beast card, you increase your max energy and gain an energy cell.",
 						"이 보상을 장착한 동안 야수 카드를 희생하면 최대 에너지가 늘고 에너지 슬롯 하나를 얻는다.",
-						Language.KOREAN);
+						Language.Korean);
 						
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"Boon of Reincarnation",
 						"윤회의 보상",
-						Language.KOREAN);
+						Language.Korean);
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"When a Skeleton is sacrificed, draw a squirrel.",
 						"해골이 희생되면 다람쥐 한 장을 뽑는다.",
-						Language.KOREAN);
+						Language.Korean);
 						
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"With this boon equipped, When a Skeleton is sacrificed, draw a squirrel.",
 						"이 보상을 장착한 동안 해골이 희생되면 다람쥐 한 장을 뽑는다.",
-						Language.KOREAN);		
+						Language.Korean);		
 
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"Boon of Necromancy",
 						"강령술의 보상",
-						Language.KOREAN);
+						Language.Korean);
 						
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"When a Skeleton dies, a random mox is placed in it's place.",
 						"해골이 죽으면 그 자리에 무작위 목스가 놓인다.",
-						Language.KOREAN);
+						Language.Korean);
 						
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"With this boon equipped, When a Skeleton dies, a random mox is placed in it's place.",
 						"이 보상을 장착한 동안 해골이 죽으면 그 자리에 무작위 목스가 놓인다.",
-						Language.KOREAN);
+						Language.Korean);
 						
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"Boon of Scrap",
 						"고철의 보상",
-						Language.KOREAN);
+						Language.Korean);
 						
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"Whenever you reach full energy, you gain a bone.",
 						"에너지가 가득 찰 때마다 뼈 하나를 얻는다.",
-						Language.KOREAN);
+						Language.Korean);
 						
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"With this boon equipped, Whenever you reach full energy, you gain a bone.",
 						"이 보상을 장착한 동안 에너지가 가득 찰 때마다 뼈 하나를 얻는다.",
-						Language.KOREAN);
+						Language.Korean);
 						
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"Boon of Construct",
 						"구축의 보상",
-						Language.KOREAN);
+						Language.Korean);
 						
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"Any tech card that costs more than 2 energy will drop a random mox on death.",
 						"비용이 에너지 2를 넘는 모든 기술 카드는 죽을 때 무작위 목스를 떨어뜨린다.",
-						Language.KOREAN);
+						Language.Korean);
 						
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"With this boon equipped, Any tech card that costs more than 2 energy will drop a random mox on death.",
 						"이 보상을 장착한 동안 비용이 에너지 2를 넘는 모든 기술 카드는 죽을 때 무작위 목스를 떨어뜨린다.",
-						Language.KOREAN);
+						Language.Korean);
 			
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"Boon of The Saving Grace",
 						"구원의 보상",
-						Language.KOREAN);
+						Language.Korean);
 						
 			// The "\n" splits the text into two lines, and the Korean keeps one "\n" in the same
 			// place. Keep the same number of line breaks when editing either side.
@@ -500,42 +497,42 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
 						null,
 						"Whenever you would recieve fatal damage, the scales are only tipped down to 4.\nONCE PER BATTLE",
 						"치명적인 피해를 받으려 할 때 저울은 자신에게 불리한 방향으로 4까지만 기운다.\n전투당 한 번",
-						Language.KOREAN);
+						Language.Korean);
 						
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"With this boon equipped, Whenever you would recieve fatal damage, the scales are only tipped down to 4.\nONCE PER BATTLE",
 						"이 보상을 장착한 동안 치명적인 피해를 받으려 할 때 저울은 자신에게 불리한 방향으로 4까지만 기운다.\n전투당 한 번",
-						Language.KOREAN);
+						Language.Korean);
 			
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"Start each battle with a black goat on the board.",
 						"매 전투를 보드에 흑염소 한 마리가 있는 상태로 시작한다.",
-						Language.KOREAN);
+						Language.Korean);
 						
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"With this boon equipped, Start each battle with a black goat on the board.",
 						"이 보상을 장착한 동안 매 전투를 보드에 흑염소 한 마리가 있는 상태로 시작한다.",
-						Language.KOREAN);
+						Language.Korean);
 						
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"Start each battle with +3 bones.",
 						"매 전투를 뼈 +3개를 지닌 채 시작한다.",
-						Language.KOREAN);
+						Language.Korean);
 						
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"With this boon equipped, Start each battle with +3 bones.",
 						"이 보상을 장착한 동안 매 전투를 뼈 +3개를 지닌 채 시작한다.",
-						Language.KOREAN);
+						Language.Korean);
 			
 			// The "20" here and in the deck minimum message are separate literals. Keep them in
 			// agreement with each other.
@@ -544,14 +541,14 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
 						null,
 						"Draw 2 cards each turn instead of 1, but it will only function if you have less than 20 cards in your deck while battling.",
 						"매 턴 카드 1장 대신 2장을 뽑는다. 단, 전투 중 덱에 카드가 20장 미만일 때만 작동한다.",
-						Language.KOREAN);
+						Language.Korean);
 						
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"With this boon equipped, Draw 2 cards each turn instead of 1, but it will only function if you have less than 20 cards in your deck while battling.",
 						"이 보상을 장착한 동안 매 턴 카드 1장 대신 2장을 뽑는다. 단, 전투 중 덱에 카드가 20장 미만일 때만 작동한다.",
-						Language.KOREAN);
+						Language.Korean);
 			
 			// "firs" is rendered as "큰 전나무", the same text given to the "Fir" card name further
 			// down. Keep the two in step.
@@ -560,84 +557,84 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
 						null,
 						"Start each battle with 2 firs in your hand.",
 						"매 전투를 패에 큰 전나무 2장을 지닌 채 시작한다.",
-						Language.KOREAN);
+						Language.Korean);
 						
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"With this boon equipped, Start each battle with 2 firs in your hand.",
 						"이 보상을 장착한 동안 매 전투를 패에 큰 전나무 2장을 지닌 채 시작한다.",
-						Language.KOREAN);
+						Language.Korean);
 						
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"Boon of Fossils",
 						"화석의 보상",
-						Language.KOREAN);
+						Language.Korean);
 						
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"Terrain cards yield 3 bones on death instead of 1.",
 						"지형 카드는 죽을 때 뼈 1개 대신 3개를 낸다.",
-						Language.KOREAN);
+						Language.Korean);
 						
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"With this boon equipped, Terrain cards yield 3 bones on death instead of 1.",
 						"이 보상을 장착한 동안 지형 카드는 죽을 때 뼈 1개 대신 3개를 낸다.",
-						Language.KOREAN);
+						Language.Korean);
 						
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"Boon of Marrow",
 						"골수의 보상",
-						Language.KOREAN);
+						Language.Korean);
 						
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"Sacrificing undead cards yields 2 bones instead of 1.",
 						"언데드 카드를 희생하면 뼈 1개 대신 2개를 얻는다.",
-						Language.KOREAN);
+						Language.Korean);
 						
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"With this boon equipped, Sacrificing undead cards yields 2 bones instead of 1.",
 						"이 보상을 장착한 동안 언데드 카드를 희생하면 뼈 1개 대신 2개를 얻는다.",
-						Language.KOREAN);
+						Language.Korean);
 			
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"Boon of Bloodstone",
 						"혈석의 보상",
-						Language.KOREAN);
+						Language.Korean);
 						
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"You may sacrifice terrain cards.",
 						"지형 카드를 희생할 수 있다.",
-						Language.KOREAN);
+						Language.Korean);
 						
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"With this boon equipped, You may sacrifice terrain cards.",
 						"이 보상을 장착한 동안 지형 카드를 희생할 수 있다.",
-						Language.KOREAN);
+						Language.Korean);
 			
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"Boon of Ouroboros",
 						"우로보로스의 보상",
-						Language.KOREAN);
+						Language.Korean);
 						
 			// The English has one line per region after the first, and the Korean keeps the same
 			// four "\n" breaks and the same region order.
@@ -646,7 +643,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
 						null,
 						"You get a different effect depending on the region:\nBeast Dungeon:+2 Starting bones each battle.\nDeath Dungeon:+1 Starting Energy each battle\nTech Dungeon:Start the game with two random mox in your hand.\nMagick Dungeon:Start the game with 2 Squirrels in your hand.",
 						"지역에 따라 다른 효과를 얻는다:\n야수 던전: 매 전투 시작 시 뼈 +2.\n죽음 던전: 매 전투 시작 시 에너지 +1.\n기술 던전: 매 전투 시작 시 패에 무작위 목스 두 장.\n마법 던전: 매 전투 시작 시 패에 다람쥐 2장.",
-						Language.KOREAN);
+						Language.Korean);
 						
 			// This must repeat the previous entry exactly, with only the prefix added on each
 			// side, including every "\n".
@@ -655,7 +652,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
 						null,
 						"With this boon equipped, You get a different effect depending on the region:\nBeast Dungeon:+2 Starting bones each battle.\nDeath Dungeon:+1 Starting Energy each battle\nTech Dungeon:Start the game with two random mox in your hand.\nMagick Dungeon:Start the game with 2 Squirrels in your hand.",
 						"이 보상을 장착한 동안 지역에 따라 다른 효과를 얻는다:\n야수 던전: 매 전투 시작 시 뼈 +2.\n죽음 던전: 매 전투 시작 시 에너지 +1.\n기술 던전: 매 전투 시작 시 패에 무작위 목스 두 장.\n마법 던전: 매 전투 시작 시 패에 다람쥐 2장.",
-						Language.KOREAN);
+						Language.Korean);
 
 			//ADDITIONAL CARDS
 			SimplifiedChineseLanguagePackPlugin.Translate(
@@ -663,7 +660,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
 						null,
 						"Ay yo yaw cant stand right here",
 						"이봐, 여기 서 있으면 안 돼.",
-						Language.KOREAN);
+						Language.Korean);
 						
 			// This matches the wording used for firs in the boon text above.
 			SimplifiedChineseLanguagePackPlugin.Translate(
@@ -671,56 +668,56 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
 						null,
 						"Fir", 
 						"큰 전나무",
-						Language.KOREAN);
+						Language.Korean);
 			
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"Tombstone",
 						"묘비",
-						Language.KOREAN);
+						Language.Korean);
 						
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"Conduit Tower",
 						"전도체 타워",
-						Language.KOREAN);
+						Language.Korean);
 						
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"Broken Bot",
 						"망가진 봇",
-						Language.KOREAN);
+						Language.Korean);
 						
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"Bridge Railing",
 						"다리 난간",
-						Language.KOREAN);
+						Language.Korean);
 						
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"Emerald Boulder",
 						"에메랄드 바위",
-						Language.KOREAN);
+						Language.Korean);
 			
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"Ruby Boulder",
 						"루비 바위",
-						Language.KOREAN);
+						Language.Korean);
 			
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"Sapphire Boulder",
 						"사파이어 바위",
-						Language.KOREAN);
+						Language.Korean);
 			
 			//dialogue
 			SimplifiedChineseLanguagePackPlugin.Translate(
@@ -728,154 +725,154 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
 						null,
 						"Bounty Hunter",
 						"현상금 사냥꾼",
-						Language.KOREAN);
+						Language.Korean);
 			
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"Waddup, to all rappers shut up with your shutting up.",
 						"요, 래퍼들 모두 입 다물고 조용히 해.",
-						Language.KOREAN);
+						Language.Korean);
 			
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"My injuries.. They are severe.",
 						"내 부상이... 심하군.",
-						Language.KOREAN);
+						Language.Korean);
 			
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"I am forced to retire.. for now.",
 						"은퇴해야겠군... 지금은 말이지.",
-						Language.KOREAN);
+						Language.Korean);
 			
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"Argh!! What have you done to me?",
 						"으악!! 내게 무슨 짓을 한 거야?",
-						Language.KOREAN);
+						Language.Korean);
 			
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"Everything hurts... But.. I'll be back..",
 						"온몸이 아파... 하지만... 돌아올 거야...",
-						Language.KOREAN);
+						Language.Korean);
 			
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"Well.. you stopped me..",
 						"그래... 네가 날 막았군...",
-						Language.KOREAN);
+						Language.Korean);
 			
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"I WILL get you.. challenger..",
 						"반드시 잡겠다... 도전자...",
-						Language.KOREAN);
+						Language.Korean);
 			
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"I've been scrapped!",
 						"고철이 되어 버렸어!",
-						Language.KOREAN);
+						Language.Korean);
 			
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"You beat me fair and square...",
 						"네가 정정당당하게 날 이겼어...",
-						Language.KOREAN);
+						Language.Korean);
 			
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"So I will retreat.. well played.. Expect a rematch soon though..",
 						"그러니 후퇴하겠어... 잘 싸웠어... 하지만 곧 재대결을 기대해...",
-						Language.KOREAN);
+						Language.Korean);
 			
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"So, we meet again..",
 						"다시 만났군...",
-						Language.KOREAN);
+						Language.Korean);
 			
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"Oh.. Its You..",
 						"아... 너구나...",
-						Language.KOREAN);
+						Language.Korean);
 			
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"Aha! Found you!",
 						"아하! 찾았다!",
-						Language.KOREAN);
+						Language.Korean);
 			
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"I've come to get my revenge!",
 						"복수하러 왔다!",
-						Language.KOREAN);
+						Language.Korean);
 			
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"Surprise!",
 						"놀랐지!",
-						Language.KOREAN);
+						Language.Korean);
 			
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"Hey.",
 						"이봐.",
-						Language.KOREAN);
+						Language.Korean);
 			
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"Well, Hello there.",
 						"어, 안녕.",
-						Language.KOREAN);
+						Language.Korean);
 			
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"Greeetings!",
 						"반가워!",
-						Language.KOREAN);
+						Language.Korean);
 			
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"Just what do YOU think you're doing? Wandering around and destroying our dungeons.",
 						"대체 무슨 짓을 하는 거지? 돌아다니며 우리 던전을 파괴하다니.",
-						Language.KOREAN);
+						Language.Korean);
 			
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"A little mouse wanders into my sight..",
 						"작은 쥐 한 마리가 내 눈앞에 나타났군...",
-						Language.KOREAN);
+						Language.Korean);
 			
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"At last, I have found you..",
 						"마침내 널 찾았다...",
-						Language.KOREAN);
+						Language.Korean);
 			
 			//trader
 			SimplifiedChineseLanguagePackPlugin.Translate(
@@ -883,21 +880,21 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
 						null,
 						"Beasts",
 						"야수",
-						Language.KOREAN);
+						Language.Korean);
 			
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"Technology",
 						"기술",
-						Language.KOREAN);
+						Language.Korean);
 			
 			SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"Magick",
 						"마법",
-						Language.KOREAN);
+						Language.Korean);
 						
 			// "Dead" becomes "죽음", while the deck prompt above says "죽은 자의 덱". The two are
 			// separate entries and can be edited on their own.
@@ -906,7 +903,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
 						null,
 						"Dead",
 						"죽음",
-						Language.KOREAN);
+						Language.Korean);
 						
 						
 		// Last-name suffixes are appended directly to these keys. The dictionaries are locals, so
@@ -953,7 +950,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
 						null,
 						full,
 						fullKorean,
-						Language.KOREAN);
+						Language.Korean);
 						
 				// Both particle forms, as in 은(는), 을(를) and 이(가), are written out because the
 				// generated Korean name may end with or without a final consonant. The same text
@@ -963,7 +960,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
 						null,
 						"But this ain't the last of " + full + "!",
 						"하지만 " + fullKorean + "은(는) 이대로 끝나지 않는다!",
-						Language.KOREAN);
+						Language.Korean);
 						
 				// The name begins the English text here, so the Korean text also starts with it
 				// rather than with a fixed phrase.
@@ -972,28 +969,28 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
 						null,
 						full + ". Seeking revenge..",
 						fullKorean + ". 복수하러 왔다……",
-						Language.KOREAN);
+						Language.Korean);
 						
 				SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"The one who destroyed " + full + "... You won't get away with it again.",
 						fullKorean + "을(를) 쓰러뜨린 자…… 이번에는 빠져나가지 못할 거다.",
-						Language.KOREAN);
+						Language.Korean);
 						
 				SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"Didn't expect to see " + full + " again, did ya?",
 						fullKorean + "을(를) 다시 보게 될 줄은 몰랐지?",
-						Language.KOREAN);
+						Language.Korean);
 						
 				SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"Unfortunately, " + full + " is back.",
 						"유감스럽게도 " + fullKorean + "이(가) 돌아왔다.",
-						Language.KOREAN);
+						Language.Korean);
 						
 				// (이)라 follows the same pattern, so one template fits names ending in either a
 				// vowel or a consonant.
@@ -1002,28 +999,28 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
 						null,
 						"They call me.. " + full + ".. You can't defeat ME!",
 						"사람들은 날…… " + fullKorean + "(이)라 부르지…… 나를 이길 수는 없다!",
-						Language.KOREAN);
+						Language.Korean);
 						
 				SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"Let's see you stop " + full + ".",
 						fullKorean + "을(를) 어떻게 막는지 보자.",
-						Language.KOREAN);
+						Language.Korean);
 						
 				SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						"Just remember that " + full + " can not be defeated.",
 						"기억해라. " + fullKorean + "은(는) 쓰러지지 않는다.",
-						Language.KOREAN);
+						Language.Korean);
 						
 				SimplifiedChineseLanguagePackPlugin.Translate(
 						"telbeza.inscryption.mods_simplified_chinese_language_pack",
 						null,
 						full + " will be your executioner for the evening.",
 						"오늘 밤 네 처형인은 " + fullKorean + "이다.",
-						Language.KOREAN);
+						Language.Korean);
 				
 				// The unprefixed name is saved here because full and fullKorean are reassigned
 				// inside the prefix loop. Without this copy, each prefix would be added on top of
@@ -1052,70 +1049,70 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
 							null,
 							full,
 							fullKorean,
-							Language.KOREAN);
+							Language.Korean);
 							
 					SimplifiedChineseLanguagePackPlugin.Translate(
 							"telbeza.inscryption.mods_simplified_chinese_language_pack",
 							null,
 							"But this ain't the last of " + full + "!",
 							"하지만 " + fullKorean + "은(는) 이대로 끝나지 않는다!",
-							Language.KOREAN);
+							Language.Korean);
 							
 					SimplifiedChineseLanguagePackPlugin.Translate(
 							"telbeza.inscryption.mods_simplified_chinese_language_pack",
 							null,
 							full + ". Seeking revenge..",
 							fullKorean + ". 복수하러 왔다……",
-							Language.KOREAN);
+							Language.Korean);
 							
 					SimplifiedChineseLanguagePackPlugin.Translate(
 							"telbeza.inscryption.mods_simplified_chinese_language_pack",
 							null,
 							"The one who destroyed " + full + "... You won't get away with it again.",
 							fullKorean + "을(를) 쓰러뜨린 자…… 이번에는 빠져나가지 못할 거다.",
-							Language.KOREAN);
+							Language.Korean);
 							
 					SimplifiedChineseLanguagePackPlugin.Translate(
 							"telbeza.inscryption.mods_simplified_chinese_language_pack",
 							null,
 							"Didn't expect to see " + full + " again, did ya?",
 							fullKorean + "을(를) 다시 보게 될 줄은 몰랐지?",
-							Language.KOREAN);
+							Language.Korean);
 							
 					SimplifiedChineseLanguagePackPlugin.Translate(
 							"telbeza.inscryption.mods_simplified_chinese_language_pack",
 							null,
 							"Unfortunately, " + full + " is back.",
 							"유감스럽게도 " + fullKorean + "이(가) 돌아왔다.",
-							Language.KOREAN);
+							Language.Korean);
 							
 					SimplifiedChineseLanguagePackPlugin.Translate(
 							"telbeza.inscryption.mods_simplified_chinese_language_pack",
 							null,
 							"They call me.. " + full + ".. You can't defeat ME!",
 							"사람들은 날…… " + fullKorean + "(이)라 부르지…… 나를 이길 수는 없다!",
-							Language.KOREAN);
+							Language.Korean);
 							
 					SimplifiedChineseLanguagePackPlugin.Translate(
 							"telbeza.inscryption.mods_simplified_chinese_language_pack",
 							null,
 							"Let's see you stop " + full + ".",
 							fullKorean + "을(를) 어떻게 막는지 보자.",
-							Language.KOREAN);
+							Language.Korean);
 							
 					SimplifiedChineseLanguagePackPlugin.Translate(
 							"telbeza.inscryption.mods_simplified_chinese_language_pack",
 							null,
 							"Just remember that " + full + " can not be defeated.",
 							"기억해라. " + fullKorean + "은(는) 쓰러지지 않는다.",
-							Language.KOREAN);
+							Language.Korean);
 							
 					SimplifiedChineseLanguagePackPlugin.Translate(
 							"telbeza.inscryption.mods_simplified_chinese_language_pack",
 							null,
 							full + " will be your executioner for the evening.",
 							"오늘 밤 네 처형인은 " + fullKorean + "이다.",
-							Language.KOREAN);
+							Language.Korean);
 				}
 			}
 		}

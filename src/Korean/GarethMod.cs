@@ -1,7 +1,4 @@
 using DiskCardGame;
-using Infiniscryption.P03KayceeRun.Encounters;
-using Infiniscryption.P03KayceeRun.Helpers;
-using InscryptionAPI.TalkingCards;
 using System.Linq;
 using System.Reflection.Emit;
 using UnityEngine;

@@ -4,7 +4,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
 
 
 {
-    public class GrimoraMod
+    public partial class GrimoraMod
     {
         /// <summary>
         /// Starts empty; keys match case-sensitively, and a duplicate Add throws.

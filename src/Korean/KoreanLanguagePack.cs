@@ -8,9 +8,6 @@ using System.Runtime.CompilerServices;
 using BepInEx;
 using HarmonyLib;
 using InscryptionAPI.Card;
-using InscryptionAPI.Helpers;
-using InscryptionAPI.Helpers.Extensions;
-using static InscryptionAPI.GuidManager;
 using Sirenix.Serialization.Utilities;
 using UnityEngine;
 using Debug = UnityEngine.Debug;
@@ -57,33 +54,27 @@ internal static class KoreanLanguagePack
 
 
         //Expansions
-        GrimoraMod.RegisterTranslations();
         MagicExpansionMod.RegisterTranslations();
         AgasMagnificusExpansionMod.RegisterTranslations();
         MagModExpansionMod.RegisterTranslations();
-        MagnificusMod.RegisterTranslations();
         UndeadTempleINKCMMod.RegisterTranslations();
         WildernessLegendMod.RegisterTranslations();
 
 
         //QoL
-        OriginalModifiedMod.RegisterTranslations();
         CustomSideDeckMod.RegisterTranslations();
         PackManagementMod.RegisterTranslations();
         EndlessAct2Mod.RegisterTranslations();
 
 
         //Sigils
-        WeltemexsSigilariumMod.RegisterTranslations();
         AllTheSigilsMod.RegisterTranslations();
-        BittysSigilsMod.RegisterTranslations();
         BittysChallengesMod.RegisterTranslations();
         NewSpellCardToolkitMod.RegisterTranslations();
 
 
         //P03 Expansions
         P03SigilariumMod.RegisterTranslations();
-        P03InKayceesModMod.RegisterTranslations();
         P03ExpansionPack3Mod.RegisterTranslations();
         PeltsOnlyMod.RegisterTranslations();
 
@@ -93,14 +84,12 @@ internal static class KoreanLanguagePack
         PermaDeathMod.RegisterTranslations();
         KCMHammerMod.RegisterTranslations();
         BetterTotemsMod.RegisterTranslations();
-        EyeAndDaggerMod.RegisterTranslations();
         LesserSideDeckMod.RegisterTranslations();
         CursesMod.RegisterTranslations();
 
 
         //Large Actual Act 2 Tweaks
         CyriRiaAbnormalSigilsMod.RegisterTranslations();
-        CyriRiaLobotomyMod.RegisterTranslations();
         TVFsBossesMod.RegisterTranslations();
         ZephtSunMod.RegisterTranslations();
         PlantsVSZombiesMod.RegisterTranslations();
@@ -108,7 +97,6 @@ internal static class KoreanLanguagePack
         MoreItemsMod.RegisterTranslations();
         DinoMod.RegisterTranslations();
         TribalPeltsMod.RegisterTranslations();
-        SmallTweakBorneMod.RegisterTranslations();
 
 
         //Too Many Sigils
@@ -128,7 +116,6 @@ internal static class KoreanLanguagePack
         StarCraftCardpackMod.RegisterTranslations();
         LegendsFromTheDarknessMod.RegisterTranslations();
         GarethMod.RegisterTranslations();
-        LifeCostAPIMod.RegisterTranslations();
 
 
         //Rite Now
@@ -172,14 +159,14 @@ internal static class KoreanLanguagePack
             null,
             "Depends on: {0}",
             "필요 조건: {0}",
-            Language.KoreanKorea
+            Language.Korean
         );
         SimplifiedChineseLanguagePackPlugin.Translate(
             "telbeza.inscryption.mods_simplified_chinese_language_pack",
             null,
             "Incompatible with: {0}",
             "함께 사용할 수 없음: {0}",
-            Language.KoreanKorea
+            Language.Korean
         );
     }
     /// <summary>
@@ -188,7 +175,7 @@ internal static class KoreanLanguagePack
     /// </summary>
     public static string Localize(string text)
     {
-        return MultilingualTranslationRuntime.TranslateToLanguage(text, Language.KoreanKorea, null);
+        return MultilingualTranslationRuntime.TranslateToLanguage(text, Language.Korean, null);
     }
 
     /// <summary>
@@ -215,7 +202,7 @@ internal static class KoreanLanguagePack
         }
 
         string translatedName = firstCn + secondCn;
-        SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, name, translatedName, Language.KoreanKorea);
+        SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, name, translatedName, Language.Korean);
 
         // The match is case-insensitive. The Skel-E key has every space in the name turned into a
         // hyphen, while the Skele key keeps the name unchanged. Other code must build the same
@@ -227,7 +214,7 @@ internal static class KoreanLanguagePack
                 null,
                 "Skel-E-" + name.Replace(" ", "-"),
                 translatedName + " 해골",
-                Language.KoreanKorea
+                Language.Korean
             );
         }
         else
@@ -237,15 +224,15 @@ internal static class KoreanLanguagePack
                 null,
                 "Skele " + name,
                 translatedName + " 외골격",
-                Language.KoreanKorea
+                Language.Korean
             );
         }
 
         // Prefixed variants share the translated name. "Beta" adds a suffix, while "Lesser" and
         // "Elder" add a Korean prefix.
-        SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Beta " + name, translatedName + " 베타 버전", Language.KoreanKorea);
-        SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Lesser " + name, "어린 " + translatedName, Language.KoreanKorea);
-        SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Elder " + name, "장로 " + translatedName, Language.KoreanKorea);
+        SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Beta " + name, translatedName + " 베타 버전", Language.Korean);
+        SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Lesser " + name, "어린 " + translatedName, Language.Korean);
+        SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Elder " + name, "장로 " + translatedName, Language.Korean);
 
         // Registers 101 keys, from "name 0.0" to "name 100.0". The suffix is copied into the
         // Korean value unchanged. The per-card pass below covers only 0.0 to 10.0.
@@ -257,7 +244,7 @@ internal static class KoreanLanguagePack
                 null,
                 name + " " + numberSuffix,
                 translatedName + " " + numberSuffix,
-                Language.KoreanKorea
+                Language.Korean
             );
         }
     }
@@ -298,7 +285,7 @@ internal static class KoreanLanguagePack
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
                 "Weak " + cardData.DisplayedNameEnglish,
                 "약해진 " + cardData.DisplayedNameLocalized,
-                Language.KoreanKorea);
+                Language.Korean);
             // These keys are sentences that are already Korean but still hold the raw display
             // name. The entry only swaps in the localized name, so it is skipped when there is no
             // raw name or when it already equals the localized one.
@@ -306,12 +293,12 @@ internal static class KoreanLanguagePack
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
                 "넘쳐나는 " + colorText + cardData.DisplayedName + "</color>...",
                 "넘쳐나는 " + colorText + cardData.DisplayedNameLocalized + "</color>...",
-                Language.KoreanKorea);
+                Language.Korean);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
                 "사용할 수 있는 " + colorText + cardData.DisplayedName + "</color>의 수가 줄어들 것이다.",
                 "사용할 수 있는 " + colorText + cardData.DisplayedNameLocalized +
                 "</color>의 수가 줄어들 것이다.",
-                Language.KoreanKorea);
+                Language.Korean);
         }
 
         // The gem loops take keys from gemName and index gemColorName with them. Both dictionaries
@@ -339,157 +326,157 @@ internal static class KoreanLanguagePack
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
                 $"TORN FROM ITS ETERNAL RESPITE WITH A RELUCTANT GROAN, THE [c:R]{cardData.DisplayedNameLocalized}[c:] SHAMBLES BACK TO ITS RIGHTFUL PLACE AMONG YOUR HORDE.",
                 $"영원한 안식에서 끌려 나온 [c:R]{cardData.DisplayedNameLocalized}[c:]이(가) 마지못해 신음하며 네 망자 무리의 제자리로 비틀거리며 돌아온다.",
-                Language.KoreanKorea);
+                Language.Korean);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
                 $"THE BITTER CHILL MIGHT HURT, BUT IT WON'T SLOW DOWN {cardData.DisplayedNameLocalized}!",
                 $"매서운 추위가 아프긴 하겠지만 {cardData.DisplayedNameLocalized}을(를) 늦추지는 못한다!",
-                Language.KoreanKorea);
+                Language.Korean);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
                 $"YOU EVER SO CAREFULLY PULL THE [c:bR]{cardData.DisplayedNameLocalized}[c:] AWAY FROM THE ELECTRICITY AND LEAVE.",
                 $"너는 아주 조심스럽게 [c:bR]{cardData.DisplayedNameLocalized}[c:]을(를) 전류에서 꺼낸 뒤 떠난다.",
-                Language.KoreanKorea);
+                Language.Korean);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
                 $"Oh dear, you've made [c:R]{cardData.DisplayedNameEnglish}[c:] quite angry.",
                 $"저런, 네가 [c:R]{cardData.DisplayedNameLocalized}[c:]을(를) 몹시 화나게 했구나.",
-                Language.KoreanKorea);
+                Language.Korean);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
                 $"[c:B]{cardData.DisplayedName}[c:] MIGHT HAVE SOME DIFFICULTY SUBMERGING IF IT'S FROZEN SOLID!",
                 $"[c:B]{cardData.DisplayedNameLocalized}[c:]이(가) 꽁꽁 얼면 잠수하기 어려울 거다!",
-                Language.KoreanKorea);
+                Language.Korean);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
                 $"[c:B]{cardData.DisplayedName}[c:] CAN'T POSSESS ANYTHING IF IT CAN'T MOVE!",
                 $"[c:B]{cardData.DisplayedNameLocalized}[c:]이(가) 움직이지 못하면 아무것에도 빙의할 수 없다!",
-                Language.KoreanKorea);
+                Language.Korean);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
                 $"[c:B]{cardData.DisplayedName}[c:] WILL HAVE A HARD TIME HOOKING ANYTHING IF IT'S FROZEN SOLID!",
                 $"[c:B]{cardData.DisplayedNameLocalized}[c:]이(가) 꽁꽁 얼면 무언가를 낚아채기 어렵다!",
-                Language.KoreanKorea);
+                Language.Korean);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
                 $"[c:B]{cardData.DisplayedName}[c:] FINALLY! TO GET RID OF THAT FOUL SMELL!",
                 $"[c:B]{cardData.DisplayedNameLocalized}[c:] 드디어! 그 악취에서 벗어나겠군!",
-                Language.KoreanKorea);
+                Language.Korean);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
                 $"YARRRR, I WILL ENJOY THE KABOOM OF [c:bR]{cardData.DisplayedName}[c:]",
                 $"야하하, [c:bR]{cardData.DisplayedNameLocalized}[c:]의 폭발을 즐겨 주마!",
-                Language.KoreanKorea);
+                Language.Korean);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
                 $"Oh... it will be rather difficult to haunt [c:lGr]{cardData.DisplayedNameEnglish}[c:] with their abilities at max capacity.",
                 $"오…… 능력이 최대인 [c:lGr]{cardData.DisplayedNameLocalized}[c:]에게 빙의하기는 꽤 어렵겠군.",
-                Language.KoreanKorea);
+                Language.Korean);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
                 $"OH DEAR! LOOKS LIKE YOU HAVE HOOKED SOMETHING OUT OF {cardData.DisplayedNameLocalized}!",
                 $"이런! {cardData.DisplayedNameLocalized}에서 무언가 낚아 올린 모양이구나!",
-                Language.KoreanKorea);
+                Language.Korean);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
                 $"The Bonelord has been generous.\n[c:bR]{cardData.DisplayedNameLocalized}[c:] bone cost has decreased!",
                 $"뼈의 왕은 관대했다.\n[c:bR]{cardData.DisplayedNameLocalized}[c:]의 뼈 비용이 감소했다!",
-                Language.KoreanKorea);
+                Language.Korean);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
                 $"The Bonelord has been generous.\n[c:bR]{cardData.DisplayedNameLocalized}[c:] base health has increased!",
                 $"뼈의 왕은 관대했다.\n[c:bR]{cardData.DisplayedNameLocalized}[c:]의 기본 체력이 증가했다!",
-                Language.KoreanKorea);
+                Language.Korean);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
                 $"Oh dear, it looks like [c:bR]{cardData.DisplayedNameLocalized}[c:] bone cost has decreased!",
                 $"저런, [c:bR]{cardData.DisplayedNameLocalized}[c:]의 뼈 비용이 감소한 모양이다!",
-                Language.KoreanKorea);
+                Language.Korean);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
                 $"The Bonelord has been generous.\n[c:bR]{cardData.DisplayedNameLocalized}[c:] bone cost has decreased greatly!",
                 $"뼈의 왕은 관대했다.\n[c:bR]{cardData.DisplayedNameLocalized}[c:]의 뼈 비용이 크게 감소했다!",
-                Language.KoreanKorea);
+                Language.Korean);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
                 $"The Bonelord has been very generous.\n[c:bR]{cardData.DisplayedNameLocalized}[c:] base health has increased greatly!",
                 $"뼈의 왕은 매우 관대했다.\n[c:bR]{cardData.DisplayedNameLocalized}[c:]의 기본 체력이 크게 증가했다!",
-                Language.KoreanKorea);
+                Language.Korean);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
                 $"The Bonelord has been very generous.\n[c:bR]{cardData.DisplayedNameLocalized}[c:] base attack has increased!",
                 $"뼈의 왕은 매우 관대했다.\n[c:bR]{cardData.DisplayedNameLocalized}[c:]의 기본 공격력이 증가했다!",
-                Language.KoreanKorea);
+                Language.Korean);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
                 $"The pact takes its effect on your {cardData.DisplayedName}..",
                 $"계약이 네 {cardData.DisplayedNameLocalized}에게 효력을 발휘한다……",
-                Language.KoreanKorea);
+                Language.Korean);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
                 $"Your{cardData.DisplayedNameLocalized} sits on the enchanted grounds...\nYou could either leave it there, to enchant it..",
                 $"네 {cardData.DisplayedNameLocalized}이(가) 마법이 깃든 땅 위에 있다……\n그곳에 두고 마법을 부여할 수 있다……",
-                Language.KoreanKorea);
+                Language.Korean);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
                 $"Your {cardData.DisplayedNameLocalized} has been burdened with Glass Cannon!",
                 $"네 {cardData.DisplayedNameLocalized}에게 유리 대포의 저주가 걸렸다!",
-                Language.KoreanKorea);
+                Language.Korean);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
                 $"Your {cardData.DisplayedNameLocalized} has been burdened with Tank!",
                 $"네 {cardData.DisplayedNameLocalized}에게 탱크의 저주가 걸렸다!",
-                Language.KoreanKorea);
+                Language.Korean);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
                 $"Your {cardData.DisplayedNameLocalized} has been blessed!",
                 $"네 {cardData.DisplayedNameLocalized}이(가) 축복받았다!",
-                Language.KoreanKorea);
+                Language.Korean);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
                 $"Your {cardData.DisplayedNameLocalized} has been burdened!",
                 $"네 {cardData.DisplayedNameLocalized}에게 저주가 걸렸다!",
-                Language.KoreanKorea);
+                Language.Korean);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
                 $"Your {cardData.DisplayedNameLocalized} is now free.. But more unstable..",
                 $"네 {cardData.DisplayedNameLocalized}의 비용이 없어졌다…… 하지만 더 불안정해졌다……",
-                Language.KoreanKorea);
+                Language.Korean);
             // In an interpolated string, doubled braces produce a literal "{0}" in both key and
             // value. The placeholder survives translation and is filled in after the lookup.
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
                 $"Your{cardData.DisplayedNameLocalized} has been blessed with {{0}}!",
                 $"네 {cardData.DisplayedNameLocalized}이(가) {{0}}의 축복을 받았다!",
-                Language.KoreanKorea);
+                Language.Korean);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
                 $"Your{cardData.DisplayedNameLocalized} has been burdened with {{0}}!",
                 $"네 {cardData.DisplayedNameLocalized}에게 {{0}}의 저주가 걸렸다!",
-                Language.KoreanKorea);
+                Language.Korean);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
                 $"Your {cardData.DisplayedName} is now free of its {{0}}...",
                 $"네 {cardData.DisplayedNameLocalized}이(가) {{0}}에서 벗어났다……",
-                Language.KoreanKorea);
+                Language.Korean);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
                 $"Your {cardData.DisplayedNameLocalized} wields no mana.",
                 $"네 {cardData.DisplayedNameLocalized}에게는 마나가 없다.",
-                Language.KoreanKorea);
+                Language.Korean);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
                 $"The {cardData.DisplayedNameLocalized} has no mana.",
                 $"{cardData.DisplayedNameLocalized}에게는 마나가 없다.",
-                Language.KoreanKorea);
+                Language.Korean);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
                 $"You glance at a {cardData.DisplayedName}. {cardData.Description}",
                 $"너는 {cardData.DisplayedNameLocalized}을(를) 힐끗 보았다. {description}",
-                Language.KoreanKorea);
+                Language.Korean);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
                 $"A {cardData.DisplayedName} appears from within the portrait. {cardData.Description}",
                 $"초상화에서 {cardData.DisplayedNameLocalized}이(가) 나타났다. {description}",
-                Language.KoreanKorea);
+                Language.Korean);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
                 $"You gaze at a {cardData.DisplayedName}. {cardData.Description}",
                 $"너는 {cardData.DisplayedNameLocalized}을(를) 바라보았다. {description}",
-                Language.KoreanKorea);
+                Language.Korean);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
                 $"You glance at an {cardData.DisplayedName}. {cardData.Description}",
                 $"너는 {cardData.DisplayedNameLocalized}을(를) 힐끗 보았다. {description}",
-                Language.KoreanKorea);
+                Language.Korean);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
                 $"An {cardData.DisplayedName} appears from within the portrait. {cardData.Description}",
                 $"초상화에서 {cardData.DisplayedNameLocalized}이(가) 나타났다. {description}",
-                Language.KoreanKorea);
+                Language.Korean);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
                 $"You gaze at an {cardData.DisplayedName}. {cardData.Description}",
                 $"너는 {cardData.DisplayedNameLocalized}을(를) 바라보았다. {description}",
-                Language.KoreanKorea);
+                Language.Korean);
             // Adds one entry per gem type for the two-gem requirement line, and the next loop adds
             // one per gem type for the shortfall line.
             foreach (var value in gemName.Keys)
                 SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
                     $"You'll need two {HintsHandler.GetColorCodeForGem(value)}{gemColorName[value]}</color> gems to play your {cardData.DisplayedNameLocalized}.",
                     $"네 {cardData.DisplayedNameLocalized}을(를) 내려면 {HintsHandler.GetColorCodeForGem(value)}{gemName[value]}</color> 보석 두 개가 필요하다.",
-                    Language.KoreanKorea);
+                    Language.Korean);
             foreach (var value in gemName.Keys)
                 SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
                     $"You don't have enough {HintsHandler.GetColorCodeForGem(value)}{gemColorName[value]}</color> gems on the board to play that {cardData.DisplayedNameLocalized}.",
                     $"보드에 {HintsHandler.GetColorCodeForGem(value)}{gemName[value]}</color> 보석이 부족해 {cardData.DisplayedNameLocalized}을(를) 낼 수 없다.",
-                    Language.KoreanKorea);
+                    Language.Korean);
         }
 
         #endregion BittysChallenges
@@ -520,27 +507,27 @@ internal static class KoreanLanguagePack
                 SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
                     $"You need two {HintsHandler.GetColorCodeForGem(value)}{gemColorNameNev[value]} </color> gems to play that {cardData.DisplayedNameLocalized}",
                     $"{cardData.DisplayedNameLocalized}을(를) 내려면 {HintsHandler.GetColorCodeForGem(value)}{gemNameNev[value]}</color> 보석이 두 개 필요하다.",
-                    Language.KoreanKorea);
+                    Language.Korean);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
                 $"Your [c:bR]{cardData.DisplayedName}[c:] seems empowered by your sacrifice.",
                 $"희생으로 네 [c:bR]{cardData.DisplayedNameLocalized}[c:]이(가) 강화된 것 같다.",
-                Language.KoreanKorea);
+                Language.Korean);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
                 $"Your {cardData.DisplayedName} was empowered!",
                 $"네 {cardData.DisplayedNameLocalized}이(가) 강화되었다!",
-                Language.KoreanKorea);
+                Language.Korean);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
                 $"Your [c:bR]{cardData.DisplayedName}[c:] seems bolstered by your sacrifice.",
                 $"희생으로 네 [c:bR]{cardData.DisplayedNameLocalized}[c:]이(가) 강화된 것 같다.",
-                Language.KoreanKorea);
+                Language.Korean);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
                 $"Your {cardData.DisplayedName} was bolstered!",
                 $"네 {cardData.DisplayedNameLocalized}이(가) 강화되었다!",
-                Language.KoreanKorea);
+                Language.Korean);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
                 $"You don't have enough gems to play that {cardData.DisplayedNameLocalized}!",
                 $"{cardData.DisplayedNameLocalized}을(를) 내기에는 보석이 부족하다!",
-                Language.KoreanKorea);
+                Language.Korean);
         }
 
         #endregion WeltemexsSigilarium
@@ -570,25 +557,25 @@ internal static class KoreanLanguagePack
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
                 seventhSkeletonsName,
                 seventhSkeletonsNameCn,
-                Language.KoreanKorea);
+                Language.Korean);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
                 "Beta " + cardData.DisplayedNameEnglish,
                 cardData.DisplayedNameLocalized + " 베타 버전",
-                Language.KoreanKorea);
+                Language.Korean);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
                 "Lesser " + cardData.DisplayedNameEnglish,
                 "어린 " + cardData.DisplayedNameLocalized,
-                Language.KoreanKorea);
+                Language.Korean);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
                 "Elder " + cardData.DisplayedNameEnglish,
                 "장로 " + cardData.DisplayedNameLocalized,
-                Language.KoreanKorea);
+                Language.Korean);
             // Eleven keys per card, from "Name 0.0" to "Name 10.0".
             for (int i = 0; i <= 10; i++)
                 SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
                     cardData.DisplayedNameEnglish + " " + i + ".0",
                     cardData.DisplayedNameLocalized + " " + i + ".0",
-                    Language.KoreanKorea);
+                    Language.Korean);
         }
 
         #endregion P03InKCM
@@ -608,14 +595,14 @@ internal static class KoreanLanguagePack
                     SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
                         "sigil of " + ability.rulebookName,
                         Localize(ability.rulebookName) + " 도장",
-                        Language.KoreanKorea);
+                        Language.Korean);
                 }
                 else
                 {
                     SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
                         "sigil of " + ability.name,
                         Localize(ability.name) + " 도장",
-                        Language.KoreanKorea);
+                        Language.Korean);
                 }
             }
 
@@ -625,31 +612,31 @@ internal static class KoreanLanguagePack
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
                 "A special [c:bR]Power of " + cardData.DisplayedNameEnglish + "[c:].",
                 "[c:bR]" + cardData.DisplayedNameLocalized + "[c:]의 특수한 힘.",
-                Language.KoreanKorea);
+                Language.Korean);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
                 "A portrait of [c:bR]" + cardData.DisplayedNameEnglish + "[c:].",
                 "[c:bR]" + cardData.DisplayedNameLocalized + "[c:]의 초상화.",
-                Language.KoreanKorea);
+                Language.Korean);
             // These two lines are registered only for base-game cards.
             if (cardData.IsBaseGameCard)
             {
                 SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
                     "A [c:bR]" + cardData.DisplayedNameEnglish + "[c:] card.",
                     "[c:bR]" + cardData.DisplayedNameLocalized + "[c:] 카드 한 장.",
-                    Language.KoreanKorea);
+                    Language.Korean);
                 SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
                     "A complexity of [c:bR]" + cardData.DisplayedNameEnglish + "[c:].",
                     "[c:bR]" + cardData.DisplayedNameLocalized + "[c:]의 복잡도.",
-                    Language.KoreanKorea);
+                    Language.Korean);
             }
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
                 "An evolution to [c:bR]" + cardData.DisplayedNameEnglish + "[c:].",
                 "[c:bR]" + cardData.DisplayedNameLocalized + "[c:](으)로 진화.",
-                Language.KoreanKorea);
+                Language.Korean);
 
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
                 "[c:bR]" + cardData.DisplayedNameEnglish + "[c:]?", "[c:bR]" + cardData.DisplayedNameLocalized + "[c:]?",
-                Language.KoreanKorea);
+                Language.Korean);
         }
 
         // Only on a full pass. Each CardComplexity enum name is used as the English text and
@@ -659,7 +646,7 @@ internal static class KoreanLanguagePack
                 SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
                     "A complexity of [c:bR]" + value.ToString() + "[c:].",
                     "복잡도: [c:bR]" + Localize(value.ToString()) + "[c:].",
-                    Language.KoreanKorea);
+                    Language.Korean);
 
         #endregion InGame_Card_Creator
 
@@ -675,7 +662,7 @@ internal static class KoreanLanguagePack
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
                 cardData.DisplayedName + " in a Bottle",
                 "병 속의 " + cardData.DisplayedNameLocalized,
-                Language.KoreanKorea);
+                Language.Korean);
 
             // Names starting with a consonant keep the short "[define:Name]" tag in both
             // languages. Only names starting with a vowel get the full stat line built below.
@@ -719,28 +706,28 @@ internal static class KoreanLanguagePack
             var koreanCardName = cardData.DisplayedNameLocalized;
             var koreanText = $"{koreanPrefix} {koreanCardName}카드가 생성된다." + localizedDefinition;
 
-            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, englishText, koreanText, Language.KoreanKorea);
+            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, englishText, koreanText, Language.Korean);
 
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
                 "While " + cardData.DisplayedNameLocalized +
                 " is on the board, remove ally Terrain and Pelt cards and transform the rest into random Apostles.",
                 cardData.DisplayedNameLocalized +
                 "이(가) 보드에 있는 동안 아군 지형과 가죽 카드를 제거하고 나머지를 무작위 사도로 바꾼다.",
-                Language.KoreanKorea);
+                Language.Korean);
 
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
                 $"[c:bR]The Clock[c:] and your [c:bR]{cardData.DisplayedNameLocalized}[c:] will remain in that abandoned time.",
                 $"[c:bR]시계[c:]와 네 [c:bR]{cardData.DisplayedNameLocalized}[c:]은(는) 버려진 시간에 남는다.",
-                Language.KoreanKorea);
+                Language.Korean);
 
 
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
                 "False " + cardData.DisplayedNameLocalized, "가짜 " + cardData.DisplayedNameLocalized,
-                Language.KoreanKorea);
+                Language.Korean);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
                 "[c:bB]That " + cardData.DisplayedNameLocalized + " costs more energy than you have.[c:]",
                 "[c:bB]" + cardData.DisplayedNameLocalized + "의 비용이 보유 에너지보다 많다.[c:]",
-                Language.KoreanKorea);
+                Language.Korean);
         }
 
         // Only on a full pass. For costs 1 to 10 it adds one generic line each, plus one line for
@@ -752,12 +739,12 @@ internal static class KoreanLanguagePack
                     "[c:bB]Do you still not get it? It costs " + i +
                     " energy and you don't have enough.[c:]",
                     $"[c:bB]아직도 모르겠나? 에너지 {i}이(가) 필요한데 부족하다.[c:]",
-                    Language.KoreanKorea);
+                    Language.Korean);
                 for (int j = 0; j < i; j++)
                     SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
                         "[c:bB]That costs " + i + " energy and you have " + j + ".[c:]",
                         $"[c:bB]에너지 {i}이(가) 필요하지만 너는 {j}만 갖고 있다.[c:]",
-                        Language.KoreanKorea);
+                        Language.Korean);
             }
 
         #endregion CyriRia_Lobotomy_Mod
@@ -772,27 +759,27 @@ internal static class KoreanLanguagePack
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
                 "Your [c:bG]Scales[c:] are too tipped to play [c:bG]" + cardData.DisplayedNameLocalized + "[c:].",
                 $"네 [c:bG]저울[c:]이 너무 기울어 [c:bG]{cardData.DisplayedNameLocalized}[c:]을(를) 낼 수 없다.",
-                Language.KoreanKorea);
+                Language.Korean);
             
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
                 "[c:bG]" + cardData.DisplayedNameLocalized +
                 "[c:] requires you to pay in life, in which you can not fullfill without killing yourself.",
                 $"[c:bG]{cardData.DisplayedNameLocalized}[c:]은(는) 생명을 지불해야 하며, 그러면 스스로 죽게 된다.",
-                Language.KoreanKorea);
+                Language.Korean);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
                 "You would kill yourself if you played [c:bG]" + cardData.DisplayedNameLocalized +
                 "[c:]. Your [c:bG]Scales[c:] are too tipped",
                 $"[c:bG]{cardData.DisplayedNameLocalized}[c:]을(를) 내면 죽게 된다. 네 [c:bG]저울[c:]이 너무 기울었다.",
-                Language.KoreanKorea);
+                Language.Korean);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
                 "Your [c:bG]Scales[c:] are too tipped and you lack the [c:gray]Foils[c:] to play " +
                 cardData.DisplayedNameLocalized + ".",
                 $"[c:bG]저울[c:]이 너무 기울었고 [c:gray]포일[c:]도 부족해 {cardData.DisplayedNameLocalized}을(를) 낼 수 없다.",
-                Language.KoreanKorea);
+                Language.Korean);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
                 "You lack the foils to play that [c:gray]" + cardData.DisplayedNameLocalized + "[c:].",
                 $"[c:gray]{cardData.DisplayedNameLocalized}[c:]을(를) 낼 포일이 부족하다.",
-                Language.KoreanKorea);
+                Language.Korean);
 
             // Adds two keys for each foil count from 0 to 20, so 42 entries per card. Counts above
             // 20 get no entry.
@@ -801,11 +788,11 @@ internal static class KoreanLanguagePack
                 SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
                     "[c:gray]" + cardData.DisplayedNameLocalized + "[c:] requires you pay it's cost in [c:gray]foils[c:], that which you have [c:gray]" + i + "[c:].",
                     $"[c:gray]{cardData.DisplayedNameLocalized}[c:]의 비용은 [c:gray]포일[c:]로 지불하며, 보유량은 [c:gray]{i}[c:]이다.",
-                    Language.KoreanKorea);
+                    Language.Korean);
                 SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
                     "That [c:gray]" + cardData.DisplayedNameLocalized + "[c:] has the cost of [c:gray]" + i + "[c:] foils, which you do not have.",
                     $"[c:gray]{cardData.DisplayedNameLocalized}[c:]의 비용은 포일 [c:gray]{i}[c:]이지만 부족하다.",
-                    Language.KoreanKorea);
+                    Language.Korean);
             }
         }
 
@@ -820,7 +807,7 @@ internal static class KoreanLanguagePack
             if (!cardData.HasDisplayedNameEnglish) continue;
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
                 cardData.DisplayedName + "'s Protector", cardData.DisplayedNameLocalized + "의 수호자",
-                Language.KoreanKorea);
+                Language.Korean);
         }
 
         #endregion Sire_MoDeers
@@ -849,7 +836,7 @@ internal static class KoreanLanguagePack
 
             var cardData = new PostRegisterCardData(card, card.IsBaseGameCard());
             if (MultilingualTranslationRuntime.IncludeCardForPostRegistration(
-                    Language.KoreanKorea,
+                    Language.Korean,
                     cardData.Name,
                     cardData.DisplayedName,
                     cardData.DisplayedNameEnglish,

@@ -1,7 +1,6 @@
 using System;
 using DiskCardGame;
 using HarmonyLib;
-using Magnificus;
 using SimplifiedChineseLanguagePack;
 using UnityEngine;
 using UnityEngine.UI;
@@ -11,7 +10,6 @@ using InscryptionAPI.Ascension;
 using Color = UnityEngine.Color;
 using InscryptionAPI.Card;
 using static SimplifiedChineseLanguagePack.SimplifiedChineseLanguagePackPlugin;
-using static InscryptionAPI.Guid.GuidManager;
 
 // @formatter:off
 namespace SimplifiedChineseLanguagePack.Languages.Korean;

@@ -4,10 +4,10 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
 {
     public partial class P03InKayceesModMod
     {
-        public static Dictionary<string, string> Consumables;
-        public static Dictionary<string, string> Mods;
-        public static Dictionary<string, string> Cards;
-        public static Dictionary<string, string> CardParts;
+        public static Dictionary<string, string> Consumables = new Dictionary<string, string>();
+        public static Dictionary<string, string> Mods = new Dictionary<string, string>();
+        public static Dictionary<string, string> Cards = new Dictionary<string, string>();
+        public static Dictionary<string, string> CardParts = new Dictionary<string, string>();
 
         /// <summary>
         /// Add throws ArgumentException if the English key is already registered, so each

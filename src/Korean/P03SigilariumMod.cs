@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using BepInEx;
 using UnityEngine;
-using Infiniscryption.P03KayceeRun;
 
 namespace SimplifiedChineseLanguagePack.Languages.Korean
 {

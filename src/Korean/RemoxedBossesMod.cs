@@ -1,8 +1,6 @@
 using BepInEx;
 using BepInEx.Bootstrap;
 using UnityEngine;
-using BepInEx.Configuration;
-using Sirenix.Serialization;
 using System.Diagnostics;
 
 namespace SimplifiedChineseLanguagePack.Languages.Korean

@@ -29,7 +29,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null,
                 "Card Pack: StarCraft",
                 "카드팩: 스타크래프트",
-                Language.KOREAN
+                Language.Korean
             );
             // This is the pack description, registered next to the title because both are
             // pack-level text rather than a card's.
@@ -38,7 +38,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null,
                 "Characters from StarCraft One.",
                 "스타크래프트 첫 작품의 등장인물.",
-                Language.KOREAN
+                Language.Korean
             );
 
             // From here on, cards mostly come in groups of four: the unit's name, its flavour
@@ -51,7 +51,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Arbiter",
                 "조율자",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -59,7 +59,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Warp fields stabilized.",
                 "차원장 안정화 완료.",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -67,7 +67,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Danimoth",
                 "다니모스",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -75,7 +75,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Heroic Arbiter.",
                 "영웅급 조율자.",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -83,7 +83,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Archon",
                 "집정관",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -91,7 +91,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Power overwhelming!",
                 "힘이 넘쳐흐른다!",
-                Language.KOREAN
+                Language.Korean
             );
 
             // The slash is kept, and each name on either side of it is transliterated on its own.
@@ -100,7 +100,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Aedus/Xerxes",
                 "에이두스/크세르크세스",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -108,7 +108,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Heroic Archon.",
                 "영웅급 집정관.",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -116,7 +116,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Battlecruiser",
                 "순양전함",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -124,7 +124,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Set a course.",
                 "항로를 설정하라.",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -132,7 +132,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Hyperion",
                 "히페리온",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -140,7 +140,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Heroic Battlecruiser.",
                 "영웅급 순양전함.",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -148,7 +148,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Carrier",
                 "항공모함",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -156,7 +156,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Commencing.",
                 "시작한다.",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -164,7 +164,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Ganthritor",
                 "간트리서",
-                Language.KOREAN
+                Language.Korean
             );
 
             // Unlike the other heroic lines, this English line has no trailing period, and the
@@ -175,7 +175,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Heroic Carrier",
                 "영웅급 항공모함",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -183,7 +183,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Corsair",
                 "해적선",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -191,7 +191,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Ready for battle.",
                 "전투 준비 완료.",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -199,7 +199,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Artanis",
                 "아르타니스",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -207,7 +207,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Heroic Corsair.",
                 "영웅급 해적선.",
-                Language.KOREAN
+                Language.Korean
             );
 
             // 집정관 is reused from Archon, with 암흑 in front. Dark Templar below shares 암흑 with this
@@ -217,7 +217,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Dark Archon",
                 "암흑 집정관",
-                Language.KOREAN
+                Language.Korean
             );
 
             // The English uses three separate periods, while the Korean uses the single ellipsis
@@ -227,7 +227,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Oblivion awaits...",
                 "망각이 기다린다…",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -235,7 +235,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Nameless Hero",
                 "이름 없는 영웅",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -243,7 +243,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Heroic Dark Archon.",
                 "영웅급 암흑 집정관.",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -251,7 +251,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Dark Templar",
                 "암흑 기사",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -259,7 +259,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "For Aiur.",
                 "아이어를 위하여.",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -267,7 +267,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Zeratul",
                 "제라툴",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -275,7 +275,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Heroic Dark Templar.",
                 "영웅급 암흑 기사.",
-                Language.KOREAN
+                Language.Korean
             );
 
             // Most lines that describe a sound are rendered as noun phrases ending in 소리 or 울음소리;
@@ -286,7 +286,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Creepy laughing sound.",
                 "소름 끼치는 웃음소리.",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -294,7 +294,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Unclean One",
                 "불결한 자",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -302,7 +302,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Heroic Defiler.",
                 "영웅급 오염자.",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -310,7 +310,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Devourer",
                 "포식자",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -318,7 +318,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Stomach rumbles.",
                 "배에서 꼬르륵 소리가 난다.",
-                Language.KOREAN
+                Language.Korean
             );
 
             // "Lady Bug" is rendered as the Korean word for the insect, and the epithet 사악한 comes
@@ -328,7 +328,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Lady Bug the Vile",
                 "사악한 무당벌레",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -336,7 +336,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Heroic Devourer.",
                 "영웅급 포식자.",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -344,7 +344,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Dragoon",
                 "용기병",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -352,7 +352,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "For vengeance.",
                 "복수를 위하여.",
-                Language.KOREAN
+                Language.Korean
             );
 
             // Two cards share this hero. The trailing -D here and -Z on the zealot's hero keep the
@@ -363,7 +363,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Fenix -D",
                 "피닉스 -D",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -371,7 +371,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Heroic Dragoon.",
                 "영웅급 용기병.",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -379,7 +379,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Drone",
                 "드론",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -387,7 +387,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Chirp of needing approval.",
                 "지시를 바라는 지저귐.",
-                Language.KOREAN
+                Language.Korean
             );
 
             // This hero name is the unit's Korean name with a modifier in front. Advanced Probe,
@@ -398,7 +398,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Evolved Drone",
                 "진화한 드론",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -406,7 +406,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Heroic Drone.",
                 "영웅급 드론.",
-                Language.KOREAN
+                Language.Korean
             );
 
             // The Korean for Dropship is exactly the Korean given to Shuttle further down, and the
@@ -418,7 +418,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Dropship",
                 "수송선",
-                Language.KOREAN
+                Language.Korean
             );
 
             // This idiom is rendered by its sense, roughly "course clear, all going smoothly", not
@@ -428,7 +428,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "In the pipe, five by five.",
                 "항로 이상 무, 모든 것이 순조롭다.",
-                Language.KOREAN
+                Language.Korean
             );
 
             // Korean places a rank after the name, so "Captain Morrow" becomes 모로 대위. The same
@@ -439,7 +439,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Captain Morrow",
                 "모로 대위",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -447,7 +447,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Heroic Dropship.",
                 "영웅급 수송선.",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -455,7 +455,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Firebat",
                 "화염방사병",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -463,7 +463,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Need a light?",
                 "불이 필요한가?",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -471,7 +471,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Gui Montag",
                 "가이 몬태그",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -479,7 +479,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Heroic Firebat.",
                 "영웅급 화염방사병.",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -487,7 +487,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Never know what hit 'em.",
                 "무엇에 당했는지도 모를 거다.",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -495,7 +495,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Nova",
                 "노바",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -503,7 +503,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Heroic Ghost.",
                 "영웅급 유령.",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -511,7 +511,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Goliath",
                 "골리앗",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -519,7 +519,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Goliath online.",
                 "골리앗 가동.",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -527,7 +527,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Alan Schezar",
                 "앨런 셰자르",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -535,7 +535,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Heroic Goliath.",
                 "영웅급 골리앗.",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -543,7 +543,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Whale-like cry.",
                 "고래 같은 울음소리.",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -551,7 +551,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Gilson the Evil",
                 "사악한 길슨",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -559,7 +559,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Heroic Guardian.",
                 "영웅급 수호자.",
-                Language.KOREAN
+                Language.Korean
             );
 
             // 기사 is shared with Dark Templar, so the two templar names stay parallel in Korean.
@@ -568,7 +568,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "High Templar",
                 "고위 기사",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -576,7 +576,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "I heed thy call.",
                 "그대의 부름에 응하리라.",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -584,7 +584,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Tassadar",
                 "태사다르",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -592,7 +592,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Heroic High Templar.",
                 "영웅급 고위 기사.",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -600,7 +600,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Hydralisk",
                 "히드라리스크",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -608,7 +608,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Hisses.",
                 "쉭쉭거리는 소리.",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -616,7 +616,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Hunter Killer",
                 "헌터 킬러",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -624,7 +624,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Heroic Hydralisk.",
                 "영웅급 히드라리스크.",
-                Language.KOREAN
+                Language.Korean
             );
 
             // This group runs through three names in sequence, each followed by its own line:
@@ -634,7 +634,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Sarah Kerrigan",
                 "사라 케리건",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -642,7 +642,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Lieutenant Kerrigan reporting.",
                 "케리건 중위, 보고합니다.",
-                Language.KOREAN
+                Language.Korean
             );
 
             // 감염된 is placed in front of the same 케리건 used for Sarah Kerrigan above, so the surname
@@ -652,7 +652,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Infested Kerrigan",
                 "감염된 케리건",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -660,7 +660,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Looking a little green.",
                 "안색이 좀 푸르군.",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -668,7 +668,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Queen of Blades",
                 "칼날 여왕",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -676,7 +676,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "The Terran that would be Queen.",
                 "여왕이 될 테란.",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -684,7 +684,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Lurker",
                 "잠복자",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -692,7 +692,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Grunts and hisses.",
                 "으르렁거림과 쉭쉭거리는 소리.",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -700,7 +700,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Anub'alisk",
                 "아누비리스크",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -708,7 +708,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Heroic Lurker.",
                 "영웅급 잠복자.",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -716,7 +716,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Marine",
                 "해병",
-                Language.KOREAN
+                Language.Korean
             );
 
             // This line is also rendered by sense: the Korean spells out the stimulant the English
@@ -726,7 +726,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Jacked up and good to go.",
                 "흥분제를 맞고 준비 완료.",
-                Language.KOREAN
+                Language.Korean
             );
 
             // Jim Raynor also names two cards. -M here and -V on the vulture's hero keep them
@@ -736,7 +736,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Jim Raynor -M",
                 "짐 레이너 -M",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -744,7 +744,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Heroic Marine.",
                 "영웅급 해병.",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -752,7 +752,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Where does it hurt?",
                 "어디가 아픈가요?",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -760,7 +760,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Lt. Rosa Morales",
                 "로사 모랄레스 중위",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -768,7 +768,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Heroic Medic.",
                 "영웅급 의무병.",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -776,7 +776,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Mutalisk",
                 "뮤탈리스크",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -784,7 +784,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Chattering screech.",
                 "재잘거리는 날카로운 울음소리.",
-                Language.KOREAN
+                Language.Korean
             );
 
             // The epithet moves in front of the name in Korean (파괴자 카디스). Gilson the Evil and Lady
@@ -794,7 +794,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Cardis the Destroyer",
                 "파괴자 카디스",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -802,7 +802,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Heroic Mutalisk.",
                 "영웅급 뮤탈리스크.",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -810,7 +810,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Observer",
                 "관찰자",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -818,7 +818,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "I sense a soul in search of answers.",
                 "답을 찾는 영혼이 느껴진다.",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -826,7 +826,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Enhanced Observer",
                 "강화된 관찰자",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -834,7 +834,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Heroic Observer.",
                 "영웅급 관찰자.",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -842,7 +842,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Overlord",
                 "대군주",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -850,7 +850,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Slow cry.",
                 "느릿한 울음소리.",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -858,7 +858,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Yggdrasil",
                 "위그드라실",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -866,7 +866,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Heroic Overlord.",
                 "영웅급 대군주.",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -874,7 +874,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Probe",
                 "탐사정",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -882,7 +882,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "What do you need?",
                 "무엇이 필요합니까?",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -890,7 +890,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Advanced Probe",
                 "고급 탐사정",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -898,7 +898,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Heroic Probe.",
                 "영웅급 탐사정.",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -906,7 +906,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Cries of smug superiority.",
                 "우월감에 우쭐해하는 울음소리.",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -914,7 +914,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Matriarch",
                 "여족장",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -922,7 +922,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Heroic Queen.",
                 "영웅급 여왕.",
-                Language.KOREAN
+                Language.Korean
             );
 
             // The Korean for Reaver, 파괴자, is the same word used in the epithet of Cardis the
@@ -932,7 +932,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Reaver",
                 "파괴자",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -940,7 +940,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Beeps eager for destruction.",
                 "파괴를 갈망하는 삐 소리.",
-                Language.KOREAN
+                Language.Korean
             );
 
             // In this group the heroic line names the hero, Warbringer, instead of the unit. Its
@@ -950,7 +950,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Warbringer",
                 "전쟁인도자",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -958,7 +958,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Heroic Warbringer.",
                 "영웅급 전쟁인도자.",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -966,7 +966,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Science Vessel",
                 "과학선",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -974,7 +974,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Excellent!",
                 "훌륭하다!",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -982,7 +982,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Magellan",
                 "마젤란",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -990,7 +990,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Heroic Science Vessel.",
                 "영웅급 과학선.",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -998,7 +998,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Scourge",
                 "갈귀",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -1006,7 +1006,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "High-pitched screech of loyalty.",
                 "충성심을 나타내는 날카로운 울음소리.",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -1014,7 +1014,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Small Avenger",
                 "작은 복수자",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -1022,7 +1022,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Heroic Scourge.",
                 "영웅급 갈귀.",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -1030,7 +1030,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Scout",
                 "정찰기",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -1038,7 +1038,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "It will be done.",
                 "그렇게 하겠다.",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -1046,7 +1046,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Mojo",
                 "모조",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -1054,7 +1054,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Heroic Scout.",
                 "영웅급 정찰기.",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -1062,7 +1062,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "SCV",
                 "건설로봇",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -1070,7 +1070,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Reportin' for duty.",
                 "임무를 위해 왔습니다.",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -1078,7 +1078,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Improved SCV",
                 "강화 건설로봇",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -1086,7 +1086,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Heroic SCV.",
                 "영웅급 건설로봇.",
-                Language.KOREAN
+                Language.Korean
             );
 
             // This is the same Korean as Dropship above. See the note there before changing either
@@ -1096,7 +1096,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Shuttle",
                 "수송선",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -1104,7 +1104,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Beeps of acknowledgement.",
                 "알겠다는 삐 소리.",
-                Language.KOREAN
+                Language.Korean
             );
 
             // The Roman numeral is kept as is, and only the name in front of it is transliterated.
@@ -1113,7 +1113,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Aetherian III",
                 "에테리안 III",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -1121,7 +1121,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Heroic Shuttle.",
                 "영웅급 수송선.",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -1129,7 +1129,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Siege Tank",
                 "공성 전차",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -1137,7 +1137,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Ready to roll out!",
                 "출동 준비 완료!",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -1145,7 +1145,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "General Martin",
                 "마틴 장군",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -1153,7 +1153,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Heroic Siege Tank.",
                 "영웅급 공성 전차.",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -1161,7 +1161,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Ultralisk",
                 "울트라리스크",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -1169,7 +1169,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Deep grunt of readiness.",
                 "준비됐다는 낮은 으르렁거림.",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -1177,7 +1177,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Torrasque",
                 "토라스크",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -1185,7 +1185,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Heroic Ultralisk.",
                 "영웅급 울트라리스크.",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -1193,7 +1193,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Need something destroyed?",
                 "파괴할 것이 있나?",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -1201,7 +1201,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Captain Ansel",
                 "안셀 대위",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -1209,7 +1209,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Heroic Valkyrie.",
                 "영웅급 발키리.",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -1217,7 +1217,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Vulture",
                 "독수리",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -1225,7 +1225,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Somethin' on yo' mind?",
                 "무슨 생각 중이야?",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -1233,7 +1233,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Jim Raynor -V",
                 "짐 레이너 -V",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -1241,7 +1241,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Heroic Vulture.",
                 "영웅급 독수리.",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -1249,7 +1249,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Wraith",
                 "음령",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -1257,7 +1257,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "You know who the best star fighter in the fleet is?",
                 "함대 최고의 우주 전투기 조종사가 누군지 알아?",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -1265,7 +1265,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Tom Kazansky",
                 "톰 카잔스키",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -1273,7 +1273,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Heroic Wraith.",
                 "영웅급 음령.",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -1281,7 +1281,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Zealot",
                 "광신도",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -1289,7 +1289,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "My life for Aiur!",
                 "아이어를 위해 목숨을!",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -1297,7 +1297,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Fenix -Z",
                 "피닉스 -Z",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -1305,7 +1305,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Heroic Zealot.",
                 "영웅급 광신도.",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -1313,7 +1313,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Zergling",
                 "저글링",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -1321,7 +1321,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Chattering.",
                 "재잘거리는 소리.",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -1329,7 +1329,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Devouring One",
                 "게걸스러운 자",
-                Language.KOREAN
+                Language.Korean
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -1337,7 +1337,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
                 null ,
                 "Heroic Zergling.",
                 "영웅급 저글링.",
-                Language.KOREAN
+                Language.Korean
             );
         }
     }

@@ -1,10 +1,7 @@
 using BepInEx;
-using BepInEx.Configuration;
 using DiskCardGame;
 using GBC;
 using HarmonyLib;
-using Infiniscryption.P03KayceeRun;
-using APIPlugin;
 using UnityEngine;
 using SimplifiedChineseLanguagePack;
 

@@ -1,17 +1,10 @@
 using BepInEx;
-using BepInEx.Configuration;
 using DiskCardGame;
 using HarmonyLib;
-using InscryptionAPI.Dialogue;
-using Pixelplacement;
 using UnityEngine;
 using UnityEngine.UI;
 using InscryptionAPI.Card;
-using Sirenix.Serialization;
-using UnityEngine.Rendering;
-using InscryptionAPI.Guid;
 using GBC;
-using InscryptionAPI.Sound;
 
 namespace SimplifiedChineseLanguagePack.Languages.Korean
 {

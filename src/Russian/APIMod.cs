@@ -7,7 +7,6 @@ using DiskCardGame;
 using GBC;
 using HarmonyLib;
 using InscryptionAPI.Pelts;
-using pack.telbeza.SimplifiedChineseLanguagePack;
 using UnityEngine;
 
 namespace SimplifiedChineseLanguagePack.Languages.Russian;

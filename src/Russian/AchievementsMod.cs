@@ -4,7 +4,6 @@ using BepInEx.Logging;
 using DiskCardGame;
 using GBC;
 using HarmonyLib;
-using pack.telbeza.SimplifiedChineseLanguagePack;
 using UnityEngine;
 
 namespace SimplifiedChineseLanguagePack.Languages.Russian;

@@ -3,7 +3,6 @@ using UnityEngine;
 using GBC;
 using HarmonyLib;
 using DiskCardGame;
-using InscryptionAPI.Helpers.Extensions;
 namespace SimplifiedChineseLanguagePack.Languages.Russian
 {
     /// <summary>

@@ -5,9 +5,7 @@ using BepInEx.Logging;
 using UnityEngine;
 using GBC;
 using HarmonyLib;
-using Pixelplacement;
 using DiskCardGame;
-using Pixelplacement.TweenSystem;
 
 namespace SimplifiedChineseLanguagePack.Languages.Russian
 {

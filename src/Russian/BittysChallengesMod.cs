@@ -4,12 +4,8 @@ using BepInEx;
 using BepInEx.Logging;
 using UnityEngine;
 using HarmonyLib;
-using InscryptionAPI;
 using InscryptionAPI.Card;
-using InscryptionAPI.Dialogue;
-using InscryptionAPI.Guid;
 using DiskCardGame;
-using InscryptionAPI.CardCosts;
 using UnityEngine.SceneManagement;
 
 namespace SimplifiedChineseLanguagePack.Languages.Russian

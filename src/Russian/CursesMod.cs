@@ -2,9 +2,7 @@ using BepInEx;
 using HarmonyLib;
 using System;
 using System.Linq;
-using Assets.Scripts.Models;
 using DiskCardGame;
-using Pixelplacement;
 
 
 namespace SimplifiedChineseLanguagePack.Languages.Russian

@@ -1,9 +1,7 @@
 using BepInEx;
 using DiskCardGame;
 using HarmonyLib;
-using InscryptionAPI.Dialogue;
 using SimplifiedChineseLanguagePack;
-using SimplifiedChineseLanguagePack.Resources;
 
 
 

@@ -1,4 +1,3 @@
-using Sirenix.Serialization;
 using SimplifiedChineseLanguagePack;
 using DiskCardGame;
 using HarmonyLib;

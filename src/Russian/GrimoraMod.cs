@@ -8,5 +8,6 @@ namespace SimplifiedChineseLanguagePack.Languages.Russian
         /// Starts empty; keys compare case-sensitively, so card text must match exactly.
         /// </summary>
         public static Dictionary<string, string> Cards = new();
+        public static void RegisterCard(string en, string ru) { Cards.Add(en, ru); }
     }
 }

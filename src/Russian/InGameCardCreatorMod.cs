@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using SimplifiedChineseLanguagePack;
-using InscryptionAPI;
 using TMPro;
 using UnityEngine;
 using System.Runtime.CompilerServices;

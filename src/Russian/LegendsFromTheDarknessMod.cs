@@ -3,7 +3,6 @@ using System.Runtime;
 using GBC;
 using HarmonyLib;
 using UnityEngine;
-using InscryptionAPI.Encounters;
 using DiskCardGame;
 
 

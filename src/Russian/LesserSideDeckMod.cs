@@ -1,9 +1,7 @@
 using BepInEx;
 using HarmonyLib;
 using System.Linq;
-using Assets.Scripts.Models;
 using DiskCardGame;
-using Pixelplacement;
 
 namespace SimplifiedChineseLanguagePack.Languages.Russian
 {

@@ -21,6 +21,12 @@ namespace SimplifiedChineseLanguagePack.Languages.Russian
         public static Dictionary<string, string> Abilities = new Dictionary<string, string>
         {
         };
+        public static void RegisterCard(string en, string ru, string endes, string rudes)
+        {
+            Cards[en] = ru;
+            CardsDescription[en] = new List<KeyValuePair<string, string>> { new KeyValuePair<string, string>(endes, rudes) };
+        }
+        public static void RegisterAbility(string en, string ru) { Abilities[en] = ru; }
 
     }
 }

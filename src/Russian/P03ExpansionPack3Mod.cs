@@ -1,9 +1,4 @@
-using Infiniscryption.Core.Helpers;
-using Infiniscryption.P03KayceeRun.Cards;
-using Infiniscryption.P03KayceeRun.Encounters;
-using Infiniscryption.P03KayceeRun.Patchers;
 using InscryptionAPI.Card;
-using InscryptionAPI.Sound;
 using MonoMod.Cil;
 using System;
 using System.Collections.Generic;
@@ -33,26 +28,26 @@ namespace SimplifiedChineseLanguagePack.Languages.Russian
             UnityEngine.Debug.Log("Registering Translations for P03ExpansionPack3 Mod");
 
             // Sigils
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Gunbot Summoner", "Призыватель роботов-стрелков", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Gunbot Summoner", "Призыватель роботов-стрелков", Language.Russian);
             // The [creature] token is carried over unchanged into the Russian text. Bracketed
             // tokens are kept identical on both sides throughout this file.
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "When [creature] is played, play a Gunbot in all empty spaces on the board.", "Когда разыгрывается [creature], разыграйте по Роботу-стрелку во всех пустых ячейках доски.", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "When [creature] is played, play a Gunbot in all empty spaces on the board.", "Когда разыгрывается [creature], разыграйте по Роботу-стрелку во всех пустых ячейках доски.", Language.Russian);
 
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Sticker Lord", "Повелитель наклеек", Language.RUSSIAN);
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "While [creature] is on the board, all friendly cards get a random sticker.", "Пока [creature] на доске, все дружественные карты получают случайную наклейку.", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Sticker Lord", "Повелитель наклеек", Language.Russian);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "While [creature] is on the board, all friendly cards get a random sticker.", "Пока [creature] на доске, все дружественные карты получают случайную наклейку.", Language.Russian);
 
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Kaycee's P03 Expansion Pack #3", "Набор дополнения P03 Кейси № 3", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Kaycee's P03 Expansion Pack #3", "Набор дополнения P03 Кейси № 3", Language.Russian);
             // The [count] token is kept but moved within the sentence to fit Russian word order.
             // Only its spelling is shared with the source.
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "They said it would never happen, but it's here! The third official expansion pack breaks all of the rules, with [count] new cards that bring bones, blood, and gems to Botopia!", "Говорили, что этого никогда не будет, но вот оно! Третий официальный набор дополнения нарушает все правила: [count] новых карт принесут в Ботопию кости, кровь и самоцветы!", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "They said it would never happen, but it's here! The third official expansion pack breaks all of the rules, with [count] new cards that bring bones, blood, and gems to Botopia!", "Говорили, что этого никогда не будет, но вот оно! Третий официальный набор дополнения нарушает все правила: [count] новых карт принесут в Ботопию кости, кровь и самоцветы!", Language.Russian);
 
             // My Encounters
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Kaycee's P03 Encounter Expansion #3", "Дополнение встреч P03 Кейси № 3", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Kaycee's P03 Encounter Expansion #3", "Дополнение встреч P03 Кейси № 3", Language.Russian);
             // Here [count] opens both sentences, so the number leads in both languages.
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "[count] additional encounters that feature cards from the third official P03 expansion pack.", "[count] дополнительных встреч с картами из третьего официального набора дополнения P03.", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "[count] additional encounters that feature cards from the third official P03 expansion pack.", "[count] дополнительных встреч с картами из третьего официального набора дополнения P03.", Language.Russian);
 
             // My Cards
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Unpacker", "Распаковщик", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Unpacker", "Распаковщик", Language.Russian);
             // Each new card is registered three ways: Translate for the full name, RegisterCard
             // with the same pair, and RegisterCardPart with a fragment. The Translate and
             // RegisterCard pairs carry the same text, so a change to one belongs in the other.
@@ -61,248 +56,248 @@ namespace SimplifiedChineseLanguagePack.Languages.Russian
 
             // The fragment key need not equal the card name. Here only "Gun" is registered as a
             // fragment, with its own Russian word.
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Gunbot", "Робот-стрелок", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Gunbot", "Робот-стрелок", Language.Russian);
             P03InKayceesModMod.RegisterCard("Gunbot", "Робот-стрелок");
             P03InKayceesModMod.RegisterCardPart("Gun", "Огнестрельное оружие");
 
             // This is an identity pair, registered anyway so this card has the same entries as
             // every other card.
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "KR4K3N", "KR4K3N", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "KR4K3N", "KR4K3N", Language.Russian);
             P03InKayceesModMod.RegisterCard("KR4K3N", "KR4K3N");
             P03InKayceesModMod.RegisterCardPart("KR4K3N", "KR4K3N");
 
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Brain Cell", "Мозговая батарея", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Brain Cell", "Мозговая батарея", Language.Russian);
             P03InKayceesModMod.RegisterCard("Brain Cell", "Мозговая батарея");
             P03InKayceesModMod.RegisterCardPart("Brain", "Мозг");
 
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Muscle Droid", "Мускулистый дроид", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Muscle Droid", "Мускулистый дроид", Language.Russian);
             P03InKayceesModMod.RegisterCard("Muscle Droid", "Мускулистый дроид");
             P03InKayceesModMod.RegisterCardPart("Muscle", "Мышца");
 
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "D.A.N.N.Y.", "Д.А.Н.Н.И.", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "D.A.N.N.Y.", "Д.А.Н.Н.И.", Language.Russian);
             P03InKayceesModMod.RegisterCard("D.A.N.N.Y.", "Д.А.Н.Н.И.");
             P03InKayceesModMod.RegisterCardPart("D.A.N.N.Y.", "Д.А.Н.Н.И.");
 
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Butane Caster", "Бутановый литейщик", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Butane Caster", "Бутановый литейщик", Language.Russian);
             P03InKayceesModMod.RegisterCard("Butane Caster", "Бутановый литейщик");
             P03InKayceesModMod.RegisterCardPart("Butane", "Бутан");
 
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Automatomaton", "Автоматоматон", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Automatomaton", "Автоматоматон", Language.Russian);
             P03InKayceesModMod.RegisterCard("Automatomaton", "Автоматоматон");
             P03InKayceesModMod.RegisterCardPart("Automatomaton", "Автоматоматон");
 
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Automatomatomaton", "Автоматоматоматон", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Automatomatomaton", "Автоматоматоматон", Language.Russian);
             P03InKayceesModMod.RegisterCard("Automatomatomaton", "Автоматоматоматон");
             P03InKayceesModMod.RegisterCardPart("Automatomatomaton", "Автоматоматоматон");
 
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Automatomatomatomaton", "Автоматоматоматоматон", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Automatomatomatomaton", "Автоматоматоматоматон", Language.Russian);
             P03InKayceesModMod.RegisterCard("Automatomatomatomaton", "Автоматоматоматоматон");
             P03InKayceesModMod.RegisterCardPart("Automatomatomatomaton", "Автоматоматоматоматон");
 
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Automatomatomatomatomaton", "Автоматоматоматоматоматон", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Automatomatomatomatomaton", "Автоматоматоматоматоматон", Language.Russian);
             P03InKayceesModMod.RegisterCard("Automatomatomatomatomaton", "Автоматоматоматоматоматон");
             P03InKayceesModMod.RegisterCardPart("Automatomatomatomatomaton", "Автоматоматоматоматоматон");
 
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Automatomatomatomatomatomaton", "Автоматоматоматоматоматоматон", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Automatomatomatomatomatomaton", "Автоматоматоматоматоматоматон", Language.Russian);
             P03InKayceesModMod.RegisterCard("Automatomatomatomatomatomaton", "Автоматоматоматоматоматоматон");
             P03InKayceesModMod.RegisterCardPart("Automatomatomatomatomatomaton", "Автоматоматоматоматоматоматон");
 
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Demoted Automatomaton", "Разжалованный автоматоматон", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Demoted Automatomaton", "Разжалованный автоматоматон", Language.Russian);
             P03InKayceesModMod.RegisterCard("Demoted Automatomaton", "Разжалованный автоматоматон");
             P03InKayceesModMod.RegisterCardPart("Demoted", "Разжалованный");
 
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Robipper", "Робожнец", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Robipper", "Робожнец", Language.Russian);
             P03InKayceesModMod.RegisterCard("Robipper", "Робожнец");
             P03InKayceesModMod.RegisterCardPart("Robipper", "Робожнец");
 
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "GameKid", "Игромалыш", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "GameKid", "Игромалыш", Language.Russian);
             P03InKayceesModMod.RegisterCard("GameKid", "Игромалыш");
             P03InKayceesModMod.RegisterCardPart("GameKid", "Игромалыш");
 
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Green Energy Bot", "Робот зелёной энергии", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Green Energy Bot", "Робот зелёной энергии", Language.Russian);
             P03InKayceesModMod.RegisterCard("Green Energy Bot", "Робот зелёной энергии");
             P03InKayceesModMod.RegisterCardPart("Green", "Зелёный");
 
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Molotov Launcher", "Метатель коктейлей Молотова", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Molotov Launcher", "Метатель коктейлей Молотова", Language.Russian);
             P03InKayceesModMod.RegisterCard("Molotov Launcher", "Метатель коктейлей Молотова");
             P03InKayceesModMod.RegisterCardPart("Molotov", "Коктейль Молотова");
 
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Tow Truck", "Эвакуатор", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Tow Truck", "Эвакуатор", Language.Russian);
             P03InKayceesModMod.RegisterCard("Tow Truck", "Эвакуатор");
             P03InKayceesModMod.RegisterCardPart("Tow", "Буксировка");
 
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Nitrous Tanker", "Азотная цистерна", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Nitrous Tanker", "Азотная цистерна", Language.Russian);
             P03InKayceesModMod.RegisterCard("Nitrous Tanker", "Азотная цистерна");
             P03InKayceesModMod.RegisterCardPart("Nitrous", "Азот");
 
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Bone Mill", "Костяная мельница", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Bone Mill", "Костяная мельница", Language.Russian);
             P03InKayceesModMod.RegisterCard("Bone Mill", "Костяная мельница");
             // The "Bone" fragment is shared with Bone Cracker below, which registers no fragment
             // of its own, so this text stands for both.
             P03InKayceesModMod.RegisterCardPart("Bone", "Костная мука");
 
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "B4D A55", "B4D A55", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "B4D A55", "B4D A55", Language.Russian);
             P03InKayceesModMod.RegisterCard("B4D A55", "B4D A55");
             P03InKayceesModMod.RegisterCardPart("B4D", "B4D");
 
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Mucus Launcher", "Слиземёт", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Mucus Launcher", "Слиземёт", Language.Russian);
             P03InKayceesModMod.RegisterCard("Mucus Launcher", "Слиземёт");
             P03InKayceesModMod.RegisterCardPart("Mucus", "Слизь");
 
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "General Gunk", "Генерал Грязь", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "General Gunk", "Генерал Грязь", Language.Russian);
             P03InKayceesModMod.RegisterCard("General Gunk", "Генерал Грязь");
             P03InKayceesModMod.RegisterCardPart("General", "Генерал");
 
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Gachabomb", "Гача-бомба", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Gachabomb", "Гача-бомба", Language.Russian);
             P03InKayceesModMod.RegisterCard("Gachabomb", "Гача-бомба");
             P03InKayceesModMod.RegisterCardPart("Gachabomb", "Гача-бомба");
 
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Submariner", "Подводник", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Submariner", "Подводник", Language.Russian);
             P03InKayceesModMod.RegisterCard("Submariner", "Подводник");
             P03InKayceesModMod.RegisterCardPart("Submariner", "Подводник");
 
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Rot Latcher", "Защёлкиватель гнили", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Rot Latcher", "Защёлкиватель гнили", Language.Russian);
             P03InKayceesModMod.RegisterCard("Rot Latcher", "Защёлкиватель гнили");
             P03InKayceesModMod.RegisterCardPart("Rot", "Гниль");
 
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Time Latcher", "Защёлкиватель времени", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Time Latcher", "Защёлкиватель времени", Language.Russian);
             P03InKayceesModMod.RegisterCard("Time Latcher", "Защёлкиватель времени");
             P03InKayceesModMod.RegisterCardPart("Time", "Время");
 
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Catapult", "Катапульта", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Catapult", "Катапульта", Language.Russian);
             P03InKayceesModMod.RegisterCard("Catapult", "Катапульта");
             P03InKayceesModMod.RegisterCardPart("Catapult", "Катапульта");
 
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Cat-A-Pult", "Котапульта", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Cat-A-Pult", "Котапульта", Language.Russian);
             P03InKayceesModMod.RegisterCard("Cat-A-Pult", "Котапульта");
             P03InKayceesModMod.RegisterCardPart("Cat", "Кот");
 
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Synthesioid", "Синтезоид", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Synthesioid", "Синтезоид", Language.Russian);
             P03InKayceesModMod.RegisterCard("Synthesioid", "Синтезоид");
             P03InKayceesModMod.RegisterCardPart("Synthesioid", "Синтезоид");
 
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Remote Detonator", "Дистанционный детонатор", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Remote Detonator", "Дистанционный детонатор", Language.Russian);
             P03InKayceesModMod.RegisterCard("Remote Detonator", "Дистанционный детонатор");
             P03InKayceesModMod.RegisterCardPart("Remote", "Дистанционный");
 
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Scavenger", "Падальщик", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Scavenger", "Падальщик", Language.Russian);
             P03InKayceesModMod.RegisterCard("Scavenger", "Падальщик");
             P03InKayceesModMod.RegisterCardPart("Scavenger", "Падальщик");
 
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Corpse Looter", "Мародёр трупов", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Corpse Looter", "Мародёр трупов", Language.Russian);
             P03InKayceesModMod.RegisterCard("Corpse Looter", "Мародёр трупов");
             P03InKayceesModMod.RegisterCardPart("Corpse", "Труп");
 
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Looter Shooter", "Стрелок-мародёр", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Looter Shooter", "Стрелок-мародёр", Language.Russian);
             P03InKayceesModMod.RegisterCard("Looter Shooter", "Стрелок-мародёр");
             P03InKayceesModMod.RegisterCardPart("Looter", "Мародёр");
 
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Super Looter Shooter", "Суперстрелок-мародёр", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Super Looter Shooter", "Суперстрелок-мародёр", Language.Russian);
             P03InKayceesModMod.RegisterCard("Super Looter Shooter", "Суперстрелок-мародёр");
             P03InKayceesModMod.RegisterCardPart("Super", "Супер");
 
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Skin Droid", "Кожаный дроид", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Skin Droid", "Кожаный дроид", Language.Russian);
             P03InKayceesModMod.RegisterCard("Skin Droid", "Кожаный дроид");
             P03InKayceesModMod.RegisterCardPart("Skin", "Кожа");
 
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Emergence Latcher", "Защёлкиватель появления", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Emergence Latcher", "Защёлкиватель появления", Language.Russian);
             P03InKayceesModMod.RegisterCard("Emergence Latcher", "Защёлкиватель появления");
             P03InKayceesModMod.RegisterCardPart("Emergence", "Появление");
 
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Cottagecog", "Шестерня хижины", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Cottagecog", "Шестерня хижины", Language.Russian);
             P03InKayceesModMod.RegisterCard("Cottagecog", "Шестерня хижины");
             P03InKayceesModMod.RegisterCardPart("Cottagecog", "Шестерня хижины");
 
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Baristabot", "Робот-бариста", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Baristabot", "Робот-бариста", Language.Russian);
             P03InKayceesModMod.RegisterCard("Baristabot", "Робот-бариста");
             P03InKayceesModMod.RegisterCardPart("Barista", "Бариста");
 
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Mystery Machine", "Таинственная машина", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Mystery Machine", "Таинственная машина", Language.Russian);
             P03InKayceesModMod.RegisterCard("Mystery Machine", "Таинственная машина");
             P03InKayceesModMod.RegisterCardPart("Mystery", "Тайна");
 
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Sticker King", "Король наклеек", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Sticker King", "Король наклеек", Language.Russian);
             P03InKayceesModMod.RegisterCard("Sticker King", "Король наклеек");
             P03InKayceesModMod.RegisterCardPart("Sticker", "Наклейка");
 
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Booger Barrel", "Бочка соплей", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Booger Barrel", "Бочка соплей", Language.Russian);
             P03InKayceesModMod.RegisterCard("Booger Barrel", "Бочка соплей");
             P03InKayceesModMod.RegisterCardPart("Booger", "Сопля");
 
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Artificer", "Умелец", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Artificer", "Умелец", Language.Russian);
             P03InKayceesModMod.RegisterCard("Artificer", "Умелец");
             P03InKayceesModMod.RegisterCardPart("Artificer", "Умелец");
 
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Gear Shifter", "Переключатель передач", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Gear Shifter", "Переключатель передач", Language.Russian);
             P03InKayceesModMod.RegisterCard("Gear Shifter", "Переключатель передач");
             P03InKayceesModMod.RegisterCardPart("Gear", "Шестерня");
 
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Shrinker", "Уменьшатель", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Shrinker", "Уменьшатель", Language.Russian);
             P03InKayceesModMod.RegisterCard("Shrinker", "Уменьшатель");
             // The fragment's Russian differs from the card's Russian, so the card name and its
             // fragment are separate entries that can diverge.
             P03InKayceesModMod.RegisterCardPart("Shrinker", "Уменьшение");
 
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Time Machine", "Машина времени", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Time Machine", "Машина времени", Language.Russian);
             // No fragment is registered for this card. The "Time" fragment already has an entry
             // from Time Latcher above.
             P03InKayceesModMod.RegisterCard("Time Machine", "Машина времени");
 
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Open Sorcerer", "Открытый колдун", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Open Sorcerer", "Открытый колдун", Language.Russian);
             P03InKayceesModMod.RegisterCard("Open Sorcerer", "Открытый колдун");
             P03InKayceesModMod.RegisterCardPart("Open", "Открытый");
 
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Kiln", "Печь", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Kiln", "Печь", Language.Russian);
             P03InKayceesModMod.RegisterCard("Kiln", "Печь");
             P03InKayceesModMod.RegisterCardPart("Kiln", "Печь");
 
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Shield Projector", "Проектор щита", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Shield Projector", "Проектор щита", Language.Russian);
             // No fragment is registered for this card.
             P03InKayceesModMod.RegisterCard("Shield Projector", "Проектор щита");
 
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Dredger Vessel", "Сосуд-землечерпатель", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Dredger Vessel", "Сосуд-землечерпатель", Language.Russian);
             P03InKayceesModMod.RegisterCard("Dredger Vessel", "Сосуд-землечерпатель");
             P03InKayceesModMod.RegisterCardPart("Dredger", "Землечерпатель");
 
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Fuel Attendant", "Заправщик", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Fuel Attendant", "Заправщик", Language.Russian);
             P03InKayceesModMod.RegisterCard("Fuel Attendant", "Заправщик");
             P03InKayceesModMod.RegisterCardPart("Fuel", "Топливо");
 
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Hot Rod", "Хот-род", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Hot Rod", "Хот-род", Language.Russian);
             P03InKayceesModMod.RegisterCard("Hot Rod", "Хот-род");
             P03InKayceesModMod.RegisterCardPart("Hot", "Лихой");
 
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Bone Cracker", "Костолом", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Bone Cracker", "Костолом", Language.Russian);
             // No fragment is registered here. The "Bone" fragment keeps the text registered for
             // Bone Mill.
             P03InKayceesModMod.RegisterCard("Bone Cracker", "Костолом");
 
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Hivemind", "Разум улья", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Hivemind", "Разум улья", Language.Russian);
             P03InKayceesModMod.RegisterCard("Hivemind", "Разум улья");
             P03InKayceesModMod.RegisterCardPart("Hivemind", "Улей");
 
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Ramshackle", "Рухлядь", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Ramshackle", "Рухлядь", Language.Russian);
             P03InKayceesModMod.RegisterCard("Ramshackle", "Рухлядь");
             P03InKayceesModMod.RegisterCardPart("Ramshackle", "Рухлядь");
 
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "N-GINN", "N-GINN", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "N-GINN", "N-GINN", Language.Russian);
             P03InKayceesModMod.RegisterCard("N-GINN", "N-GINN");
             // The fragment key is the single letter "N", not the full card name.
             P03InKayceesModMod.RegisterCardPart("N", "Двигатель");
 
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Iterator", "Итератор", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Iterator", "Итератор", Language.Russian);
             P03InKayceesModMod.RegisterCard("Iterator", "Итератор");
             P03InKayceesModMod.RegisterCardPart("Iterator", "Итератор");
 
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Gas Generator", "Газовый генератор", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Gas Generator", "Газовый генератор", Language.Russian);
             // No fragment is registered for this card.
             P03InKayceesModMod.RegisterCard("Gas Generator", "Газовый генератор");
 
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Crypton", "Криптон", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Crypton", "Криптон", Language.Russian);
             P03InKayceesModMod.RegisterCard("Crypton", "Криптон");
             P03InKayceesModMod.RegisterCardPart("Crypton", "Криптон");
 
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "UFO", "НЛО", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "UFO", "НЛО", Language.Russian);
             P03InKayceesModMod.RegisterCard("UFO", "НЛО");
             P03InKayceesModMod.RegisterCardPart("UFO", "НЛО");
             
@@ -519,13 +514,13 @@ namespace SimplifiedChineseLanguagePack.Languages.Russian
                 }
 
                 // Exactly one skeleton pair is registered per card, whichever branch built it.
-                SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, originalName, translatedName, Language.RUSSIAN);
+                SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, originalName, translatedName, Language.Russian);
                 // These three prefix forms are registered for every card with no check on the key.
                 // The Russian for "Beta" is joined with a hyphen and no space, so "Beta Gunbot"
                 // maps to "Бета-Робот-стрелок".
-                SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Beta " + card.Key, "Бета-" + card.Value, Language.RUSSIAN);
-                SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Lesser " + card.Key, "Малый " + card.Value, Language.RUSSIAN);
-                SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Elder " + card.Key, "Старейшина " + card.Value, Language.RUSSIAN);
+                SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Beta " + card.Key, "Бета-" + card.Value, Language.Russian);
+                SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Lesser " + card.Key, "Малый " + card.Value, Language.Russian);
+                SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Elder " + card.Key, "Старейшина " + card.Value, Language.Russian);
 
                 // This registers 101 numbered names per card, "<name> 0.0" through "<name> 100.0"
                 // inclusive. The int concatenates with no decimals, so ".0" is literal text, and
@@ -533,73 +528,73 @@ namespace SimplifiedChineseLanguagePack.Languages.Russian
                 // above, that is 105 Translate calls per entry in Cards, so the work grows
                 // linearly with the size of Cards.
                 for (int v = 0; v <= 100; v++)
-                    SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, card.Key + " " + v + ".0", card.Value + " " + v + ".0", Language.RUSSIAN);
+                    SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, card.Key + " " + v + ".0", card.Value + " " + v + ".0", Language.Russian);
             }
 
             // Glug Glug
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Glug glug glug", "Буль-буль-буль", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Glug glug glug", "Буль-буль-буль", Language.Russian);
             // Every [c:bR] in these lines is closed by a [c:] on both sides, and only the wrapped
             // words are translated.
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "We seem to have a [c:bR]tentacle[c:] problem", "Кажется, у нас проблема со [c:bR]щупальцами[c:]", Language.RUSSIAN);
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "If you want to help out, talk to me again.", "Если хочешь помочь, поговори со мной ещё раз.", Language.RUSSIAN);
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Thank you for your help", "Спасибо за помощь", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "We seem to have a [c:bR]tentacle[c:] problem", "Кажется, у нас проблема со [c:bR]щупальцами[c:]", Language.Russian);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "If you want to help out, talk to me again.", "Если хочешь помочь, поговори со мной ещё раз.", Language.Russian);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Thank you for your help", "Спасибо за помощь", Language.Russian);
             // The count 3 stays inside the same markup in both texts.
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "There are [c:bR]3[c:] tentacles that need to be destroyed.", "Нужно уничтожить [c:bR]3[c:] щупальца.", Language.RUSSIAN);
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Once you've done that, come talk to me again.", "Когда закончишь, снова поговори со мной.", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "There are [c:bR]3[c:] tentacles that need to be destroyed.", "Нужно уничтожить [c:bR]3[c:] щупальца.", Language.Russian);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Once you've done that, come talk to me again.", "Когда закончишь, снова поговори со мной.", Language.Russian);
             // This repeats the pair from the "Glug glug glug" line above with identical Russian,
             // so whichever registration takes effect the text is the same. A change to one of the
             // three "Glug glug glug" pairs has to be made to all of them.
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Glug glug glug", "Буль-буль-буль", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Glug glug glug", "Буль-буль-буль", Language.Russian);
             // The [v:0] token stays inside the colour markup exactly as in the source.
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "You have killed [c:bR][v:0][c:] tentacles.", "Ты уничтожил [c:bR][v:0][c:] щупалец.", Language.RUSSIAN);
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "See me once you've killed them all.", "Приходи ко мне, когда уничтожишь их всех.", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "You have killed [c:bR][v:0][c:] tentacles.", "Ты уничтожил [c:bR][v:0][c:] щупалец.", Language.Russian);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "See me once you've killed them all.", "Приходи ко мне, когда уничтожишь их всех.", Language.Russian);
             // This is the third registration of the same "Glug glug glug" pair, again with
             // identical Russian.
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Glug glug glug", "Буль-буль-буль", Language.RUSSIAN);
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "The scourge of the tentacles has been erased", "Угроза щупалец устранена", Language.RUSSIAN);
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Please take this as a token of my gratitude.", "Прими это в знак моей благодарности.", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Glug glug glug", "Буль-буль-буль", Language.Russian);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "The scourge of the tentacles has been erased", "Угроза щупалец устранена", Language.Russian);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "Please take this as a token of my gratitude.", "Прими это в знак моей благодарности.", Language.Russian);
 
             // UFO stuff
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "[c:bR]WARNING! WARNING![c:]", "[c:bR]ВНИМАНИЕ! ВНИМАНИЕ![c:]", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "[c:bR]WARNING! WARNING![c:]", "[c:bR]ВНИМАНИЕ! ВНИМАНИЕ![c:]", Language.Russian);
             // The markup moves with the words it wraps, so it sits at a different position in the
             // Russian sentence.
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "[c:bR]Unidentified flying objects[c:] have been spotted in the area", "В этом районе замечены [c:bR]неопознанные летающие объекты[c:]", Language.RUSSIAN);
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "You should leave [c:bR]immediately[c:] before they return.", "Тебе следует уйти [c:bR]немедленно[c:], пока они не вернулись.", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "[c:bR]Unidentified flying objects[c:] have been spotted in the area", "В этом районе замечены [c:bR]неопознанные летающие объекты[c:]", Language.Russian);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "You should leave [c:bR]immediately[c:] before they return.", "Тебе следует уйти [c:bR]немедленно[c:], пока они не вернулись.", Language.Russian);
             // This repeats the warning pair registered at the start of this block with identical
             // Russian, so both copies have to change together.
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "[c:bR]WARNING! WARNING![c:]", "[c:bR]ВНИМАНИЕ! ВНИМАНИЕ![c:]", Language.RUSSIAN);
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "The [c:bR]UFOs[c:] are arriving!", "Прибывают [c:bR]НЛО[c:]!", Language.RUSSIAN);
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "[c:bR]CONGRATULATIONS![c:]", "[c:bR]ПОЗДРАВЛЯЕМ![c:]", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "[c:bR]WARNING! WARNING![c:]", "[c:bR]ВНИМАНИЕ! ВНИМАНИЕ![c:]", Language.Russian);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "The [c:bR]UFOs[c:] are arriving!", "Прибывают [c:bR]НЛО[c:]!", Language.Russian);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "[c:bR]CONGRATULATIONS![c:]", "[c:bR]ПОЗДРАВЛЯЕМ![c:]", Language.Russian);
             // Word order changes here as well, and the markup still encloses only the translated
             // "UFOs".
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "The [c:bR]UFOs[c:] have been defeated!", "[c:bR]НЛО[c:] побеждены!", Language.RUSSIAN);
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "And they event left one behind!", "И они даже оставили один после себя!", Language.RUSSIAN);
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "[c:bR]DISASTER! DISASTER![c:]", "[c:bR]КАТАСТРОФА! КАТАСТРОФА![c:]", Language.RUSSIAN);
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "The [c:bR]UFOs[c:] were victorious!", "[c:bR]НЛО[c:] победили!", Language.RUSSIAN);
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "We may never recover from this failure!", "Возможно, мы никогда не оправимся от этой неудачи!", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "The [c:bR]UFOs[c:] have been defeated!", "[c:bR]НЛО[c:] побеждены!", Language.Russian);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "And they event left one behind!", "И они даже оставили один после себя!", Language.Russian);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "[c:bR]DISASTER! DISASTER![c:]", "[c:bR]КАТАСТРОФА! КАТАСТРОФА![c:]", Language.Russian);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "The [c:bR]UFOs[c:] were victorious!", "[c:bR]НЛО[c:] победили!", Language.Russian);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "We may never recover from this failure!", "Возможно, мы никогда не оправимся от этой неудачи!", Language.Russian);
 
             // Encounters
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "GLUG GLUG GLUG", "БУЛЬ-БУЛЬ-БУЛЬ", Language.RUSSIAN);
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "FIGHT THE TENTACLES", "СРАЗИСЬ СО ЩУПАЛЬЦАМИ", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "GLUG GLUG GLUG", "БУЛЬ-БУЛЬ-БУЛЬ", Language.Russian);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "FIGHT THE TENTACLES", "СРАЗИСЬ СО ЩУПАЛЬЦАМИ", Language.Russian);
             // This repeats the pair on the line above with identical Russian, so both copies have
             // to change together.
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "FIGHT THE TENTACLES", "СРАЗИСЬ СО ЩУПАЛЬЦАМИ", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "FIGHT THE TENTACLES", "СРАЗИСЬ СО ЩУПАЛЬЦАМИ", Language.Russian);
 
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "DEATH TO THE TENTACLES", "СМЕРТЬ ЩУПАЛЬЦАМ", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "DEATH TO THE TENTACLES", "СМЕРТЬ ЩУПАЛЬЦАМ", Language.Russian);
 
             // A tinge of chaos
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "WARNING!!!", "ВНИМАНИЕ!!!", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "WARNING!!!", "ВНИМАНИЕ!!!", Language.Russian);
             // These markup-free upper-case lines are different keys from the bracketed ones above,
             // so each needs its own pair even where the Russian word is the same.
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "HERE THEY COME!!!", "ОНИ ИДУТ!!!", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "HERE THEY COME!!!", "ОНИ ИДУТ!!!", Language.Russian);
 
             // This is separate from the bracketed "[c:bR]CONGRATULATIONS![c:]" pair. The
             // punctuation differs too, so the keys do not overlap.
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "CONGRATULATIONS!!!", "ПОЗДРАВЛЯЕМ!!!", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "CONGRATULATIONS!!!", "ПОЗДРАВЛЯЕМ!!!", Language.Russian);
 
             // This is separate from the bracketed "[c:bR]DISASTER! DISASTER![c:]" pair, with its
             // own punctuation.
-            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "DISASTER!!!", "КАТАСТРОФА!!!", Language.RUSSIAN);
+            SimplifiedChineseLanguagePackPlugin.Translate( "telbeza.inscryption.mods_simplified_chinese_language_pack" , null, "DISASTER!!!", "КАТАСТРОФА!!!", Language.Russian);
         }
     }
 }

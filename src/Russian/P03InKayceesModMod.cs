@@ -5,16 +5,16 @@ namespace SimplifiedChineseLanguagePack.Languages.Russian
     public partial class P03InKayceesModMod
     {
         //Consumables
-        public static Dictionary<string, string> Consumables;
+        public static Dictionary<string, string> Consumables = new();
 
         //Mods
-        public static Dictionary<string, string> Mods;
+        public static Dictionary<string, string> Mods = new();
 
         //Cards
-        public static Dictionary<string, string> Cards;
+        public static Dictionary<string, string> Cards = new();
 
         //Card Parts
-        public static Dictionary<string, string> CardParts;
+        public static Dictionary<string, string> CardParts = new();
 
         public static void RegisterConsumable(string en, string zh)
         {

@@ -5,7 +5,6 @@ using HarmonyLib;
 using InscryptionAPI.Card;
 using System.Linq;
 using UnityEngine;
-using InscryptionAPI.Encounters;
 
 namespace SimplifiedChineseLanguagePack.Languages.Russian
 {
@@ -46,80 +45,80 @@ namespace SimplifiedChineseLanguagePack.Languages.Russian
         {
             Debug.Log("Registering Translations for PackManagement Mod");
             SimplifiedChineseLanguagePackPlugin.Translate(
-pluginGuid: "telbeza.inscryption.mods_simplified_chinese_language_pack",
-category: null,
-text: "Select Card Packs",
-text_zh_hans: "Выбрать наборы карт",
-lang: Language.RUSSIAN
+"telbeza.inscryption.mods_simplified_chinese_language_pack",
+null,
+"Select Card Packs",
+"Выбрать наборы карт",
+Language.Russian
 );
             SimplifiedChineseLanguagePackPlugin.Translate(
-    pluginGuid: "telbeza.inscryption.mods_simplified_chinese_language_pack",
-    category: null,
-    text: "Select Encounter Packs",
-    text_zh_hans: "Выбрать наборы встреч",
-    lang: Language.RUSSIAN
+    "telbeza.inscryption.mods_simplified_chinese_language_pack",
+    null,
+    "Select Encounter Packs",
+    "Выбрать наборы встреч",
+    Language.Russian
 );
             SimplifiedChineseLanguagePackPlugin.Translate(
-    pluginGuid: "telbeza.inscryption.mods_simplified_chinese_language_pack",
-    category: null,
-    text: "Choose Active Packs",
-    text_zh_hans: "Выбрать активные наборы",
-    lang: Language.RUSSIAN
+    "telbeza.inscryption.mods_simplified_chinese_language_pack",
+    null,
+    "Choose Active Packs",
+    "Выбрать активные наборы",
+    Language.Russian
 );
          
             // Each pack follows the same pattern: Translate for the title and for the description,
             // then RegisterEncounter records the same strings under the English title. The Russian
             // text passed to Translate and to RegisterEncounter must match.
             SimplifiedChineseLanguagePackPlugin.Translate(
-    pluginGuid: "telbeza.inscryption.mods_simplified_chinese_language_pack",
-    category: null,
-    text: "Inscryption: Beastly Card Expansion Pack",
-    text_zh_hans: "Inscryption: набор карт зверей",
-    lang: Language.RUSSIAN
+    "telbeza.inscryption.mods_simplified_chinese_language_pack",
+    null,
+    "Inscryption: Beastly Card Expansion Pack",
+    "Inscryption: набор карт зверей",
+    Language.Russian
 );
             SimplifiedChineseLanguagePackPlugin.Translate(
-    pluginGuid: "telbeza.inscryption.mods_simplified_chinese_language_pack",
-    category: null,
-    text: "The original set of cards featured in Leshy's cabin. Featuring wolves, mantises, and the occasional cockroach.",
-    text_zh_hans: "Исходный набор карт из хижины Лешего. С волками, богомолами и редкими тараканами.",
-    lang: Language.RUSSIAN
+    "telbeza.inscryption.mods_simplified_chinese_language_pack",
+    null,
+    "The original set of cards featured in Leshy's cabin. Featuring wolves, mantises, and the occasional cockroach.",
+    "Исходный набор карт из хижины Лешего. С волками, богомолами и редкими тараканами.",
+    Language.Russian
 );
             RegisterEncounter("Inscryption: Beastly Card Expansion Pack", "Inscryption: набор карт зверей", "The original set of cards featured in Leshy's cabin. Featuring wolves, mantises, and the occasional cockroach.", "Исходный набор карт из хижины Лешего. С волками, богомолами и редкими тараканами.");
             SimplifiedChineseLanguagePackPlugin.Translate(
-pluginGuid: "telbeza.inscryption.mods_simplified_chinese_language_pack",
-category: null,
-text: "Inscryption: Techno Card Expansion Pack",
-text_zh_hans: "Inscryption: набор технических карт",
-lang: Language.RUSSIAN
+"telbeza.inscryption.mods_simplified_chinese_language_pack",
+null,
+"Inscryption: Techno Card Expansion Pack",
+"Inscryption: набор технических карт",
+Language.Russian
 );
             SimplifiedChineseLanguagePackPlugin.Translate(
-    pluginGuid: "telbeza.inscryption.mods_simplified_chinese_language_pack",
-    category: null,
-    text: "The original set of robotic cards, exclusively using the energy mechanic.",
-    text_zh_hans: "Исходный набор карт роботов, использующих исключительно механику энергии.",
-    lang: Language.RUSSIAN
+    "telbeza.inscryption.mods_simplified_chinese_language_pack",
+    null,
+    "The original set of robotic cards, exclusively using the energy mechanic.",
+    "Исходный набор карт роботов, использующих исключительно механику энергии.",
+    Language.Russian
 );
             RegisterEncounter("Inscryption: Techno Card Expansion Pack", "Inscryption: набор технических карт", "The original set of robotic cards, exclusively using the energy mechanic.", "Исходный набор карт роботов, использующих исключительно механику энергии.");
             SimplifiedChineseLanguagePackPlugin.Translate(
-    pluginGuid: "telbeza.inscryption.mods_simplified_chinese_language_pack",
-    category: null,
-    text: "Inscryption: Undead Card Expansion Pack",
-    text_zh_hans: "Inscryption: набор карт нежити",
-    lang: Language.RUSSIAN
+    "telbeza.inscryption.mods_simplified_chinese_language_pack",
+    null,
+    "Inscryption: Undead Card Expansion Pack",
+    "Inscryption: набор карт нежити",
+    Language.Russian
 );
             SimplifiedChineseLanguagePackPlugin.Translate(
-    pluginGuid: "telbeza.inscryption.mods_simplified_chinese_language_pack",
-    category: null,
-    text: "GrimoraMod",
-    text_zh_hans: "Мод Гриморы",
-    lang: Language.RUSSIAN
+    "telbeza.inscryption.mods_simplified_chinese_language_pack",
+    null,
+    "GrimoraMod",
+    "Мод Гриморы",
+    Language.Russian
 );
             SimplifiedChineseLanguagePackPlugin.Translate(
-    pluginGuid: "telbeza.inscryption.mods_simplified_chinese_language_pack",
-    category: null,
-    text: "Powered by the bones of the dead, these cards have come back from the grave to fight for you.",
-    text_zh_hans: "Подпитанные костями мёртвых, эти карты вернулись из могил, чтобы сражаться за тебя.",
-    lang: Language.RUSSIAN
+    "telbeza.inscryption.mods_simplified_chinese_language_pack",
+    null,
+    "Powered by the bones of the dead, these cards have come back from the grave to fight for you.",
+    "Подпитанные костями мёртвых, эти карты вернулись из могил, чтобы сражаться за тебя.",
+    Language.Russian
 );
 
             RegisterEncounter("Inscryption: Undead Card Expansion Pack", "Inscryption: набор карт нежити", "Powered by the bones of the dead, these cards have come back from the grave to fight for you.", "Подпитанные костями мёртвых, эти карты вернулись из могил, чтобы сражаться за тебя.");
@@ -127,165 +126,165 @@ lang: Language.RUSSIAN
             // empty.
             RegisterEncounter("GrimoraMod", "Мод Гриморы", "", "");
             SimplifiedChineseLanguagePackPlugin.Translate(
-    pluginGuid: "telbeza.inscryption.mods_simplified_chinese_language_pack",
-    category: null,
-    text: "Inscryption: Magickal Card Expansion Pack",
-    text_zh_hans: "Inscryption: набор волшебных карт",
-    lang: Language.RUSSIAN
+    "telbeza.inscryption.mods_simplified_chinese_language_pack",
+    null,
+    "Inscryption: Magickal Card Expansion Pack",
+    "Inscryption: набор волшебных карт",
+    Language.Russian
 );
             SimplifiedChineseLanguagePackPlugin.Translate(
-    pluginGuid: "telbeza.inscryption.mods_simplified_chinese_language_pack",
-    category: null,
-    text: "Harness the might of the moxen to summon forth apprentices and fight in the most honorable of duels.",
-    text_zh_hans: "Овладей силой моксов, чтобы призывать учеников и сражаться в самых благородных поединках.",
-    lang: Language.RUSSIAN
+    "telbeza.inscryption.mods_simplified_chinese_language_pack",
+    null,
+    "Harness the might of the moxen to summon forth apprentices and fight in the most honorable of duels.",
+    "Овладей силой моксов, чтобы призывать учеников и сражаться в самых благородных поединках.",
+    Language.Russian
 );
             // This second description differs only by the trailing "(Magnificus Mod Cards)" and
             // gets its own entry. Only the shorter one is recorded by RegisterEncounter below.
             SimplifiedChineseLanguagePackPlugin.Translate(
-    pluginGuid: "telbeza.inscryption.mods_simplified_chinese_language_pack",
-    category: null,
-    text: "Harness the might of the moxen to summon forth apprentices and fight in the most honorable of duels. (Magnificus Mod Cards)",
-    text_zh_hans: "Овладей силой моксов, чтобы призывать учеников и сражаться в самых благородных поединках. (Карты мода Магнификуса)",
-    lang: Language.RUSSIAN
+    "telbeza.inscryption.mods_simplified_chinese_language_pack",
+    null,
+    "Harness the might of the moxen to summon forth apprentices and fight in the most honorable of duels. (Magnificus Mod Cards)",
+    "Овладей силой моксов, чтобы призывать учеников и сражаться в самых благородных поединках. (Карты мода Магнификуса)",
+    Language.Russian
 );
             RegisterEncounter("Inscryption: Magickal Card Expansion Pack", "Inscryption: набор волшебных карт", "Harness the might of the moxen to summon forth apprentices and fight in the most honorable of duels.", "Овладей силой моксов, чтобы призывать учеников и сражаться в самых благородных поединках.");
             SimplifiedChineseLanguagePackPlugin.Translate(
-pluginGuid: "telbeza.inscryption.mods_simplified_chinese_language_pack",
-category: null,
-text: "Miscellaneous Community Cards",
-text_zh_hans: "Разные карты сообщества",
-lang: Language.RUSSIAN
+"telbeza.inscryption.mods_simplified_chinese_language_pack",
+null,
+"Miscellaneous Community Cards",
+"Разные карты сообщества",
+Language.Russian
 );
             SimplifiedChineseLanguagePackPlugin.Translate(
-    pluginGuid: "telbeza.inscryption.mods_simplified_chinese_language_pack",
-    category: null,
-    text: "The unusual, unsorted, and unruly cards that have been added by mods but not properly sorted into packs.",
-    text_zh_hans: "Необычные, несортированные и непокорные карты, добавленные модами, но не распределённые по наборам.",
-    lang: Language.RUSSIAN
+    "telbeza.inscryption.mods_simplified_chinese_language_pack",
+    null,
+    "The unusual, unsorted, and unruly cards that have been added by mods but not properly sorted into packs.",
+    "Необычные, несортированные и непокорные карты, добавленные модами, но не распределённые по наборам.",
+    Language.Russian
 );
             RegisterEncounter("Miscellaneous Community Cards", "Разные карты сообщества", "The unusual, unsorted, and unruly cards that have been added by mods but not properly sorted into packs.", "Необычные, несортированные и непокорные карты, добавленные модами, но не распределённые по наборам.");
             SimplifiedChineseLanguagePackPlugin.Translate(
-    pluginGuid: "telbeza.inscryption.mods_simplified_chinese_language_pack",
-    category: null,
-    text: "Inscryption: Beastly Encounters",
-    text_zh_hans: "Inscryption: встречи со зверями",
-    lang: Language.RUSSIAN
+    "telbeza.inscryption.mods_simplified_chinese_language_pack",
+    null,
+    "Inscryption: Beastly Encounters",
+    "Inscryption: встречи со зверями",
+    Language.Russian
 );
             // Bracketed tokens such as [summary], [count] and [randomcard] are copied unchanged
             // into the Russian text, as many times as in the English text. Where [randomcard]
             // appears twice, both are kept.
             SimplifiedChineseLanguagePackPlugin.Translate(
-    pluginGuid: "telbeza.inscryption.mods_simplified_chinese_language_pack",
-    category: null,
-    text: "The original set of [summary] that Leshy has carefully curated for the ideal gaming experience.",
-    text_zh_hans: "Исходный набор [summary], тщательно подобранный Лешим для идеальной игры.",
-    lang: Language.RUSSIAN
+    "telbeza.inscryption.mods_simplified_chinese_language_pack",
+    null,
+    "The original set of [summary] that Leshy has carefully curated for the ideal gaming experience.",
+    "Исходный набор [summary], тщательно подобранный Лешим для идеальной игры.",
+    Language.Russian
 );
             RegisterEncounter("Inscryption: Beastly Encounters", "Inscryption: встречи со зверями", "The original set of [summary] that Leshy has carefully curated for the ideal gaming experience.", "Исходный набор [summary], тщательно подобранный Лешим для идеальной игры.");
             SimplifiedChineseLanguagePackPlugin.Translate(
-    pluginGuid: "telbeza.inscryption.mods_simplified_chinese_language_pack",
-    category: null,
-    text: "Unsorted Regions and Encounters",
-    text_zh_hans: "Несортированные регионы и встречи",
-    lang: Language.RUSSIAN
+    "telbeza.inscryption.mods_simplified_chinese_language_pack",
+    null,
+    "Unsorted Regions and Encounters",
+    "Несортированные регионы и встречи",
+    Language.Russian
 );
             SimplifiedChineseLanguagePackPlugin.Translate(
-    pluginGuid: "telbeza.inscryption.mods_simplified_chinese_language_pack",
-    category: null,
-    text: "These [summary] have been added by mods but not properly sorted into packs.",
-    text_zh_hans: "Эти [summary] добавлены модами, но не распределены по наборам должным образом.",
-    lang: Language.RUSSIAN
+    "telbeza.inscryption.mods_simplified_chinese_language_pack",
+    null,
+    "These [summary] have been added by mods but not properly sorted into packs.",
+    "Эти [summary] добавлены модами, но не распределены по наборам должным образом.",
+    Language.Russian
 );
             RegisterEncounter("Unsorted Regions and Encounters", "Несортированные регионы и встречи", "These [summary] have been added by mods but not properly sorted into packs.", "Эти [summary] добавлены модами, но не распределены по наборам должным образом.");
             SimplifiedChineseLanguagePackPlugin.Translate(
-    pluginGuid: "telbeza.inscryption.mods_simplified_chinese_language_pack",
-    category: null,
-    text: "Tavi Card Expansion",
-    text_zh_hans: "Набор карт Tavi",
-    lang: Language.RUSSIAN
+    "telbeza.inscryption.mods_simplified_chinese_language_pack",
+    null,
+    "Tavi Card Expansion",
+    "Набор карт Tavi",
+    Language.Russian
 );
             SimplifiedChineseLanguagePackPlugin.Translate(
-    pluginGuid: "telbeza.inscryption.mods_simplified_chinese_language_pack",
-    category: null,
-    text: "From the [randomcard] to the [randomcard], this pack contains [count] wild animals that feel right at home in the wild world of Inscryption.",
-    text_zh_hans: "От [randomcard] до [randomcard] — этот набор содержит [count] диких животных, которым как дома в необузданном мире Inscryption.",
-    lang: Language.RUSSIAN
+    "telbeza.inscryption.mods_simplified_chinese_language_pack",
+    null,
+    "From the [randomcard] to the [randomcard], this pack contains [count] wild animals that feel right at home in the wild world of Inscryption.",
+    "От [randomcard] до [randomcard] — этот набор содержит [count] диких животных, которым как дома в необузданном мире Inscryption.",
+    Language.Russian
 );
             RegisterEncounter("Tavi Card Expansion", "Набор карт Tavi", "From the [randomcard] to the [randomcard], this pack contains [count] wild animals that feel right at home in the wild world of Inscryption.", "От [randomcard] до [randomcard] — этот набор содержит [count] диких животных, которым как дома в необузданном мире Inscryption.");
             SimplifiedChineseLanguagePackPlugin.Translate(
-    pluginGuid: "telbeza.inscryption.mods_simplified_chinese_language_pack",
-    category: null,
-    text: "Obel's Card Expansion",
-    text_zh_hans: "Набор карт Obel",
-    lang: Language.RUSSIAN
+    "telbeza.inscryption.mods_simplified_chinese_language_pack",
+    null,
+    "Obel's Card Expansion",
+    "Набор карт Obel",
+    Language.Russian
 );
             SimplifiedChineseLanguagePackPlugin.Translate(
-    pluginGuid: "telbeza.inscryption.mods_simplified_chinese_language_pack",
-    category: null,
-    text: "This expansion contains [count] cards that offer a unique twist on Inscryption's core gameplay. Cards like [randomcard] and [randomcard] will give a little additional spice to your next run.",
-    text_zh_hans: "Это дополнение содержит [count] карт, придающих основам Inscryption новый поворот. Такие карты, как [randomcard] и [randomcard], добавят остроты твоему следующему забегу.",
-    lang: Language.RUSSIAN
+    "telbeza.inscryption.mods_simplified_chinese_language_pack",
+    null,
+    "This expansion contains [count] cards that offer a unique twist on Inscryption's core gameplay. Cards like [randomcard] and [randomcard] will give a little additional spice to your next run.",
+    "Это дополнение содержит [count] карт, придающих основам Inscryption новый поворот. Такие карты, как [randomcard] и [randomcard], добавят остроты твоему следующему забегу.",
+    Language.Russian
 );
             RegisterEncounter("Obel's Card Expansion", "Набор карт Obel", "This expansion contains [count] cards that offer a unique twist on Inscryption's core gameplay. Cards like [randomcard] and [randomcard] will give a little additional spice to your next run.", "Это дополнение содержит [count] карт, придающих основам Inscryption новый поворот. Такие карты, как [randomcard] и [randomcard], добавят остроты твоему следующему забегу.");
             SimplifiedChineseLanguagePackPlugin.Translate(
-    pluginGuid: "telbeza.inscryption.mods_simplified_chinese_language_pack",
-    category: null,
-    text: "Hallownest Expansion",
-    text_zh_hans: "Дополнение Халлоунеста",
-    lang: Language.RUSSIAN
+    "telbeza.inscryption.mods_simplified_chinese_language_pack",
+    null,
+    "Hallownest Expansion",
+    "Дополнение Халлоунеста",
+    Language.Russian
 );
             SimplifiedChineseLanguagePackPlugin.Translate(
-    pluginGuid: "telbeza.inscryption.mods_simplified_chinese_language_pack",
-    category: null,
-    text: "A large expansion containing [count] creatures from Hollow Knight. Up from peaceful Crossroads, down into the Abyss.",
-    text_zh_hans: "Большое дополнение с [count] существами из игры Hollow Knight. От мирного Перепутья до глубин Бездны.",
-    lang: Language.RUSSIAN
+    "telbeza.inscryption.mods_simplified_chinese_language_pack",
+    null,
+    "A large expansion containing [count] creatures from Hollow Knight. Up from peaceful Crossroads, down into the Abyss.",
+    "Большое дополнение с [count] существами из игры Hollow Knight. От мирного Перепутья до глубин Бездны.",
+    Language.Russian
 );
             RegisterEncounter("Hallownest Expansion", "Дополнение Халлоунеста", "A large expansion containing [count] creatures from Hollow Knight. Up from peaceful Crossroads, down into the Abyss.", "Большое дополнение с [count] существами из игры Hollow Knight. От мирного Перепутья до глубин Бездны.");
             SimplifiedChineseLanguagePackPlugin.Translate(
-    pluginGuid: "telbeza.inscryption.mods_simplified_chinese_language_pack",
-    category: null,
-    text: "Pelko's Regions",
-    text_zh_hans: "Регионы Pelko",
-    lang: Language.RUSSIAN
+    "telbeza.inscryption.mods_simplified_chinese_language_pack",
+    null,
+    "Pelko's Regions",
+    "Регионы Pelko",
+    Language.Russian
 );
             SimplifiedChineseLanguagePackPlugin.Translate(
-    pluginGuid: "telbeza.inscryption.mods_simplified_chinese_language_pack",
-    category: null,
-    text: "Pelko's Regions adds [summary].",
-    text_zh_hans: "«Регионы Pelko» добавляют [summary].",
-    lang: Language.RUSSIAN
+    "telbeza.inscryption.mods_simplified_chinese_language_pack",
+    null,
+    "Pelko's Regions adds [summary].",
+    "«Регионы Pelko» добавляют [summary].",
+    Language.Russian
 );
             RegisterEncounter("Pelko's Regions", "Регионы Pelko", "Pelko's Regions adds [summary].", "«Регионы Pelko» добавляют [summary].");
             SimplifiedChineseLanguagePackPlugin.Translate(
-    pluginGuid: "telbeza.inscryption.mods_simplified_chinese_language_pack",
-    category: null,
-    text: "Void Region Expansion",
-    text_zh_hans: "Расширение региона Пустоты",
-    lang: Language.RUSSIAN
+    "telbeza.inscryption.mods_simplified_chinese_language_pack",
+    null,
+    "Void Region Expansion",
+    "Расширение региона Пустоты",
+    Language.Russian
 );
             SimplifiedChineseLanguagePackPlugin.Translate(
-    pluginGuid: "telbeza.inscryption.mods_simplified_chinese_language_pack",
-    category: null,
-    text: "This region expansion from Void adds [summary].",
-    text_zh_hans: "Это расширение регионов от Пустоты добавляет [summary].",
-    lang: Language.RUSSIAN
+    "telbeza.inscryption.mods_simplified_chinese_language_pack",
+    null,
+    "This region expansion from Void adds [summary].",
+    "Это расширение регионов от Пустоты добавляет [summary].",
+    Language.Russian
 );
             RegisterEncounter("Void Region Expansion", "Расширение региона Пустоты", "This region expansion from Void adds [summary].", "Это расширение регионов от Пустоты добавляет [summary].");
             SimplifiedChineseLanguagePackPlugin.Translate(
-    pluginGuid: "telbeza.inscryption.mods_simplified_chinese_language_pack",
-    category: null,
-    text: "Tavi's Card Pack Encounters",
-    text_zh_hans: "Встречи с наборами карт Tavi",
-    lang: Language.RUSSIAN
+    "telbeza.inscryption.mods_simplified_chinese_language_pack",
+    null,
+    "Tavi's Card Pack Encounters",
+    "Встречи с наборами карт Tavi",
+    Language.Russian
 );
             SimplifiedChineseLanguagePackPlugin.Translate(
-    pluginGuid: "telbeza.inscryption.mods_simplified_chinese_language_pack",
-    category: null,
-    text: "This expansion adds [summary] featuring cards from Tavi's Card Expansion.",
-    text_zh_hans: "Это дополнение добавляет [summary] с картами из дополнения Tavi.",
-    lang: Language.RUSSIAN
+    "telbeza.inscryption.mods_simplified_chinese_language_pack",
+    null,
+    "This expansion adds [summary] featuring cards from Tavi's Card Expansion.",
+    "Это дополнение добавляет [summary] с картами из дополнения Tavi.",
+    Language.Russian
 );
             RegisterEncounter("Tavi's Card Pack Encounters", "Встречи с наборами карт Tavi", "This expansion adds [summary] featuring cards from Tavi's Card Expansion.", "Это дополнение добавляет [summary] с картами из дополнения Tavi.");
             // From here on, titles and descriptions go only into the two dictionaries. Beyond the
@@ -316,28 +315,28 @@ lang: Language.RUSSIAN
             foreach (KeyValuePair<string, string> kvp in EncountersTitle)
             {
                 SimplifiedChineseLanguagePackPlugin.Translate(
-pluginGuid: "telbeza.inscryption.mods_simplified_chinese_language_pack",
-category: null,
-text: "Card Pack: {0}",
-text_zh_hans: "Набор карт: {0}",
-lang: Language.RUSSIAN
+"telbeza.inscryption.mods_simplified_chinese_language_pack",
+null,
+"Card Pack: {0}",
+"Набор карт: {0}",
+Language.Russian
 );
                 // The key is built from kvp.Value, which is the Russian title, not the English
                 // key. For "Inscryption: Beastly Encounters" the text is "Encounters Pack:
                 // Inscryption: встречи со зверями".
                 SimplifiedChineseLanguagePackPlugin.Translate(
-    pluginGuid: "telbeza.inscryption.mods_simplified_chinese_language_pack",
-    category: null,
-    text: "Encounters Pack: " + kvp.Value,
-    text_zh_hans: "Набор сражений: " + kvp.Value,
-    lang: Language.RUSSIAN
+    "telbeza.inscryption.mods_simplified_chinese_language_pack",
+    null,
+    "Encounters Pack: " + kvp.Value,
+    "Набор сражений: " + kvp.Value,
+    Language.Russian
 );
                 SimplifiedChineseLanguagePackPlugin.Translate(
-pluginGuid: "telbeza.inscryption.mods_simplified_chinese_language_pack",
-category: null,
-text: "Encounters Pack: {0}",
-text_zh_hans: "Набор сражений: {0}",
-lang: Language.RUSSIAN
+"telbeza.inscryption.mods_simplified_chinese_language_pack",
+null,
+"Encounters Pack: {0}",
+"Набор сражений: {0}",
+Language.Russian
 );
                 // Each count from 0 to 100 gets one literal line for this title, and a count above
                 // 100 gets none. For i = 3 and the Beastly Encounters pack the English side is
@@ -346,21 +345,21 @@ lang: Language.RUSSIAN
                 for (int i = 0; i <= 100; i++)
                 {
                         SimplifiedChineseLanguagePackPlugin.Translate(
-pluginGuid: "telbeza.inscryption.mods_simplified_chinese_language_pack",
-category: null,
-text: "Contains " + i.ToString() + " encounters from " + kvp.Value + ".",
-text_zh_hans: "Количество сражений из набора " + kvp.Value + ": " + i.ToString() + ".",
-lang: Language.RUSSIAN
+"telbeza.inscryption.mods_simplified_chinese_language_pack",
+null,
+"Contains " + i.ToString() + " encounters from " + kvp.Value + ".",
+"Количество сражений из набора " + kvp.Value + ": " + i.ToString() + ".",
+Language.Russian
 );
                     // The English side uses the singular template when i == 1 and the plural
                     // otherwise. Both map to the same Russian line, which puts the count after a
                     // colon so the noun's form does not depend on the number.
                     SimplifiedChineseLanguagePackPlugin.Translate(
-    pluginGuid: "telbeza.inscryption.mods_simplified_chinese_language_pack",
-    category: null,
-    text: i == 1 ?"Contains {0} encounter from {1}.":"Contains {0} encounters from {1}.",
-    text_zh_hans: "Количество сражений из набора {1}: {0}.",
-    lang: Language.RUSSIAN
+    "telbeza.inscryption.mods_simplified_chinese_language_pack",
+    null,
+    i == 1 ?"Contains {0} encounter from {1}.":"Contains {0} encounters from {1}.",
+    "Количество сражений из набора {1}: {0}.",
+    Language.Russian
 );
                 }
             }
@@ -371,29 +370,29 @@ lang: Language.RUSSIAN
             for (int i = 0; i <= 100; i++)
             {
                 SimplifiedChineseLanguagePackPlugin.Translate(
-    pluginGuid: "telbeza.inscryption.mods_simplified_chinese_language_pack",
-    category: null,
-    text: "Contains " + i.ToString() + " encounters.",
-    text_zh_hans: "Количество сражений: " + i.ToString() + ".",
-    lang: Language.RUSSIAN
+    "telbeza.inscryption.mods_simplified_chinese_language_pack",
+    null,
+    "Contains " + i.ToString() + " encounters.",
+    "Количество сражений: " + i.ToString() + ".",
+    Language.Russian
 );
                 SimplifiedChineseLanguagePackPlugin.Translate(
-    pluginGuid: "telbeza.inscryption.mods_simplified_chinese_language_pack",
-    category: null,
-    text: i == 1? "Contains {0} encounter.":"Contains {0} encounters.",
-    text_zh_hans: "Количество сражений: {0}.",
-    lang: Language.RUSSIAN
+    "telbeza.inscryption.mods_simplified_chinese_language_pack",
+    null,
+    i == 1? "Contains {0} encounter.":"Contains {0} encounters.",
+    "Количество сражений: {0}.",
+    Language.Russian
 );
             }
          
             // The Russian line has no {2} and uses only {0} and {1}. "ещё {1}" carries the count
             // without a noun, so its wording does not change with the number.
             SimplifiedChineseLanguagePackPlugin.Translate(
-    pluginGuid: "telbeza.inscryption.mods_simplified_chinese_language_pack",
-    category: null,
-    text: "Cards in this pack: {0} and {1} other{2}.",
-    text_zh_hans: "Карты в наборе: {0} и ещё {1}.",
-    lang: Language.RUSSIAN
+    "telbeza.inscryption.mods_simplified_chinese_language_pack",
+    null,
+    "Cards in this pack: {0} and {1} other{2}.",
+    "Карты в наборе: {0} и ещё {1}.",
+    Language.Russian
      );
         }
     }

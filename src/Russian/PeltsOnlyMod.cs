@@ -1,8 +1,6 @@
 using BepInEx;
 using HarmonyLib;
-using Assets.Scripts.Models;
 using DiskCardGame;
-using Pixelplacement;
 
 namespace SimplifiedChineseLanguagePack.Languages.Russian
 {

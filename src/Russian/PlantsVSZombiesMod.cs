@@ -1,5 +1,4 @@
 using System.Linq;
-using Sirenix.Serialization;
 
 namespace SimplifiedChineseLanguagePack.Languages.Russian;
 /// <summary>

@@ -1,5 +1,4 @@
 using System.Linq;
-using APIPlugin;
 using BepInEx.Bootstrap;
 using Chainloader = BepInEx.Bootstrap.Chainloader;
 using UnityEngine;

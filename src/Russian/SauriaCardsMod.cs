@@ -1,14 +1,11 @@
 using HarmonyLib;
 
-using Pixelplacement;
-using Pixelplacement.TweenSystem;
 using DiskCardGame;
 using System.Linq;
 using UnityEngine;
 using GBC;
 using UnityEngine.UI;
 
-using static Pixelplacement.Tween;
 using InscryptionAPI.Card;
 
 namespace SimplifiedChineseLanguagePack.Languages.Russian

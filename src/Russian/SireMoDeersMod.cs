@@ -3,8 +3,6 @@ using System.Linq;
 using HarmonyLib;
 using UnityEngine;
 using BepInEx;
-using InscryptionAPI.Encounters;
-using InscryptionAPI.Guid;
 using static SimplifiedChineseLanguagePack.SimplifiedChineseLanguagePackPlugin;
 using Object = System.Object;
 using InscryptionAPI.Card;

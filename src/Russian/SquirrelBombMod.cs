@@ -1,4 +1,3 @@
-using InscryptionAPI.Localization;
 
 namespace SimplifiedChineseLanguagePack.Languages.Russian
 {

@@ -1,7 +1,5 @@
 using InscryptionAPI.Ascension;
 using InscryptionAPI.Card;
-using InscryptionAPI.Encounters;
-using InscryptionAPI.Guid;
 using GBC;
 using DiskCardGame;
 using static SimplifiedChineseLanguagePack.SimplifiedChineseLanguagePackPlugin;

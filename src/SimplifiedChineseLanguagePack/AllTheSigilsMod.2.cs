@@ -3,12 +3,9 @@ using System.Linq;
 using HarmonyLib;
 using InscryptionAPI.Ascension;
 using InscryptionAPI.Card;
-using InscryptionAPI.Encounters;
-using InscryptionAPI.Items;
 using DiskCardGame;
 using UnityEngine;
 using BepInEx;
-using InscryptionAPI.Helpers;
 
 
 

@@ -3,11 +3,8 @@ using System.Linq;
 using HarmonyLib;
 using DiskCardGame;
 using UnityEngine;
-using APIPlugin;
 using UnityEngine.UI;
-using Pixelplacement;
 using System.Runtime.CompilerServices;
-using BepInEx.Configuration;
 using GBC;
 
 namespace SimplifiedChineseLanguagePack

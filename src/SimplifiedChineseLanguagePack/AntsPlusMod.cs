@@ -1,4 +1,3 @@
-using APIPlugin;
 using HarmonyLib;
 using InscryptionAPI.Card;
 using UnityEngine;

@@ -5,9 +5,7 @@ using BepInEx;
 using DiskCardGame;
 using GBC;
 using HarmonyLib;
-using Infiniscryption.KayceeRun.Essentials.Patchers;
 using InscryptionAPI.Ascension;
-using Pixelplacement;
 using UnityEngine;
 namespace SimplifiedChineseLanguagePack
 {

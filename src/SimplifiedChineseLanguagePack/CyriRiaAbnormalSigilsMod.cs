@@ -3,9 +3,7 @@ using HarmonyLib;
 using BepInEx.Bootstrap;
 using System.Linq;
 using BepInEx;
-using BepInEx.Configuration;
 using UnityEngine;
-using UnityEngine.Events;
 
 namespace SimplifiedChineseLanguagePack
 {

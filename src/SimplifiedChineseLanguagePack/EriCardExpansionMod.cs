@@ -1,5 +1,4 @@
 using System;
-using InscryptionAPI.Helpers;
 using UnityEngine;
 using static SimplifiedChineseLanguagePack.SimplifiedChineseLanguagePackPlugin;
 

@@ -1,4 +1,3 @@
-using InscryptionAPI.Helpers.Extensions;
 using UnityEngine;
 namespace SimplifiedChineseLanguagePack
 {

@@ -3,7 +3,6 @@ using UnityEngine;
 using GBC;
 using UnityEngine.UI;
 using System.Runtime.CompilerServices;
-using UnityEngine.Assertions;
 using BepInEx;
 
 namespace SimplifiedChineseLanguagePack

@@ -1,5 +1,4 @@
 using System.Linq;
-using APIPlugin;
 using HarmonyLib;
 using InscryptionAPI.Card;
 using UnityEngine;

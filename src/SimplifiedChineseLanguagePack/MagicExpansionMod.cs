@@ -1,5 +1,4 @@
 using DiskCardGame;
-using Pixelplacement;
 using UnityEngine;
 
 namespace SimplifiedChineseLanguagePack

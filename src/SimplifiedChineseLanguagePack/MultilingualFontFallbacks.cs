@@ -337,8 +337,7 @@ namespace SimplifiedChineseLanguagePack
                 case Language.ChineseTraditional:
                 case Language.Japanese:
                 case Language.Korean:
-                case Language.PortugueseBR:
-                case Language.Polish:
+                case Language.BrazilianPortuguese:
                 case Language.French:
                 case Language.Italian:
                 case Language.German:

@@ -238,6 +238,7 @@ namespace SimplifiedChineseLanguagePack
                     // Clear drops whatever an earlier failed attempt left behind.
                     registration.Clear?.Invoke();
                     registration.Register();
+                    foreach (MethodInfo loader in LanguagePackHandler.LanguagePackLoaders.Values) loader.Invoke(null, null);
                     registration.StaticDone = true;
                 }
                 if (ready && !registration.PostDone)
@@ -613,7 +614,7 @@ namespace SimplifiedChineseLanguagePack
         {
             // Only the selected language is written, never English. An entry needs English text or
             // an id.
-            if (language != Localization.CurrentLanguage || language == Language.ENGLISH || (string.IsNullOrEmpty(englishString) && string.IsNullOrEmpty(id)))
+            if (language != Localization.CurrentLanguage || language == Language.English || (string.IsNullOrEmpty(englishString) && string.IsNullOrEmpty(id)))
                 return;
 
             Initialize();
@@ -824,7 +825,7 @@ namespace SimplifiedChineseLanguagePack
 
         private static bool RegisteredTranslationPrefix(Language language, string englishText, string id, ref string __result)
         {
-            if (language == Language.ENGLISH)
+            if (language == Language.English)
                 return true;
 
             if (language == Localization.CurrentLanguage)
@@ -834,6 +835,8 @@ namespace SimplifiedChineseLanguagePack
             // The id is used only when no English text is given, so English text takes priority.
             string lookupId = englishText == null ? id : null;
             Registration registration = FindRegistration(formatted, lookupId);
+            if (registration == null && RegisterGeneratedCardName(englishText))
+                registration = FindRegistration(formatted, lookupId);
             if (registration == null || registration.Language != language)
             {
                 if (TryTranslateCardAbilityText(language, englishText, formatted, out string abilityTranslation))

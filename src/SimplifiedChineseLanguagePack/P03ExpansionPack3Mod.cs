@@ -6,9 +6,6 @@ using HarmonyLib;
 using DiskCardGame;
 using GBC;
 using InscryptionAPI.Card;
-using InscryptionAPI.Encounters;
-using InscryptionAPI.Helpers;
-using Infiniscryption.P03KayceeRun.Cards;
 
 namespace SimplifiedChineseLanguagePack
 {

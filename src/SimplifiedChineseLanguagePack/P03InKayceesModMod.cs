@@ -4,21 +4,15 @@ using System.Collections.Generic;
 using DiskCardGame;
 using HarmonyLib;
 using UnityEngine;
-using Sirenix.Serialization;
-using Infiniscryption.P03KayceeRun.Consumables.Helpers;
-using Infiniscryption.P03KayceeRun.Abilities;
-using Infiniscryption.P03KayceeRun.Cards;
-using Infiniscryption.P03KayceeRun.CardWashing;
-using Infiniscryption.P03KayceeRun.Consumables;
 
 namespace SimplifiedChineseLanguagePack
 {
 	public partial class P03InKayceesModMod
 	{
-		public static Dictionary<String, String> Consumables;
-		public static Dictionary<String, String> Mods;
-		public static Dictionary<String, String> Cards;
-		public static Dictionary<String, String> CardParts;
+		public static Dictionary<String, String> Consumables = new Dictionary<String, String>();
+		public static Dictionary<String, String> Mods = new Dictionary<String, String>();
+		public static Dictionary<String, String> Cards = new Dictionary<String, String>();
+		public static Dictionary<String, String> CardParts = new Dictionary<String, String>();
 
 
 		public static void RegisterConsumable(String en, String zh)

@@ -1,5 +1,4 @@
 using System;
-using Pixelplacement;
 using BepInEx.Logging;
 
 namespace SimplifiedChineseLanguagePack

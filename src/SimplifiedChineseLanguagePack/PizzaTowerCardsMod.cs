@@ -5,14 +5,10 @@ using UnityEngine;
 using DiskCardGame;
 using InscryptionAPI.Card;
 using InscryptionAPI.Ascension;
-using InscryptionAPI.Guid;
 using GBC;
 using HarmonyLib;
 using UnityEngine.UI;
-using InscryptionAPI.Dialogue;
-using EasyFeedback.APIs;
 
-using static CostRepresentation;
 
 namespace SimplifiedChineseLanguagePack;
 

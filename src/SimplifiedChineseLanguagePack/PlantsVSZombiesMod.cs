@@ -3,7 +3,6 @@ using DiskCardGame;
 using GBC;
 using HarmonyLib;
 using BepInEx;
-using BepInEx.Configuration;
 using UnityEngine;
 using static SimplifiedChineseLanguagePack.SimplifiedChineseLanguagePackPlugin;
 

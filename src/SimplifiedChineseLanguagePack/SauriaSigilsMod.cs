@@ -1,15 +1,10 @@
 using DiskCardGame;
 using InscryptionAPI.Ascension;
-using InscryptionAPI.Triggers;
 using System.Linq;
 using UnityEngine;
-using InscryptionAPI.Helpers;
-using InscryptionAPI.Boons;
 using BepInEx;
-using UnityEngine.Playables;
 using UnityEngine.SceneManagement;
 using TMPro;
-using Infiniscryption.P03KayceeRun.Sigils;
 using DiskCardGame;
 using System.Reflection.Emit;
 

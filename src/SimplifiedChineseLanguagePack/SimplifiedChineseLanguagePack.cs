@@ -11,16 +11,13 @@ using TMPro;
 using BepInEx.Bootstrap;
 using System.Runtime.CompilerServices;
 using System.Diagnostics;
+using Debug = UnityEngine.Debug;
 using System.Security.Cryptography;
 using UnityEngine.UI;
-using UnityEngine.Assertions.Must;
 using SimplifiedChineseLanguagePack.Languages.French;
 
-using Language = SimplifiedChineseLanguagePack.Language;
 
-using Sirenix.Serialization;
 
-using UnityEngine.SubsystemsImplementation;
 
 
 
@@ -51,10 +48,10 @@ namespace SimplifiedChineseLanguagePack
 	//Register the language packs of the installed mods that have one
 	static class RegisteredModsLanguagePacks
 	{
-		[HarmonyPatch(typeof(Plugin), "Start")]
-		class PluginPatch
+		[HarmonyPatch(typeof(SimplifiedChineseLanguagePackPlugin), "Start")]
+		internal class PluginPatch
 		{
-			static void Postfix(Plugin __instance)
+			static void Postfix(SimplifiedChineseLanguagePackPlugin __instance)
 			{
 
 				// Chainloader.PluginInfos holds only the plugins BepInEx loaded, so only installed
@@ -68,6 +65,7 @@ namespace SimplifiedChineseLanguagePack
 						// skips the GUID and never adds it a second time.
 						ModLanguagePacks.ModDictionaries.Remove(plugin.Metadata.GUID);
 						LanguagePackHandler.LanguagePackLoaders.Add(plugin.Metadata.GUID, (System.Reflection.MethodInfo)type.GetMethod("RegisterTranslations"));
+						LanguagePackHandler.LanguagePackLoaders[plugin.Metadata.GUID].Invoke(null, null);
 
 
 

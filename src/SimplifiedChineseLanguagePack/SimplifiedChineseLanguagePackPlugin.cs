@@ -4,8 +4,6 @@ using DiskCardGame;
 using GBC;
 using HarmonyLib;
 using InscryptionAPI.Card;
-using InscryptionAPI.Saves;
-using Pixelplacement;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -15,7 +13,6 @@ using System.Linq;
 using System.Reflection;
 using TMPro;
 using UnityEngine;
-using UnityEngine.Events;
 using UnityEngine.SceneManagement;
 using Sirenix.Serialization.Utilities;
 
@@ -31,6 +28,7 @@ namespace SimplifiedChineseLanguagePack
     public class SimplifiedChineseLanguagePackPlugin : BaseUnityPlugin
     {
         public const string GUID = "telbeza.inscryption.mods_simplified_chinese_language_pack";
+        public const string PluginGuid = GUID, pluginGuid = GUID, ModGUID = GUID, ModGuid = GUID, ModID = GUID, PluginID = GUID, pluginGUID = GUID, languagePackPluginGUID = GUID, guid = GUID;
 
         public const string Name = "SimplifiedChineseLanguagePack";
 
@@ -65,67 +63,67 @@ namespace SimplifiedChineseLanguagePack
             // card-based phrases, translate one generated card name, and clear the per-mod lookup
             // tables.
             MultilingualTranslationRuntime.RegisterLanguage(
-                Language.CHINESE_SIMPLIFIED,
+                Language.ChineseSimplified,
                 RegisterTranslations,
                 source => PostRegisterTranslations(source),
                 RegisterGeneratedCardName,
                 ClearRegistrationData);
             MultilingualTranslationRuntime.RegisterLanguage(
-                Language.CHINESE_TRADITIONAL,
+                Language.ChineseTraditional,
                 Languages.ChineseTraditional.ChineseTraditionalLanguagePack.RegisterTranslations,
                 source => Languages.ChineseTraditional.ChineseTraditionalLanguagePack.PostRegisterTranslations(source),
                 Languages.ChineseTraditional.ChineseTraditionalLanguagePack.RegisterGeneratedCardName,
                 Languages.ChineseTraditional.ChineseTraditionalLanguagePack.ClearRegistrationData);
             MultilingualTranslationRuntime.RegisterLanguage(
-                Language.JAPANESE,
+                Language.Japanese,
                 Languages.Japanese.JapaneseLanguagePack.RegisterTranslations,
                 source => Languages.Japanese.JapaneseLanguagePack.PostRegisterTranslations(source),
                 Languages.Japanese.JapaneseLanguagePack.RegisterGeneratedCardName,
                 Languages.Japanese.JapaneseLanguagePack.ClearRegistrationData);
             MultilingualTranslationRuntime.RegisterLanguage(
-                Language.KOREAN,
+                Language.Korean,
                 Languages.Korean.KoreanLanguagePack.RegisterTranslations,
                 source => Languages.Korean.KoreanLanguagePack.PostRegisterTranslations(source),
                 Languages.Korean.KoreanLanguagePack.RegisterGeneratedCardName,
                 Languages.Korean.KoreanLanguagePack.ClearRegistrationData);
             MultilingualTranslationRuntime.RegisterLanguage(
-                Language.BRAZILIAN_PORTUGUESE,
+                Language.BrazilianPortuguese,
                 Languages.BrazilianPortuguese.BrazilianPortugueseLanguagePack.RegisterTranslations,
                 source => Languages.BrazilianPortuguese.BrazilianPortugueseLanguagePack.PostRegisterTranslations(source),
                 Languages.BrazilianPortuguese.BrazilianPortugueseLanguagePack.RegisterGeneratedCardName,
                 Languages.BrazilianPortuguese.BrazilianPortugueseLanguagePack.ClearRegistrationData);
             MultilingualTranslationRuntime.RegisterLanguage(
-                Language.RUSSIAN,
+                Language.Russian,
                 Languages.Russian.RussianLanguagePack.RegisterTranslations,
                 source => Languages.Russian.RussianLanguagePack.PostRegisterTranslations(source),
                 Languages.Russian.RussianLanguagePack.RegisterGeneratedCardName,
                 Languages.Russian.RussianLanguagePack.ClearRegistrationData);
             MultilingualTranslationRuntime.RegisterLanguage(
-                Language.TURKISH,
+                Language.Turkish,
                 Languages.Turkish.TurkishLanguagePack.RegisterTranslations,
                 source => Languages.Turkish.TurkishLanguagePack.PostRegisterTranslations(source),
                 Languages.Turkish.TurkishLanguagePack.RegisterGeneratedCardName,
                 Languages.Turkish.TurkishLanguagePack.ClearRegistrationData);
             MultilingualTranslationRuntime.RegisterLanguage(
-                Language.FRENCH,
+                Language.French,
                 Languages.French.FrenchLanguagePack.RegisterTranslations,
                 source => Languages.French.FrenchLanguagePack.PostRegisterTranslations(source),
                 Languages.French.FrenchLanguagePack.RegisterGeneratedCardName,
                 Languages.French.FrenchLanguagePack.ClearRegistrationData);
             MultilingualTranslationRuntime.RegisterLanguage(
-                Language.GERMAN,
+                Language.German,
                 Languages.German.GermanLanguagePack.RegisterTranslations,
                 source => Languages.German.GermanLanguagePack.PostRegisterTranslations(source),
                 Languages.German.GermanLanguagePack.RegisterGeneratedCardName,
                 Languages.German.GermanLanguagePack.ClearRegistrationData);
             MultilingualTranslationRuntime.RegisterLanguage(
-                Language.ITALIAN,
+                Language.Italian,
                 Languages.Italian.ItalianLanguagePack.RegisterTranslations,
                 source => Languages.Italian.ItalianLanguagePack.PostRegisterTranslations(source),
                 Languages.Italian.ItalianLanguagePack.RegisterGeneratedCardName,
                 Languages.Italian.ItalianLanguagePack.ClearRegistrationData);
             MultilingualTranslationRuntime.RegisterLanguage(
-                Language.SPANISH,
+                Language.Spanish,
                 Languages.Spanish.SpanishLanguagePack.RegisterTranslations,
                 source => Languages.Spanish.SpanishLanguagePack.PostRegisterTranslations(source),
                 Languages.Spanish.SpanishLanguagePack.RegisterGeneratedCardName,
@@ -139,6 +137,7 @@ namespace SimplifiedChineseLanguagePack
             new Harmony(GUID + ".multilingual_fonts").PatchAll(typeof(MultilingualFontFallbacks));
             new Harmony(GUID + ".legacy_font_sources").PatchAll(typeof(LegacyFontLocalization));
             new Harmony(GUID + ".ascension_menu").PatchAll(typeof(AscensionMenuLocalization));
+            new Harmony(GUID + ".mod_packs").PatchAll(typeof(RegisteredModsLanguagePacks.PluginPatch));
         }
 
         private void Start()
@@ -171,7 +170,7 @@ namespace SimplifiedChineseLanguagePack
         {
             MultilingualFontFallbacks.ReleaseLanguageCaches();
 
-            if (language != Language.CHINESE_SIMPLIFIED)
+            if (language != Language.ChineseSimplified)
             {
                 FieldInfo replacementField = AccessTools.Field(typeof(FontReplacement), "replacementTMPFont");
                 foreach (KeyValuePair<FontReplacement, (TMP_FontAsset Original, TMP_FontAsset Replacement)> replacement in ChineseFontReplacements)
@@ -226,9 +225,17 @@ namespace SimplifiedChineseLanguagePack
         /// <summary>
         /// All calls in this file pass a null id, so entries are matched by English text alone.
         /// </summary>
-        public static void Translate(string pluginGUID, string id, string englishString, string translatedString, Language language)
+        public static void Translate(string pluginGUID, string id, string englishString, string translatedString, Language language = Language.ChineseSimplified)
         {
             MultilingualTranslationRuntime.Register(pluginGUID, id, englishString, translatedString, language);
+        }
+
+        /// <summary>
+        /// The same with no id, in the form that callers write with the names pluginGuid, line and translation.
+        /// </summary>
+        public static void Translate(string pluginGuid, string line, string translation, Language language)
+        {
+            Translate(pluginGuid, null, line, translation, language);
         }
 
         /// <summary>
@@ -236,7 +243,7 @@ namespace SimplifiedChineseLanguagePack
         /// </summary>
         public static string Localize(string text)
         {
-            return MultilingualTranslationRuntime.TranslateToLanguage(text, Language.CHINESE_SIMPLIFIED);
+            return MultilingualTranslationRuntime.TranslateToLanguage(text, Language.ChineseSimplified);
         }
 
         /// <summary>
@@ -245,12 +252,9 @@ namespace SimplifiedChineseLanguagePack
         /// </summary>
         public static void ClearRegistrationData()
         {
-            GrimoraMod.Cards.Clear();
             MagnificusMod.Cards.Clear();
             MagnificusMod.CardsDescription.Clear();
             MagnificusMod.Abilities.Clear();
-            PackManagementMod.EncountersTitle.Clear();
-            PackManagementMod.EncountersDescription.Clear();
             P03InKayceesModMod.Consumables.Clear();
             P03InKayceesModMod.Mods.Clear();
             P03InKayceesModMod.Cards.Clear();
@@ -264,57 +268,29 @@ namespace SimplifiedChineseLanguagePack
         private static void RegisterTranslations()
         {
             Stopwatch stopwatch = Stopwatch.StartNew();
-            APIMod.RegisterTranslations();
-            AchievementsMod.RegisterTranslations();
-            RevenantMod.RegisterTranslations();
-            GrimoraMod.RegisterTranslations();
             MagicExpansionMod.RegisterTranslations();
             AgasMagnificusExpansionMod.RegisterTranslations();
             MagModExpansionMod.RegisterTranslations();
-            MagnificusMod.RegisterTranslations();
-            UndeadTempleINKCMMod.RegisterTranslations();
             WildernessLegendMod.RegisterTranslations();
-            OriginalModifiedMod.RegisterTranslations();
-            CustomSideDeckMod.RegisterTranslations();
-            PackManagementMod.RegisterTranslations();
             EndlessAct2Mod.RegisterTranslations();
-            WeltemexsSigilariumMod.RegisterTranslations();
             AllTheSigilsMod.RegisterTranslations();
             BittysSigilsMod.RegisterTranslations();
             BittysChallengesMod.RegisterTranslations();
-            NewSpellCardToolkitMod.RegisterTranslations();
             P03SigilariumMod.RegisterTranslations();
-            P03InKayceesModMod.RegisterTranslations();
             P03ExpansionPack3Mod.RegisterTranslations();
-            PeltsOnlyMod.RegisterTranslations();
-            DeathcardChallengesMod.RegisterTranslations();
-            PermaDeathMod.RegisterTranslations();
-            KCMHammerMod.RegisterTranslations();
-            BetterTotemsMod.RegisterTranslations();
-            EyeAndDaggerMod.RegisterTranslations();
-            LesserSideDeckMod.RegisterTranslations();
-            CursesMod.RegisterTranslations();
             CyriRiaAbnormalSigilsMod.RegisterTranslations();
-            CyriRiaLobotomyMod.RegisterTranslations();
             TVFsBossesMod.RegisterTranslations();
-            ZephtSunMod.RegisterTranslations();
             PlantsVSZombiesMod.RegisterTranslations();
-            SmallTweakHydraMod.RegisterTranslations();
             MoreItemsMod.RegisterTranslations();
             DinoMod.RegisterTranslations();
-            TribalPeltsMod.RegisterTranslations();
-            SmallTweakBorneMod.RegisterTranslations();
             TooManySigilsMod.RegisterTranslations();
             PizzaTowerCardsMod.RegisterTranslations();
-            InGameCardCreatorMod.RegisterTranslations();
-            FloweysMod.RegisterTranslations();
             UndertaleMod.RegisterTranslations();
             SquirrelBombMod.RegisterTranslations();
             PinescriptionMod.RegisterTranslations();
             StarCraftCardpackMod.RegisterTranslations();
             LegendsFromTheDarknessMod.RegisterTranslations();
             GarethMod.RegisterTranslations();
-            LifeCostAPIMod.RegisterTranslations();
             EriCardExpansionMod.RegisterTranslations();
             TheBeastBossBattleMod.RegisterTranslations();
             FiveNightsAtInscryptionMod.RegisterTranslations();
@@ -361,13 +337,13 @@ namespace SimplifiedChineseLanguagePack
             {
                 if (card.HasDisplayedNameEnglish)
                 {
-                    Translate(GUID, null, "Weak " + card.DisplayedNameEnglish, "虚弱" + card.DisplayedNameLocalized, Language.CHINESE_SIMPLIFIED);
+                    Translate(GUID, null, "Weak " + card.DisplayedNameEnglish, "虚弱" + card.DisplayedNameLocalized, Language.ChineseSimplified);
                     // When both names are equal, the key and the translation would be identical,
                     // so this is skipped.
                     if (card.HasDisplayedName && card.DisplayedName != card.DisplayedNameLocalized)
                     {
-                        Translate(GUID, null, colorGold + card.DisplayedName + "</color>的大爆发……", colorGold + card.DisplayedNameLocalized + "</color>的大爆发……", Language.CHINESE_SIMPLIFIED);
-                        Translate(GUID, null, "你能使用的" + colorGold + card.DisplayedName + "</color>会更少。", "你能使用的" + colorGold + card.DisplayedNameLocalized + "</color>会更少。", Language.CHINESE_SIMPLIFIED);
+                        Translate(GUID, null, colorGold + card.DisplayedName + "</color>的大爆发……", colorGold + card.DisplayedNameLocalized + "</color>的大爆发……", Language.ChineseSimplified);
+                        Translate(GUID, null, "你能使用的" + colorGold + card.DisplayedName + "</color>会更少。", "你能使用的" + colorGold + card.DisplayedNameLocalized + "</color>会更少。", Language.ChineseSimplified);
                     }
                 }
             }
@@ -384,49 +360,49 @@ namespace SimplifiedChineseLanguagePack
                     // Localized once per card and reused by the six portrait phrases below.
                     string localizedDescription = Localize(card.Description);
 
-                    { Translate(GUID, null, "TORN FROM ITS ETERNAL RESPITE WITH A RELUCTANT GROAN, THE [c:R]" + card.DisplayedNameLocalized + "[c:] SHAMBLES BACK TO ITS RIGHTFUL PLACE AMONG YOUR HORDE.", "伴随着不情愿的呻吟，[c:R]" + card.DisplayedNameLocalized + "[c:]被从永恒安眠中拽出，蹒跚回归亡灵大军的行列。", Language.CHINESE_SIMPLIFIED); }
-                    { Translate(GUID, null, "THE BITTER CHILL MIGHT HURT, BUT IT WON'T SLOW DOWN " + card.DisplayedNameLocalized + "!", "刺骨严寒或许伤人，但休想拖慢" + card.DisplayedNameLocalized + "！", Language.CHINESE_SIMPLIFIED); }
-                    { Translate(GUID, null, "YOU EVER SO CAREFULLY PULL THE [c:bR]" + card.DisplayedNameLocalized + "[c:] AWAY FROM THE ELECTRICITY AND LEAVE.", "你小心翼翼地将[c:bR]" + card.DisplayedNameLocalized + "[c:]从电流中抽离，转身离去。", Language.CHINESE_SIMPLIFIED); }
-                    { Translate(GUID, null, "Oh dear, you've made [c:R]" + card.DisplayedNameEnglish + "[c:] quite angry.", "哎呀，你把[c:R]" + card.DisplayedNameLocalized + "[c:]彻底惹恼了。", Language.CHINESE_SIMPLIFIED); }
-                    { Translate(GUID, null, "[c:B]" + card.DisplayedName + "[c:] MIGHT HAVE SOME DIFFICULTY SUBMERGING IF IT'S FROZEN SOLID!", "[c:B]" + card.DisplayedNameLocalized + "[c:]冻成冰块了可没法潜下去！", Language.CHINESE_SIMPLIFIED); }
-                    { Translate(GUID, null, "[c:B]" + card.DisplayedName + "[c:] CAN'T POSSESS ANYTHING IF IT CAN'T MOVE!", "[c:B]" + card.DisplayedNameLocalized + "[c:]动都动不了还怎么附身！", Language.CHINESE_SIMPLIFIED); }
-                    { Translate(GUID, null, "[c:B]" + card.DisplayedName + "[c:] WILL HAVE A HARD TIME HOOKING ANYTHING IF IT'S FROZEN SOLID!", "[c:B]" + card.DisplayedNameLocalized + "[c:]冻得梆硬还怎么甩钩子！", Language.CHINESE_SIMPLIFIED); }
-                    { Translate(GUID, null, "[c:B]" + card.DisplayedName + "[c:] FINALLY! TO GET RID OF THAT FOUL SMELL!", "[c:B]" + card.DisplayedNameLocalized + "[c:]总算！能摆脱那股恶臭了！", Language.CHINESE_SIMPLIFIED); }
-                    { Translate(GUID, null, "YARRRR, I WILL ENJOY THE KABOOM OF [c:bR]" + card.DisplayedName + "[c:]", "呀哈哈哈，我会好好享受[c:bR]" + card.DisplayedNameLocalized + "[c:]的爆炸艺术！", Language.CHINESE_SIMPLIFIED); }
-                    { Translate(GUID, null, "Oh... it will be rather difficult to haunt [c:lGr]" + card.DisplayedNameEnglish + "[c:] with their abilities at max capacity.", "噢……要让[c:lGr]" + card.DisplayedNameLocalized + "[c:]在能力开满的状态下被附体可不太容易。", Language.CHINESE_SIMPLIFIED); }
-                    { Translate(GUID, null, "OH DEAR! LOOKS LIKE YOU HAVE HOOKED SOMETHING OUT OF " + card.DisplayedNameLocalized + "!", "天呐！看来你从" + card.DisplayedNameLocalized + "里钓出了什么东西！", Language.CHINESE_SIMPLIFIED); }
-                    { Translate(GUID, null, "The Bonelord has been generous.\n[c:bR]" + card.DisplayedNameLocalized + "[c:] bone cost has decreased!", "骨王慷慨解囊。\n[c:bR]" + card.DisplayedNameLocalized + "[c:]的骨头消耗降低了！", Language.CHINESE_SIMPLIFIED); }
-                    { Translate(GUID, null, "The Bonelord has been generous.\n[c:bR]" + card.DisplayedNameLocalized + "[c:] base health has increased!", "骨王慷慨解囊。\n[c:bR]" + card.DisplayedNameLocalized + "[c:]的基础生命值提升了！", Language.CHINESE_SIMPLIFIED); }
-                    { Translate(GUID, null, "Oh dear, it looks like [c:bR]" + card.DisplayedNameLocalized + "[c:] bone cost has decreased!", "哎呀，看来[c:bR]" + card.DisplayedNameLocalized + "[c:]的骨头消耗降低了！", Language.CHINESE_SIMPLIFIED); }
-                    { Translate(GUID, null, "The Bonelord has been generous.\n[c:bR]" + card.DisplayedNameLocalized + "[c:] bone cost has decreased greatly!", "骨王慷慨解囊。\n[c:bR]" + card.DisplayedNameLocalized + "[c:]的骨头消耗大幅降低了！", Language.CHINESE_SIMPLIFIED); }
-                    { Translate(GUID, null, "The Bonelord has been very generous.\n[c:bR]" + card.DisplayedNameLocalized + "[c:] base health has increased greatly!", "骨王极为慷慨。\n[c:bR]" + card.DisplayedNameLocalized + "[c:]的基础生命值大幅提升了！", Language.CHINESE_SIMPLIFIED); }
-                    { Translate(GUID, null, "The Bonelord has been very generous.\n[c:bR]" + card.DisplayedNameLocalized + "[c:] base attack has increased!", "骨王极为慷慨。\n[c:bR]" + card.DisplayedNameLocalized + "[c:]的基础攻击力提升了！", Language.CHINESE_SIMPLIFIED); }
-                    { Translate(GUID, null, "The pact takes its effect on your " + card.DisplayedName + "..", "契约正在对你的" + card.DisplayedNameLocalized + "生效……", Language.CHINESE_SIMPLIFIED); }
-                    { Translate(GUID, null, "Your" + card.DisplayedNameLocalized + " sits on the enchanted grounds...\nYou could either leave it there, to enchant it..", "你的" + card.DisplayedNameLocalized + "正位于附魔之地……\n你可以选择让它留在那里接受附魔……", Language.CHINESE_SIMPLIFIED); }
-                    { Translate(GUID, null, "Your " + card.DisplayedNameLocalized + " has been burdened with Glass Cannon!", "你的" + card.DisplayedNameLocalized + "被施加了玻璃大炮的诅咒！", Language.CHINESE_SIMPLIFIED); }
-                    { Translate(GUID, null, "Your " + card.DisplayedNameLocalized + " has been burdened with Tank!", "你的" + card.DisplayedNameLocalized + "被施加了坦克的诅咒！", Language.CHINESE_SIMPLIFIED); }
-                    { Translate(GUID, null, "Your " + card.DisplayedNameLocalized + " has been blessed!", "你的" + card.DisplayedNameLocalized + "获得了祝福！", Language.CHINESE_SIMPLIFIED); }
-                    { Translate(GUID, null, "Your " + card.DisplayedNameLocalized + " has been burdened!", "你的" + card.DisplayedNameLocalized + "被施加了诅咒！", Language.CHINESE_SIMPLIFIED); }
-                    { Translate(GUID, null, "Your " + card.DisplayedNameLocalized + " is now free.. But more unstable..", "你的" + card.DisplayedNameLocalized + "现已成本全免……但变得更加不稳定……", Language.CHINESE_SIMPLIFIED); }
-                    { Translate(GUID, null, "Your" + card.DisplayedNameLocalized + " has been blessed with {0}!", "你的" + card.DisplayedNameLocalized + "获得了{0}祝福！", Language.CHINESE_SIMPLIFIED); }
-                    { Translate(GUID, null, "Your" + card.DisplayedNameLocalized + " has been burdened with {0}!", "你的" + card.DisplayedNameLocalized + "被施加了{0}诅咒！", Language.CHINESE_SIMPLIFIED); }
-                    { Translate(GUID, null, "Your " + card.DisplayedName + " is now free of its {0}...", "你的" + card.DisplayedNameLocalized + "现已摆脱了{0}的束缚……", Language.CHINESE_SIMPLIFIED); }
-                    { Translate(GUID, null, "Your " + card.DisplayedNameLocalized + " wields no mana.", "你的" + card.DisplayedNameLocalized + "未持有魔力。", Language.CHINESE_SIMPLIFIED); }
-                    { Translate(GUID, null, "The " + card.DisplayedNameLocalized + " has no mana.", card.DisplayedNameLocalized + "未持有魔力。", Language.CHINESE_SIMPLIFIED); }
-                    { Translate(GUID, null, "You glance at a " + card.DisplayedName + ". " + card.Description, "你瞥见一张" + card.DisplayedNameLocalized + "。" + localizedDescription, Language.CHINESE_SIMPLIFIED); }
-                    { Translate(GUID, null, "A " + card.DisplayedName + " appears from within the portrait. " + card.Description, card.DisplayedNameLocalized + "从肖像画中浮现。" + localizedDescription, Language.CHINESE_SIMPLIFIED); }
-                    { Translate(GUID, null, "You gaze at a " + card.DisplayedName + ". " + card.Description, "你凝视着一张" + card.DisplayedNameLocalized + "。" + localizedDescription, Language.CHINESE_SIMPLIFIED); }
-                    { Translate(GUID, null, "You glance at an " + card.DisplayedName + ". " + card.Description, "你瞥见一张" + card.DisplayedNameLocalized + "。" + localizedDescription, Language.CHINESE_SIMPLIFIED); }
-                    { Translate(GUID, null, "An " + card.DisplayedName + " appears from within the portrait. " + card.Description, card.DisplayedNameLocalized + "从肖像画中浮现。" + localizedDescription, Language.CHINESE_SIMPLIFIED); }
-                    { Translate(GUID, null, "You gaze at an " + card.DisplayedName + ". " + card.Description, "你凝视着一张" + card.DisplayedNameLocalized + "。" + localizedDescription, Language.CHINESE_SIMPLIFIED); }
+                    { Translate(GUID, null, "TORN FROM ITS ETERNAL RESPITE WITH A RELUCTANT GROAN, THE [c:R]" + card.DisplayedNameLocalized + "[c:] SHAMBLES BACK TO ITS RIGHTFUL PLACE AMONG YOUR HORDE.", "伴随着不情愿的呻吟，[c:R]" + card.DisplayedNameLocalized + "[c:]被从永恒安眠中拽出，蹒跚回归亡灵大军的行列。", Language.ChineseSimplified); }
+                    { Translate(GUID, null, "THE BITTER CHILL MIGHT HURT, BUT IT WON'T SLOW DOWN " + card.DisplayedNameLocalized + "!", "刺骨严寒或许伤人，但休想拖慢" + card.DisplayedNameLocalized + "！", Language.ChineseSimplified); }
+                    { Translate(GUID, null, "YOU EVER SO CAREFULLY PULL THE [c:bR]" + card.DisplayedNameLocalized + "[c:] AWAY FROM THE ELECTRICITY AND LEAVE.", "你小心翼翼地将[c:bR]" + card.DisplayedNameLocalized + "[c:]从电流中抽离，转身离去。", Language.ChineseSimplified); }
+                    { Translate(GUID, null, "Oh dear, you've made [c:R]" + card.DisplayedNameEnglish + "[c:] quite angry.", "哎呀，你把[c:R]" + card.DisplayedNameLocalized + "[c:]彻底惹恼了。", Language.ChineseSimplified); }
+                    { Translate(GUID, null, "[c:B]" + card.DisplayedName + "[c:] MIGHT HAVE SOME DIFFICULTY SUBMERGING IF IT'S FROZEN SOLID!", "[c:B]" + card.DisplayedNameLocalized + "[c:]冻成冰块了可没法潜下去！", Language.ChineseSimplified); }
+                    { Translate(GUID, null, "[c:B]" + card.DisplayedName + "[c:] CAN'T POSSESS ANYTHING IF IT CAN'T MOVE!", "[c:B]" + card.DisplayedNameLocalized + "[c:]动都动不了还怎么附身！", Language.ChineseSimplified); }
+                    { Translate(GUID, null, "[c:B]" + card.DisplayedName + "[c:] WILL HAVE A HARD TIME HOOKING ANYTHING IF IT'S FROZEN SOLID!", "[c:B]" + card.DisplayedNameLocalized + "[c:]冻得梆硬还怎么甩钩子！", Language.ChineseSimplified); }
+                    { Translate(GUID, null, "[c:B]" + card.DisplayedName + "[c:] FINALLY! TO GET RID OF THAT FOUL SMELL!", "[c:B]" + card.DisplayedNameLocalized + "[c:]总算！能摆脱那股恶臭了！", Language.ChineseSimplified); }
+                    { Translate(GUID, null, "YARRRR, I WILL ENJOY THE KABOOM OF [c:bR]" + card.DisplayedName + "[c:]", "呀哈哈哈，我会好好享受[c:bR]" + card.DisplayedNameLocalized + "[c:]的爆炸艺术！", Language.ChineseSimplified); }
+                    { Translate(GUID, null, "Oh... it will be rather difficult to haunt [c:lGr]" + card.DisplayedNameEnglish + "[c:] with their abilities at max capacity.", "噢……要让[c:lGr]" + card.DisplayedNameLocalized + "[c:]在能力开满的状态下被附体可不太容易。", Language.ChineseSimplified); }
+                    { Translate(GUID, null, "OH DEAR! LOOKS LIKE YOU HAVE HOOKED SOMETHING OUT OF " + card.DisplayedNameLocalized + "!", "天呐！看来你从" + card.DisplayedNameLocalized + "里钓出了什么东西！", Language.ChineseSimplified); }
+                    { Translate(GUID, null, "The Bonelord has been generous.\n[c:bR]" + card.DisplayedNameLocalized + "[c:] bone cost has decreased!", "骨王慷慨解囊。\n[c:bR]" + card.DisplayedNameLocalized + "[c:]的骨头消耗降低了！", Language.ChineseSimplified); }
+                    { Translate(GUID, null, "The Bonelord has been generous.\n[c:bR]" + card.DisplayedNameLocalized + "[c:] base health has increased!", "骨王慷慨解囊。\n[c:bR]" + card.DisplayedNameLocalized + "[c:]的基础生命值提升了！", Language.ChineseSimplified); }
+                    { Translate(GUID, null, "Oh dear, it looks like [c:bR]" + card.DisplayedNameLocalized + "[c:] bone cost has decreased!", "哎呀，看来[c:bR]" + card.DisplayedNameLocalized + "[c:]的骨头消耗降低了！", Language.ChineseSimplified); }
+                    { Translate(GUID, null, "The Bonelord has been generous.\n[c:bR]" + card.DisplayedNameLocalized + "[c:] bone cost has decreased greatly!", "骨王慷慨解囊。\n[c:bR]" + card.DisplayedNameLocalized + "[c:]的骨头消耗大幅降低了！", Language.ChineseSimplified); }
+                    { Translate(GUID, null, "The Bonelord has been very generous.\n[c:bR]" + card.DisplayedNameLocalized + "[c:] base health has increased greatly!", "骨王极为慷慨。\n[c:bR]" + card.DisplayedNameLocalized + "[c:]的基础生命值大幅提升了！", Language.ChineseSimplified); }
+                    { Translate(GUID, null, "The Bonelord has been very generous.\n[c:bR]" + card.DisplayedNameLocalized + "[c:] base attack has increased!", "骨王极为慷慨。\n[c:bR]" + card.DisplayedNameLocalized + "[c:]的基础攻击力提升了！", Language.ChineseSimplified); }
+                    { Translate(GUID, null, "The pact takes its effect on your " + card.DisplayedName + "..", "契约正在对你的" + card.DisplayedNameLocalized + "生效……", Language.ChineseSimplified); }
+                    { Translate(GUID, null, "Your" + card.DisplayedNameLocalized + " sits on the enchanted grounds...\nYou could either leave it there, to enchant it..", "你的" + card.DisplayedNameLocalized + "正位于附魔之地……\n你可以选择让它留在那里接受附魔……", Language.ChineseSimplified); }
+                    { Translate(GUID, null, "Your " + card.DisplayedNameLocalized + " has been burdened with Glass Cannon!", "你的" + card.DisplayedNameLocalized + "被施加了玻璃大炮的诅咒！", Language.ChineseSimplified); }
+                    { Translate(GUID, null, "Your " + card.DisplayedNameLocalized + " has been burdened with Tank!", "你的" + card.DisplayedNameLocalized + "被施加了坦克的诅咒！", Language.ChineseSimplified); }
+                    { Translate(GUID, null, "Your " + card.DisplayedNameLocalized + " has been blessed!", "你的" + card.DisplayedNameLocalized + "获得了祝福！", Language.ChineseSimplified); }
+                    { Translate(GUID, null, "Your " + card.DisplayedNameLocalized + " has been burdened!", "你的" + card.DisplayedNameLocalized + "被施加了诅咒！", Language.ChineseSimplified); }
+                    { Translate(GUID, null, "Your " + card.DisplayedNameLocalized + " is now free.. But more unstable..", "你的" + card.DisplayedNameLocalized + "现已成本全免……但变得更加不稳定……", Language.ChineseSimplified); }
+                    { Translate(GUID, null, "Your" + card.DisplayedNameLocalized + " has been blessed with {0}!", "你的" + card.DisplayedNameLocalized + "获得了{0}祝福！", Language.ChineseSimplified); }
+                    { Translate(GUID, null, "Your" + card.DisplayedNameLocalized + " has been burdened with {0}!", "你的" + card.DisplayedNameLocalized + "被施加了{0}诅咒！", Language.ChineseSimplified); }
+                    { Translate(GUID, null, "Your " + card.DisplayedName + " is now free of its {0}...", "你的" + card.DisplayedNameLocalized + "现已摆脱了{0}的束缚……", Language.ChineseSimplified); }
+                    { Translate(GUID, null, "Your " + card.DisplayedNameLocalized + " wields no mana.", "你的" + card.DisplayedNameLocalized + "未持有魔力。", Language.ChineseSimplified); }
+                    { Translate(GUID, null, "The " + card.DisplayedNameLocalized + " has no mana.", card.DisplayedNameLocalized + "未持有魔力。", Language.ChineseSimplified); }
+                    { Translate(GUID, null, "You glance at a " + card.DisplayedName + ". " + card.Description, "你瞥见一张" + card.DisplayedNameLocalized + "。" + localizedDescription, Language.ChineseSimplified); }
+                    { Translate(GUID, null, "A " + card.DisplayedName + " appears from within the portrait. " + card.Description, card.DisplayedNameLocalized + "从肖像画中浮现。" + localizedDescription, Language.ChineseSimplified); }
+                    { Translate(GUID, null, "You gaze at a " + card.DisplayedName + ". " + card.Description, "你凝视着一张" + card.DisplayedNameLocalized + "。" + localizedDescription, Language.ChineseSimplified); }
+                    { Translate(GUID, null, "You glance at an " + card.DisplayedName + ". " + card.Description, "你瞥见一张" + card.DisplayedNameLocalized + "。" + localizedDescription, Language.ChineseSimplified); }
+                    { Translate(GUID, null, "An " + card.DisplayedName + " appears from within the portrait. " + card.Description, card.DisplayedNameLocalized + "从肖像画中浮现。" + localizedDescription, Language.ChineseSimplified); }
+                    { Translate(GUID, null, "You gaze at an " + card.DisplayedName + ". " + card.Description, "你凝视着一张" + card.DisplayedNameLocalized + "。" + localizedDescription, Language.ChineseSimplified); }
                     // With three gem types, the two loops add six entries per card. Each key must
                     // match the game's text exactly, including which name field it embeds
                     // (English, displayed or localized), spacing and punctuation, so these
                     // templates must not be normalized.
                     foreach (var gemtype in localizedGemNamesShort.Keys)
-                    { Translate(GUID, null, "You'll need two " + HintsHandler.GetColorCodeForGem(gemtype) + localizedGemNames[gemtype] + "</color> gems to play your " + card.DisplayedNameLocalized + ".", "需要两颗" + HintsHandler.GetColorCodeForGem(gemtype) + localizedGemNamesShort[gemtype] + "</color>玛珂才能使用你的" + card.DisplayedNameLocalized, Language.CHINESE_SIMPLIFIED); }
+                    { Translate(GUID, null, "You'll need two " + HintsHandler.GetColorCodeForGem(gemtype) + localizedGemNames[gemtype] + "</color> gems to play your " + card.DisplayedNameLocalized + ".", "需要两颗" + HintsHandler.GetColorCodeForGem(gemtype) + localizedGemNamesShort[gemtype] + "</color>玛珂才能使用你的" + card.DisplayedNameLocalized, Language.ChineseSimplified); }
                     foreach (var gemtype in localizedGemNamesShort.Keys)
-                    { Translate(GUID, null, "You don't have enough " + HintsHandler.GetColorCodeForGem(gemtype) + localizedGemNames[gemtype] + "</color> gems on the board to play that " + card.DisplayedNameLocalized + ".", "牌桌上的" + HintsHandler.GetColorCodeForGem(gemtype) + localizedGemNamesShort[gemtype] + "</color>玛珂数量不足，无法使用这张" + card.DisplayedNameLocalized, Language.CHINESE_SIMPLIFIED); }
+                    { Translate(GUID, null, "You don't have enough " + HintsHandler.GetColorCodeForGem(gemtype) + localizedGemNames[gemtype] + "</color> gems on the board to play that " + card.DisplayedNameLocalized + ".", "牌桌上的" + HintsHandler.GetColorCodeForGem(gemtype) + localizedGemNamesShort[gemtype] + "</color>玛珂数量不足，无法使用这张" + card.DisplayedNameLocalized, Language.ChineseSimplified); }
                 }
             }
 
@@ -441,12 +417,12 @@ namespace SimplifiedChineseLanguagePack
                 if (card.HasDisplayedNameEnglish)
                 {
                     foreach (var gemtype in localizedGemNames2.Keys)
-                    { Translate(GUID, null, "You need two " + HintsHandler.GetColorCodeForGem(gemtype) + localizedGemNamesShort2[gemtype] + " </color> gems to play that " + card.DisplayedNameLocalized, "需要两颗" + HintsHandler.GetColorCodeForGem(gemtype) + localizedGemNames2[gemtype] + "</color>宝石才能使用这张" + card.DisplayedNameLocalized, Language.CHINESE_SIMPLIFIED); }
-                    { Translate(GUID, null, "Your [c:bR]" + card.DisplayedName + "[c:] seems empowered by your sacrifice.", "你的[c:bR]" + card.DisplayedNameLocalized + "[c:]因献祭而强化了。", Language.CHINESE_SIMPLIFIED); }
-                    { Translate(GUID, null, "Your " + card.DisplayedName + " was empowered!", "你的" + card.DisplayedNameLocalized + "被强化了！", Language.CHINESE_SIMPLIFIED); }
-                    { Translate(GUID, null, "Your [c:bR]" + card.DisplayedName + "[c:] seems bolstered by your sacrifice.", "你的[c:bR]" + card.DisplayedNameLocalized + "[c:]因献祭而被巩固了。", Language.CHINESE_SIMPLIFIED); }
-                    { Translate(GUID, null, "Your " + card.DisplayedName + " was bolstered!", "你的" + card.DisplayedNameLocalized + "被巩固了！", Language.CHINESE_SIMPLIFIED); }
-                    { Translate(GUID, null, "You don't have enough gems to play that " + card.DisplayedNameLocalized + "!", "你的宝石不足，无法使用这张" + card.DisplayedNameLocalized + "！", Language.CHINESE_SIMPLIFIED); }
+                    { Translate(GUID, null, "You need two " + HintsHandler.GetColorCodeForGem(gemtype) + localizedGemNamesShort2[gemtype] + " </color> gems to play that " + card.DisplayedNameLocalized, "需要两颗" + HintsHandler.GetColorCodeForGem(gemtype) + localizedGemNames2[gemtype] + "</color>宝石才能使用这张" + card.DisplayedNameLocalized, Language.ChineseSimplified); }
+                    { Translate(GUID, null, "Your [c:bR]" + card.DisplayedName + "[c:] seems empowered by your sacrifice.", "你的[c:bR]" + card.DisplayedNameLocalized + "[c:]因献祭而强化了。", Language.ChineseSimplified); }
+                    { Translate(GUID, null, "Your " + card.DisplayedName + " was empowered!", "你的" + card.DisplayedNameLocalized + "被强化了！", Language.ChineseSimplified); }
+                    { Translate(GUID, null, "Your [c:bR]" + card.DisplayedName + "[c:] seems bolstered by your sacrifice.", "你的[c:bR]" + card.DisplayedNameLocalized + "[c:]因献祭而被巩固了。", Language.ChineseSimplified); }
+                    { Translate(GUID, null, "Your " + card.DisplayedName + " was bolstered!", "你的" + card.DisplayedNameLocalized + "被巩固了！", Language.ChineseSimplified); }
+                    { Translate(GUID, null, "You don't have enough gems to play that " + card.DisplayedNameLocalized + "!", "你的宝石不足，无法使用这张" + card.DisplayedNameLocalized + "！", Language.ChineseSimplified); }
                 }
             }
 
@@ -471,14 +447,14 @@ namespace SimplifiedChineseLanguagePack
                         localizedSkeletonName = "Skele " + card.DisplayedNameEnglish;
                         localizedSkeletonCardName = card.DisplayedNameLocalized + "外骨骼";
                     }
-                    Translate(GUID, null, localizedSkeletonName, localizedSkeletonCardName, Language.CHINESE_SIMPLIFIED);
-                    Translate(GUID, null, "Beta " + card.DisplayedNameEnglish, card.DisplayedNameLocalized + "测试版", Language.CHINESE_SIMPLIFIED);
-                    Translate(GUID, null, "Lesser " + card.DisplayedNameEnglish, "幼小" + card.DisplayedNameLocalized, Language.CHINESE_SIMPLIFIED);
-                    Translate(GUID, null, "Elder " + card.DisplayedNameEnglish, "长老" + card.DisplayedNameLocalized, Language.CHINESE_SIMPLIFIED);
+                    Translate(GUID, null, localizedSkeletonName, localizedSkeletonCardName, Language.ChineseSimplified);
+                    Translate(GUID, null, "Beta " + card.DisplayedNameEnglish, card.DisplayedNameLocalized + "测试版", Language.ChineseSimplified);
+                    Translate(GUID, null, "Lesser " + card.DisplayedNameEnglish, "幼小" + card.DisplayedNameLocalized, Language.ChineseSimplified);
+                    Translate(GUID, null, "Elder " + card.DisplayedNameEnglish, "长老" + card.DisplayedNameLocalized, Language.ChineseSimplified);
                     // Covers the suffixes 0.0 through 10.0, which is 11 entries per card, for
                     // example "Bot 3.0". Generated names use 0.0 through 100.0 instead.
                     for (int i = 0; i <= 10; i++)
-                    { Translate(GUID, null, card.DisplayedNameEnglish + " " + i.ToString() + ".0", card.DisplayedNameLocalized + " " + i.ToString() + ".0", Language.CHINESE_SIMPLIFIED); }
+                    { Translate(GUID, null, card.DisplayedNameEnglish + " " + i.ToString() + ".0", card.DisplayedNameLocalized + " " + i.ToString() + ".0", Language.ChineseSimplified); }
                 }
             }
 
@@ -493,9 +469,9 @@ namespace SimplifiedChineseLanguagePack
                     if (!ability.SafeIsUnityNull())
                     {
                         if (ability.rulebookName is not null)
-                        { Translate(GUID, null, "sigil of " + ability.rulebookName, Localize(ability.rulebookName) + "印记", Language.CHINESE_SIMPLIFIED); }
+                        { Translate(GUID, null, "sigil of " + ability.rulebookName, Localize(ability.rulebookName) + "印记", Language.ChineseSimplified); }
                         else
-                        { Translate(GUID, null, "sigil of " + ability.name, Localize(ability.name) + "印记", Language.CHINESE_SIMPLIFIED); }
+                        { Translate(GUID, null, "sigil of " + ability.name, Localize(ability.name) + "印记", Language.ChineseSimplified); }
                     }
                 }
             }
@@ -503,23 +479,23 @@ namespace SimplifiedChineseLanguagePack
             {
                 if (card.HasDisplayedNameEnglish)
                 {
-                    Translate(GUID, null, "A special [c:bR]Power of " + card.DisplayedNameEnglish + "[c:].", "特殊的来自[c:bR]" + card.DisplayedNameLocalized + "的力量[c:]。", Language.CHINESE_SIMPLIFIED);
-                    Translate(GUID, null, "A portrait of [c:bR]" + card.DisplayedNameEnglish + "[c:].", "来自[c:bR]" + card.DisplayedNameLocalized + "[c:]的卡面。", Language.CHINESE_SIMPLIFIED);
+                    Translate(GUID, null, "A special [c:bR]Power of " + card.DisplayedNameEnglish + "[c:].", "特殊的来自[c:bR]" + card.DisplayedNameLocalized + "的力量[c:]。", Language.ChineseSimplified);
+                    Translate(GUID, null, "A portrait of [c:bR]" + card.DisplayedNameEnglish + "[c:].", "来自[c:bR]" + card.DisplayedNameLocalized + "[c:]的卡面。", Language.ChineseSimplified);
                     // These two phrases are registered only for base-game cards.
                     if (card.IsBaseGameCard)
                     {
-                        Translate(GUID, null, "A [c:bR]" + card.DisplayedNameEnglish + "[c:] card.", "[c:bR]" + card.DisplayedNameLocalized + "[c:]卡牌。", Language.CHINESE_SIMPLIFIED);
-                        Translate(GUID, null, "A complexity of [c:bR]" + card.DisplayedNameEnglish + "[c:].", "来自[c:bR]" + card.DisplayedNameLocalized + "[c:]的复杂程度。", Language.CHINESE_SIMPLIFIED);
+                        Translate(GUID, null, "A [c:bR]" + card.DisplayedNameEnglish + "[c:] card.", "[c:bR]" + card.DisplayedNameLocalized + "[c:]卡牌。", Language.ChineseSimplified);
+                        Translate(GUID, null, "A complexity of [c:bR]" + card.DisplayedNameEnglish + "[c:].", "来自[c:bR]" + card.DisplayedNameLocalized + "[c:]的复杂程度。", Language.ChineseSimplified);
                     }
-                    Translate(GUID, null, "An evolution to [c:bR]" + card.DisplayedNameEnglish + "[c:].", "来自[c:bR]" + card.DisplayedNameLocalized + "[c:]的进化目标。", Language.CHINESE_SIMPLIFIED);
-                    Translate(GUID, null, "[c:bR]" + card.DisplayedNameEnglish + "[c:]?", "[c:bR]" + card.DisplayedNameLocalized + "[c:]？", Language.CHINESE_SIMPLIFIED);
+                    Translate(GUID, null, "An evolution to [c:bR]" + card.DisplayedNameEnglish + "[c:].", "来自[c:bR]" + card.DisplayedNameLocalized + "[c:]的进化目标。", Language.ChineseSimplified);
+                    Translate(GUID, null, "[c:bR]" + card.DisplayedNameEnglish + "[c:]?", "[c:bR]" + card.DisplayedNameLocalized + "[c:]？", Language.ChineseSimplified);
                 }
             }
             if (source == null)
             {
                 // Uses the enum member name as both the key text and the text to localize.
                 foreach (CardComplexity complexity in Enum.GetValues(typeof(CardComplexity)))
-                { Translate(GUID, null, "A complexity of [c:bR]" + complexity.ToString() + "[c:].", "[c:bR]" + Localize(complexity.ToString()) + "[c:]的复杂程度。", Language.CHINESE_SIMPLIFIED); }
+                { Translate(GUID, null, "A complexity of [c:bR]" + complexity.ToString() + "[c:].", "[c:bR]" + Localize(complexity.ToString()) + "[c:]的复杂程度。", Language.ChineseSimplified); }
             }
 
             if (source == null)
@@ -530,7 +506,7 @@ namespace SimplifiedChineseLanguagePack
                 // DisplayedNameEnglish. A card missing the one it needs is skipped.
                 if (!(card.IsBaseGameCard ? !card.HasDisplayedName : !card.HasDisplayedNameEnglish))
                 {
-                    Translate(GUID, null, card.DisplayedName + " in a Bottle", "瓶中" + card.DisplayedNameLocalized, Language.CHINESE_SIMPLIFIED);
+                    Translate(GUID, null, card.DisplayedName + " in a Bottle", "瓶中" + card.DisplayedNameLocalized, Language.ChineseSimplified);
                     string pronoun = "A";
                     string rolledIntoYourHand = "你的手牌里会出现一张";
                     // Both descriptions stay as "[define:" + card name + "]" unless the displayed
@@ -563,11 +539,11 @@ namespace SimplifiedChineseLanguagePack
                     string localizedStringConditional = pronoun + " " + card.DisplayedName + " is created in your hand. " + localizedDescriptionConditional;
                     string localizedStringConditionalSimplifiedChinese = card.DisplayedNameLocalized;
                     string localizedStringConditionalSimplifiedChinese1 = rolledIntoYourHand + " " + localizedStringConditionalSimplifiedChinese + "牌。" + localizedDescriptionConditional1;
-                    Translate(GUID, null, localizedStringConditional, localizedStringConditionalSimplifiedChinese1, Language.CHINESE_SIMPLIFIED);
-                    { Translate(GUID, null, "While " + card.DisplayedNameLocalized + " is on the board, remove ally Terrain and Pelt cards and transform the rest into random Apostles.", "当" + card.DisplayedNameLocalized + "在场上时，移除友方地形和毛皮，并将剩余的卡牌随机转化为使徒。", Language.CHINESE_SIMPLIFIED); }
-                    { Translate(GUID, null, "[c:bR]The Clock[c:] and your [c:bR]" + card.DisplayedNameLocalized + "[c:] will remain in that abandoned time.", "[c:bR]时钟[c:]和你的[c:bR]" + card.DisplayedNameLocalized + "[c:]将留在那个被遗弃的时刻里。", Language.CHINESE_SIMPLIFIED); }
-                    { Translate(GUID, null, "False " + card.DisplayedNameLocalized, "伪" + card.DisplayedNameLocalized, Language.CHINESE_SIMPLIFIED); }
-                    { Translate(GUID, null, "[c:bB]That " + card.DisplayedNameLocalized + " costs more energy than you have.[c:]", "[c:bB]能量不足，无法使用" + card.DisplayedNameLocalized + "。[c:]", Language.CHINESE_SIMPLIFIED); }
+                    Translate(GUID, null, localizedStringConditional, localizedStringConditionalSimplifiedChinese1, Language.ChineseSimplified);
+                    { Translate(GUID, null, "While " + card.DisplayedNameLocalized + " is on the board, remove ally Terrain and Pelt cards and transform the rest into random Apostles.", "当" + card.DisplayedNameLocalized + "在场上时，移除友方地形和毛皮，并将剩余的卡牌随机转化为使徒。", Language.ChineseSimplified); }
+                    { Translate(GUID, null, "[c:bR]The Clock[c:] and your [c:bR]" + card.DisplayedNameLocalized + "[c:] will remain in that abandoned time.", "[c:bR]时钟[c:]和你的[c:bR]" + card.DisplayedNameLocalized + "[c:]将留在那个被遗弃的时刻里。", Language.ChineseSimplified); }
+                    { Translate(GUID, null, "False " + card.DisplayedNameLocalized, "伪" + card.DisplayedNameLocalized, Language.ChineseSimplified); }
+                    { Translate(GUID, null, "[c:bB]That " + card.DisplayedNameLocalized + " costs more energy than you have.[c:]", "[c:bB]能量不足，无法使用" + card.DisplayedNameLocalized + "。[c:]", Language.ChineseSimplified); }
                 }
             }
             if (source == null)
@@ -576,9 +552,9 @@ namespace SimplifiedChineseLanguagePack
                 // "Do you still" lines this gives 65 entries, registered only on the full pass.
                 for (int i = 1; i <= 10; i++)
                 {
-                    Translate(GUID, null, "[c:bB]Do you still not get it? It costs " + i.ToString() + " energy and you don't have enough.[c:]", "[c:bB]你还没懂吗？需要" + i.ToString() + "点能量。你的能量不足。[c:]", Language.CHINESE_SIMPLIFIED);
+                    Translate(GUID, null, "[c:bB]Do you still not get it? It costs " + i.ToString() + " energy and you don't have enough.[c:]", "[c:bB]你还没懂吗？需要" + i.ToString() + "点能量。你的能量不足。[c:]", Language.ChineseSimplified);
                     for (int j = 0; j < i; j++)
-                    { Translate(GUID, null, "[c:bB]That costs " + i.ToString() + " energy and you have " + j.ToString() + ".[c:]", "[c:bB]需要" + i.ToString() + "点能量。你目前只有" + j.ToString() + "点能量。[c:]", Language.CHINESE_SIMPLIFIED); }
+                    { Translate(GUID, null, "[c:bB]That costs " + i.ToString() + " energy and you have " + j.ToString() + ".[c:]", "[c:bB]需要" + i.ToString() + "点能量。你目前只有" + j.ToString() + "点能量。[c:]", Language.ChineseSimplified); }
                 }
             }
 
@@ -588,17 +564,17 @@ namespace SimplifiedChineseLanguagePack
             {
                 if (card.HasDisplayedNameEnglish)
                 {
-                    Translate(GUID, null, "Your [c:bG]Scales[c:] are too tipped to play [c:bG]" + card.DisplayedNameLocalized + "[c:].", "你的[c:bG]天平[c:]已经过于倾斜，无法打出[c:bG]" + card.DisplayedNameLocalized + "[c:]。", Language.CHINESE_SIMPLIFIED);
-                    Translate(GUID, null, "[c:bG]" + card.DisplayedNameLocalized + "[c:] requires you to pay in life, in which you can not fullfill without killing yourself.", "打出[c:bG]" + card.DisplayedNameLocalized + "[c:]需要消耗生命。在不自尽的前提下，你无法打出这张牌。", Language.CHINESE_SIMPLIFIED);
-                    Translate(GUID, null, "You would kill yourself if you played [c:bG]" + card.DisplayedNameLocalized + "[c:]. Your [c:bG]Scales[c:] are too tipped", "打出[c:bG]" + card.DisplayedNameLocalized + "[c:]，你将击杀自己。你的[c:bG]天平[c:]已经过于倾斜。", Language.CHINESE_SIMPLIFIED);
-                    Translate(GUID, null, "Your [c:bG]Scales[c:] are too tipped and you lack the [c:gray]Foils[c:] to play " + card.DisplayedNameLocalized + ".", "你的[c:bG]天平[c:]已经过于倾斜，且缺少[c:gray]箔片[c:]，无法打出" + card.DisplayedNameLocalized + "。", Language.CHINESE_SIMPLIFIED);
-                    Translate(GUID, null, "You lack the foils to play that [c:gray]" + card.DisplayedNameLocalized + "[c:].", "你没有足够的箔片来打出这张[c:gray]" + card.DisplayedNameLocalized + "[c:]。", Language.CHINESE_SIMPLIFIED);
+                    Translate(GUID, null, "Your [c:bG]Scales[c:] are too tipped to play [c:bG]" + card.DisplayedNameLocalized + "[c:].", "你的[c:bG]天平[c:]已经过于倾斜，无法打出[c:bG]" + card.DisplayedNameLocalized + "[c:]。", Language.ChineseSimplified);
+                    Translate(GUID, null, "[c:bG]" + card.DisplayedNameLocalized + "[c:] requires you to pay in life, in which you can not fullfill without killing yourself.", "打出[c:bG]" + card.DisplayedNameLocalized + "[c:]需要消耗生命。在不自尽的前提下，你无法打出这张牌。", Language.ChineseSimplified);
+                    Translate(GUID, null, "You would kill yourself if you played [c:bG]" + card.DisplayedNameLocalized + "[c:]. Your [c:bG]Scales[c:] are too tipped", "打出[c:bG]" + card.DisplayedNameLocalized + "[c:]，你将击杀自己。你的[c:bG]天平[c:]已经过于倾斜。", Language.ChineseSimplified);
+                    Translate(GUID, null, "Your [c:bG]Scales[c:] are too tipped and you lack the [c:gray]Foils[c:] to play " + card.DisplayedNameLocalized + ".", "你的[c:bG]天平[c:]已经过于倾斜，且缺少[c:gray]箔片[c:]，无法打出" + card.DisplayedNameLocalized + "。", Language.ChineseSimplified);
+                    Translate(GUID, null, "You lack the foils to play that [c:gray]" + card.DisplayedNameLocalized + "[c:].", "你没有足够的箔片来打出这张[c:gray]" + card.DisplayedNameLocalized + "[c:]。", Language.ChineseSimplified);
                     // Counts 0 through 20 inclusive, so 21 values times two templates gives 42
                     // entries per card.
                     for (var i = 0; i <= 20; i++)
                     {
-                        Translate(GUID, null, "[c:gray]" + card.DisplayedNameLocalized + "[c:] requires you pay it's cost in [c:gray]foils[c:], that which you have [c:gray]" + i.ToString() + "[c:].", "你需要消耗[c:gray]箔片[c:]才能打出[c:gray]" + card.DisplayedNameLocalized + "[c:]，你目前只有[c:gray]" + i.ToString() + "[c:]张箔片。", Language.CHINESE_SIMPLIFIED);
-                        Translate(GUID, null, "That [c:gray]" + card.DisplayedNameLocalized + "[c:] has the cost of [c:gray]" + i.ToString() + "[c:] foils, which you do not have.", "[c:gray]" + card.DisplayedNameLocalized + "[c:]需要[c:gray]" + i.ToString() + "[c:]张箔片作为成本，你的箔片不足。", Language.CHINESE_SIMPLIFIED);
+                        Translate(GUID, null, "[c:gray]" + card.DisplayedNameLocalized + "[c:] requires you pay it's cost in [c:gray]foils[c:], that which you have [c:gray]" + i.ToString() + "[c:].", "你需要消耗[c:gray]箔片[c:]才能打出[c:gray]" + card.DisplayedNameLocalized + "[c:]，你目前只有[c:gray]" + i.ToString() + "[c:]张箔片。", Language.ChineseSimplified);
+                        Translate(GUID, null, "That [c:gray]" + card.DisplayedNameLocalized + "[c:] has the cost of [c:gray]" + i.ToString() + "[c:] foils, which you do not have.", "[c:gray]" + card.DisplayedNameLocalized + "[c:]需要[c:gray]" + i.ToString() + "[c:]张箔片作为成本，你的箔片不足。", Language.ChineseSimplified);
                     }
                 }
             }
@@ -608,7 +584,7 @@ namespace SimplifiedChineseLanguagePack
             foreach (var card in postRegisterCards)
             {
                 if (card.HasDisplayedNameEnglish)
-                { Translate(GUID, null, card.DisplayedName + "'s Protector", card.DisplayedNameLocalized + "的守护灵", Language.CHINESE_SIMPLIFIED); }
+                { Translate(GUID, null, card.DisplayedName + "'s Protector", card.DisplayedNameLocalized + "的守护灵", Language.ChineseSimplified); }
             }
             if (source == null)
                 UnityEngine.Debug.Log($"Post Register Translations Ended");
@@ -665,7 +641,7 @@ namespace SimplifiedChineseLanguagePack
 
                 PostRegisterCardData cachedCard = new PostRegisterCardData(card, card.IsBaseGameCard());
                 if (MultilingualTranslationRuntime.IncludeCardForPostRegistration(
-                    Language.CHINESE_SIMPLIFIED,
+                    Language.ChineseSimplified,
                     cachedCard.Name,
                     cachedCard.DisplayedName,
                     cachedCard.DisplayedNameEnglish,
@@ -692,7 +668,7 @@ namespace SimplifiedChineseLanguagePack
                 // Chinese is active and the fonts are not yet loaded. The retry time is set before
                 // the attempt, so a failure waits at least 5 seconds: a failure at 12.0 s allows
                 // the next try at 17.0 s.
-                if (Localization.CurrentLanguage == Language.CHINESE_SIMPLIFIED &&
+                if (Localization.CurrentLanguage == Language.ChineseSimplified &&
                     !FontLoaded &&
                     Time.realtimeSinceStartup >= nextFontRetryTime)
                 {
@@ -775,7 +751,7 @@ namespace SimplifiedChineseLanguagePack
 
         private static void TranslateCardName(string name, string translatedName)
         {
-            Translate(GUID, null, name, translatedName, Language.CHINESE_SIMPLIFIED);
+            Translate(GUID, null, name, translatedName, Language.ChineseSimplified);
         }
 
 

@@ -5,20 +5,8 @@ using DiskCardGame;
 using InscryptionAPI.Card;
 using InscryptionAPI.Ascension;
 using InscryptionAPI.Pelts;
-using InscryptionAPI.Encounters;
-using InscryptionAPI.Guid;
-using InscryptionAPI.Totems;
-using InscryptionAPI.Saves;
 using GBC;
 using BepInEx;
-using BepInEx.Configuration;
-using InscryptionAPI.Curses;
-using InscryptionAPI.Boons;
-using InscryptionAPI.Sigils;
-using InscryptionAPI.ExperimentalCards;
-using InscryptionAPI.Triggers;
-using Pixelplacement;
-using Pixelplacement.TweenSystem;
 
 
 

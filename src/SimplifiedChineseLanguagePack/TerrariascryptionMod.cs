@@ -1,7 +1,6 @@
 using BepInEx;
 using DiskCardGame;
 using HarmonyLib;
-using Sirenix.Serialization;
 using UnityEngine;
 namespace SimplifiedChineseLanguagePack
 {

@@ -2,8 +2,6 @@ using DiskCardGame;
 using BepInEx;
 using HarmonyLib;
 using UnityEngine;
-using Pixelplacement;
-using UnityEngine.Events;
 
 namespace SimplifiedChineseLanguagePack
 {

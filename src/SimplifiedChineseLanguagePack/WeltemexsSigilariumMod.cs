@@ -1,5 +1,4 @@
 using DiskCardGame;
-using Infiniscryption.P03KayceRun.Totems;
 using UnityEngine;
 
 namespace SimplifiedChineseLanguagePack;

@@ -2,11 +2,7 @@ using BepInEx;
 using DiskCardGame;
 using HarmonyLib;
 using InscryptionAPI.Card;
-using InscryptionAPI.Guid;
-using Sirenix.Serialization;
 using UnityEngine;
-using InscryptionAPI.Saves;
-using InscryptionAPI.Helpers;
 using System.Runtime;
 
 namespace SimplifiedChineseLanguagePack

@@ -1,7 +1,6 @@
 using SimplifiedChineseLanguagePack;
 using DiskCardGame;
 using InscryptionAPI.Card;
-using InscryptionAPI.Guid;
 using HarmonyLib;
 using UnityEngine;
 using System.Linq;

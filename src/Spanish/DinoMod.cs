@@ -22,7 +22,7 @@ public class DinoMod
 			null,
 			"Akainacephalus",
 			"Akainacephalus",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -30,7 +30,7 @@ public class DinoMod
 			null,
 			"A brutish beast. The first attacks to it's shell it will completely disregard.",
 			"Una bestia brutal. Ignora por completo los primeros ataques contra su caparazón.",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -38,7 +38,7 @@ public class DinoMod
 			null,
 			"Amalgasaur",
 			"Amalgasaur",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -46,7 +46,7 @@ public class DinoMod
 			null,
 			"The Ever-Changing amalgasaur. It can never decide on its true stats.",
 			"El siempre cambiante Amalgasaur. Nunca logra decidir cuáles son sus verdaderas estadísticas.",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -54,7 +54,7 @@ public class DinoMod
 			null,
 			"Amber",
 			"Ámbar",
-			Language.ES
+			Language.Spanish
 		);
 		
 		// Throughout this file, the English double period ".." becomes a three-dot ellipsis in the
@@ -64,7 +64,7 @@ public class DinoMod
 			null,
 			"An ancient amber..",
 			"Un ámbar antiguo...",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -72,7 +72,7 @@ public class DinoMod
 			null,
 			"Ancient Geck",
 			"Geco antiguo",
-			Language.ES
+			Language.Spanish
 		);
 		
 		// Spanish exclamations and questions open with ¡ or ¿. The same applies to the moth and
@@ -82,7 +82,7 @@ public class DinoMod
 			null,
 			"Wow.. CLap.CLap.Calp!",
 			"Vaya... ¡Plas, plas, plas!",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -90,7 +90,7 @@ public class DinoMod
 			null,
 			"Asteroid",
 			"Asteroide",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -98,7 +98,7 @@ public class DinoMod
 			null,
 			"A full board clear, but be careful. It crashes after 1 use.",
 			"Despeja todo el tablero, pero cuidado: se bloquea tras 1 uso.",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -106,7 +106,7 @@ public class DinoMod
 			null,
 			"Broken Vial",
 			"Frasco roto",
-			Language.ES
+			Language.Spanish
 		);
 		
 		// The Spanish keeps the baby talk of "bwoke" with "lompido", so the joke survives.
@@ -115,7 +115,7 @@ public class DinoMod
 			null,
 			"Oops. You bwoke it.",
 			"Ups. Lo has lompido.",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -123,7 +123,7 @@ public class DinoMod
 			null,
 			"Brontosaurus",
 			"Brontosaurus",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -131,7 +131,7 @@ public class DinoMod
 			null,
 			"The lanky Brontosaurus. It's neck streches so high up, it can catch airborne creatures in mid-air.",
 			"El larguirucho Brontosaurus. Su cuello se estira tanto que puede atrapar criaturas aéreas en pleno vuelo.",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -139,7 +139,7 @@ public class DinoMod
 			null,
 			"Asteroid Crashsite",
 			"Lugar del impacto del asteroide",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -147,7 +147,7 @@ public class DinoMod
 			null,
 			"DJ Bronto",
 			"DJ Bronto",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -155,7 +155,7 @@ public class DinoMod
 			null,
 			"Fossil",
 			"Fósil",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -163,7 +163,7 @@ public class DinoMod
 			null,
 			"A dinosaur fossil long forgotten. It's slowly falling apart.",
 			"Un fósil de dinosaurio olvidado hace mucho tiempo. Se está desmoronando lentamente.",
-			Language.ES
+			Language.Spanish
 		);
 		
 		// "Frozen T-Rex" and the later "T-rex" are two distinct English keys that differ only in
@@ -173,7 +173,7 @@ public class DinoMod
 			null,
 			"Frozen T-Rex",
 			"T. rex congelado",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -181,7 +181,7 @@ public class DinoMod
 			null,
 			"It's frozen. You may regret releasing it.",
 			"Está congelado. Puede que lamentes liberarlo.",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -189,7 +189,7 @@ public class DinoMod
 			null,
 			"Ghost Dinosaur",
 			"Dinosaurio fantasma",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -197,7 +197,7 @@ public class DinoMod
 			null,
 			"A ghost, stuck in the mortal realm, forever wadnering.",
 			"Un fantasma atrapado en el mundo de los mortales, condenado a vagar eternamente.",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -205,7 +205,7 @@ public class DinoMod
 			null,
 			"Indominus",
 			"Indominus",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -213,7 +213,7 @@ public class DinoMod
 			null,
 			"Long Bronto",
 			"Bronto largo",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -221,7 +221,7 @@ public class DinoMod
 			null,
 			"Megalodon",
 			"Megalodón",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -229,7 +229,7 @@ public class DinoMod
 			null,
 			"Even the great white shivers when confronted by this horror..",
 			"Incluso el gran tiburón blanco tiembla ante este horror...",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -237,7 +237,7 @@ public class DinoMod
 			null,
 			"Mononykus",
 			"Mononykus",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -245,7 +245,7 @@ public class DinoMod
 			null,
 			"What a weird looking creature..",
 			"Qué criatura tan extraña...",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -253,7 +253,7 @@ public class DinoMod
 			null,
 			"Lepidoptera",
 			"Lepidóptero",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -261,7 +261,7 @@ public class DinoMod
 			null,
 			"A feeble moth. Maybe you can find a way to power it up?",
 			"Una polilla débil. ¿Quizá puedas encontrar una forma de potenciarla?",
-			Language.ES
+			Language.Spanish
 		);
 		
 		// Every neck part starts with "Cuello" followed by its qualifier. Plain "Neck" is
@@ -271,7 +271,7 @@ public class DinoMod
 			null,
 			"Bronto Neck",
 			"Cuello de Bronto",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -279,7 +279,7 @@ public class DinoMod
 			null,
 			"Insect Neck",
 			"Cuello de insecto",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -287,7 +287,7 @@ public class DinoMod
 			null,
 			"Feathered Neck",
 			"Cuello emplumado",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -295,7 +295,7 @@ public class DinoMod
 			null,
 			"Furry Neck",
 			"Cuello peludo",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -303,7 +303,7 @@ public class DinoMod
 			null,
 			"Scaly Neck",
 			"Cuello escamoso",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -311,7 +311,7 @@ public class DinoMod
 			null,
 			"Neck",
 			"Cuello",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -319,7 +319,7 @@ public class DinoMod
 			null,
 			"Notosaurus",
 			"Notosaurus",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -327,7 +327,7 @@ public class DinoMod
 			null,
 			"The Notosaurus, a giant swimming beast.",
 			"El Notosaurus, una enorme bestia nadadora.",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -335,7 +335,7 @@ public class DinoMod
 			null,
 			"Parasaurolophus",
 			"Parasaurolophus",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -343,7 +343,7 @@ public class DinoMod
 			null,
 			"The Parasaurolophus. This beast calls its allies to help defend itself.",
 			"El Parasaurolophus. Esta bestia llama a sus aliados para que la ayuden a defenderse.",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -351,7 +351,7 @@ public class DinoMod
 			null,
 			"Pterodactyl",
 			"Pterodáctilo",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -359,7 +359,7 @@ public class DinoMod
 			null,
 			"The Pterodactyl, a fearsome flying beast. It swoops down on its prey with maximum efficiency.",
 			"El Pterodáctilo, una temible bestia voladora. Se abalanza sobre su presa con la máxima eficacia.",
-			Language.ES
+			Language.Spanish
 		);
 		
 		// "Cría" is used for hatchlings here and again for Unknown Hatchling, and hatching is
@@ -369,7 +369,7 @@ public class DinoMod
 			null,
 			"Raptor Hatchling",
 			"Cría de raptor",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -377,7 +377,7 @@ public class DinoMod
 			null,
 			"A weak dinosaur hatchling. Make sure to protect it.",
 			"Una cría de dinosaurio débil. Asegúrate de protegerla.",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -385,7 +385,7 @@ public class DinoMod
 			null,
 			"Rox",
 			"Rox",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -393,7 +393,7 @@ public class DinoMod
 			null,
 			"What a curious creature..",
 			"Qué criatura tan curiosa...",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -401,7 +401,7 @@ public class DinoMod
 			null,
 			"Undead Raptor",
 			"Raptor no muerto",
-			Language.ES
+			Language.Spanish
 		);
 		
 		// The card name says Raptor and the flavour line says Velociraptor. Each Spanish text
@@ -411,7 +411,7 @@ public class DinoMod
 			null,
 			"The Undead Velociraptor. It manages to stay alive, but only for a while.",
 			"El Velociraptor no muerto. Se las arregla para seguir con vida, pero solo por un tiempo.",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -419,7 +419,7 @@ public class DinoMod
 			null,
 			"Spiked Raptor",
 			"Raptor con púas",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -427,7 +427,7 @@ public class DinoMod
 			null,
 			"Spinosaurus",
 			"Spinosaurus",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -435,7 +435,7 @@ public class DinoMod
 			null,
 			"The Spinosaurus. This beast is agile in water, and on land.",
 			"El Spinosaurus. Esta bestia es ágil tanto en el agua como en tierra.",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -443,7 +443,7 @@ public class DinoMod
 			null,
 			"Mysterious Egg",
 			"Huevo misterioso",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -451,7 +451,7 @@ public class DinoMod
 			null,
 			"I don't actually know whats in it..",
 			"La verdad es que no sé qué hay dentro...",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -459,7 +459,7 @@ public class DinoMod
 			null,
 			"Tessie",
 			"Tessie",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -467,7 +467,7 @@ public class DinoMod
 			null,
 			"A creature originating from a frozen wasteland..",
 			"Una criatura procedente de un páramo helado...",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -475,7 +475,7 @@ public class DinoMod
 			null,
 			"T-rex",
 			"T. rex",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -483,7 +483,7 @@ public class DinoMod
 			null,
 			"Triceratops",
 			"Triceratops",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -491,7 +491,7 @@ public class DinoMod
 			null,
 			"The mighty Triceratops. It turns from defense, to offense after 1 hit.",
 			"El poderoso Triceratops. Tras 1 golpe pasa de la defensa al ataque.",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -499,7 +499,7 @@ public class DinoMod
 			null,
 			"Velociraptor",
 			"Velociraptor",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -507,7 +507,7 @@ public class DinoMod
 			null,
 			"The Velociraptor, a flighty, agile beast.",
 			"El Velociraptor, una bestia inquieta y ágil.",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -515,7 +515,7 @@ public class DinoMod
 			null,
 			"Strange Vial",
 			"Frasco extraño",
-			Language.ES
+			Language.Spanish
 		);
 		
 		// All vials are rendered as "frasco": broken, strange, experimental and the one described
@@ -525,7 +525,7 @@ public class DinoMod
 			null,
 			"A demonic fluid in a vile. Under the right conditions it can evolve into a horryfying beast.",
 			"Un líquido demoníaco en un frasco. En las condiciones adecuadas puede evolucionar hasta convertirse en una bestia aterradora.",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -533,7 +533,7 @@ public class DinoMod
 			null,
 			"Call Allies",
 			"Llamada a los aliados",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -541,7 +541,7 @@ public class DinoMod
 			null,
 			"When a card bearing this sigil is played, it will summon allies adjacent of where the card is placed.",
 			"Cuando se juega una carta que lleve este sello, invoca aliados en los espacios vacíos adyacentes.",
-			Language.ES
+			Language.Spanish
 		);
 		
 		// "Mod Dino" in the pack name matches the display name registered last in this method.
@@ -551,7 +551,7 @@ public class DinoMod
 			null,
 			"Dino-Mod Card Pack",
 			"Paquete de cartas del mod Dino",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -559,7 +559,7 @@ public class DinoMod
 			null,
 			"Adds silly dinos and prehistoric beasts to the game!",
 			"¡Añade al juego divertidos dinosaurios y bestias prehistóricas!",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -567,7 +567,7 @@ public class DinoMod
 			null,
 			"Unknown Hatchling",
 			"Cría desconocida",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -575,7 +575,7 @@ public class DinoMod
 			null,
 			"At the end of the turn, a card bearing this sigil has a chance to hatch into a random Dinosaur.",
 			"Al final del turno, una carta que lleve este sello tiene una probabilidad de eclosionar como un dinosaurio aleatorio.",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -583,7 +583,7 @@ public class DinoMod
 			null,
 			"Crumbling",
 			"Desmoronamiento",
-			Language.ES
+			Language.Spanish
 		);
 		
 		// Numbers stay as digits in sigil descriptions, so "1 bone" and "1 health" keep the same
@@ -593,7 +593,7 @@ public class DinoMod
 			null,
 			"At the end of the turn, a card bearing this sigil will create 1 bone, but will lose 1 health.",
 			"Al final del turno, una carta que lleve este sello produce 1 hueso, pero pierde 1 de salud.",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -601,7 +601,7 @@ public class DinoMod
 			null,
 			"Roar of Terror",
 			"Rugido de terror",
-			Language.ES
+			Language.Spanish
 		);
 		
 		// The fixed value 1 is carried over unchanged. Only the sentence order changes, with the
@@ -611,7 +611,7 @@ public class DinoMod
 			null,
 			"The creature opposing the bearer of this sigil will have its damage set to 1.",
 			"El daño de la criatura enfrentada a quien lleva este sello se fija en 1.",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -619,7 +619,7 @@ public class DinoMod
 			null,
 			"Stretching",
 			"Estiramiento",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -627,7 +627,7 @@ public class DinoMod
 			null,
 			"At the end of the turn, a card bearing this sigil will move, and stretch it's neck.",
 			"Al final del turno de su propietario, una carta que lleve este sello se mueve en la dirección indicada por el sello y estira el cuello.",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -635,7 +635,7 @@ public class DinoMod
 			null,
 			"Experimental Vial",
 			"Frasco experimental",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -643,7 +643,7 @@ public class DinoMod
 			null,
 			"When a card bearing this sigil dies, it will transform into a monster.",
 			"Cuando una carta que lleve este sello muere, se transforma en un monstruo.",
-			Language.ES
+			Language.Spanish
 		);
 		
 		// This entry is the mod's display name. It must agree with the "Mod Dino" wording in the
@@ -653,7 +653,7 @@ public class DinoMod
 			null,
 			"DinoMod",
 			"Mod Dino",
-			Language.ES
+			Language.Spanish
 		);
 	}
 }

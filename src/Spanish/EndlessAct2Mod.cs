@@ -5,9 +5,7 @@ using System.Reflection.Emit;
 using DiskCardGame;
 using InscryptionAPI.Card;
 using UnityEngine;
-using InscryptionAPI.Guid;
 using Logger = UnityEngine.Debug;
-using InscryptionAPI.Encounters;
 using UnityEngine.SceneManagement;
 
 namespace SimplifiedChineseLanguagePack.Languages.Spanish
@@ -33,15 +31,15 @@ namespace SimplifiedChineseLanguagePack.Languages.Spanish
             // This first call uses named arguments, and every later call passes the same five
             // values by position in the same order.
             SimplifiedChineseLanguagePackPlugin.Translate(
-                pluginGuid: "telbeza.inscryption.mods_simplified_chinese_language_pack",
-                subTranslations: null,
-                original_phrase: "SELECT A DECK TO USE.\nTHIS WILL OVERRIDE YOUR CURRENT DECK!",
-                translated_phrase: "ELIGE UN MAZO PARA USAR.\n¡ESTO SUSTITUIRÁ TU MAZO ACTUAL!",
-                language: DiskCardGame.Language.Spanish);
+                "telbeza.inscryption.mods_simplified_chinese_language_pack",
+                null,
+                "SELECT A DECK TO USE.\nTHIS WILL OVERRIDE YOUR CURRENT DECK!",
+                "ELIGE UN MAZO PARA USAR.\n¡ESTO SUSTITUIRÁ TU MAZO ACTUAL!",
+                language: Language.Spanish);
             // Registers one entry per score from 0 to 100 inclusive, 101 pairs in all. For
             // example, i = 42 gives "High Score: 42" and "Récord: 42". A score above 100 gets no
             // entry from this loop.
-            for (int i = 0; i <= 100; i++) { SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", subTranslations: null, "High Score: " + i.ToString(), "Récord: " + i.ToString(), Language.Spanish); }
+            for (int i = 0; i <= 100; i++) { SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "High Score: " + i.ToString(), "Récord: " + i.ToString(), Language.Spanish); }
 
             // ---------- TEXT FOR GENERIC PURPOSE----------
 

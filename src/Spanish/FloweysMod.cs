@@ -3,7 +3,6 @@ using HarmonyLib;
 using GBC;
 using UnityEngine;
 using DiskCardGame;
-using Infiniscryption.P03KayceeRun.Cards;
 using SimplifiedChineseLanguagePack.Languages;
 
 namespace SimplifiedChineseLanguagePack.Languages.Spanish;

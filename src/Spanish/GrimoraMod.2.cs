@@ -3,17 +3,12 @@ using BepInEx;
 using DiskCardGame;
 using HarmonyLib;
 using InscryptionAPI.Card;
-using InscryptionAPI.Dialogue;
-using InscryptionAPI.Guid;
-using InscryptionAPI.Helpers.Extensions;
 using InscryptionAPI.Pelts;
-using InscryptionAPI.Regions;
-using InscryptionAPI.Sound;
 using UnityEngine;
 
 namespace SimplifiedChineseLanguagePack.Languages.Spanish
 {
-    public class GrimoraMod
+    public partial class GrimoraMod
     {
         /// <summary>
         /// Starts empty and shared by all callers; keys are case-sensitive, and adding a duplicate

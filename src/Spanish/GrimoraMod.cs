@@ -2,9 +2,8 @@ using System.Collections.Generic;
 
 namespace SimplifiedChineseLanguagePack.Languages.Spanish
 {
-    public class GrimoraMod
+    public partial class GrimoraMod
     {
-        public static Dictionary<string,string> Cards;
         public static void RegisterCard (string en, string zh)
         {
             // Add throws on a repeated English name, so register each card once.

@@ -3,11 +3,8 @@ using System.Linq;
 using DiskCardGame;
 using GBC;
 using HarmonyLib;
-using APIPlugin;
 using InscryptionAPI.Card;
 using UnityEngine;
-using InscryptionAPI.Nodes;
-using InscryptionAPI.Dialogue;
 
 namespace SimplifiedChineseLanguagePack.Languages.Spanish;
 

@@ -21,7 +21,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Spanish
 				null,
 				"Dome Ant", 
 				"Hormiga cúpula",
-				Language.SPANISH
+				Language.Spanish
 			);
 			
 			// The Spanish text adds a closing period that the English text lacks. The English side
@@ -31,7 +31,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Spanish
 				null,
 				"Loves to guard his friends",
 				"Le encanta proteger a sus amigos.",
-				Language.SPANISH
+				Language.Spanish
 			);
 			
 			SimplifiedChineseLanguagePackPlugin.Translate(
@@ -39,7 +39,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Spanish
 				null,
 				"Ants (Health)",
 				"Hormigas (salud)",
-				Language.SPANISH
+				Language.Spanish
 			);
 
         }

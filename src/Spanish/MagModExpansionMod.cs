@@ -1,14 +1,8 @@
 using System.Linq;
 using UnityEngine;
-using InscryptionAPI;
-using Sirenix.Serialization;
 using BepInEx;
 using UnityEngine.UI;
-using APIPlugin;
-using Pixelplacement;
-using UnityEngine.Assertions;
 using DiskCardGame;
-using Pixelplacement.TweenSystem;
 
 namespace SimplifiedChineseLanguagePack.Languages.Spanish
 

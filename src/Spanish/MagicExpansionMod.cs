@@ -1,5 +1,5 @@
 using UnityEngine;
-using static SimplifiedChineseLanguagePack.MagnificusMod;
+using static SimplifiedChineseLanguagePack.Languages.Spanish.MagnificusMod;
 
 namespace SimplifiedChineseLanguagePack.Languages.Spanish;
 

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using HarmonyLib;
-using InscryptionAPI.Dialogue;
 using UnityEngine;
 
 namespace SimplifiedChineseLanguagePack.Languages.Spanish
@@ -15,5 +14,11 @@ namespace SimplifiedChineseLanguagePack.Languages.Spanish
             new Dictionary<string, List<KeyValuePair<string, string>>>();
 
         public static Dictionary<string, string> Abilities = new Dictionary<string, string>();
+        public static void RegisterCard(string en, string es, string endes, string esdes)
+        {
+            Cards[en] = es;
+            CardsDescription[en] = new List<KeyValuePair<string, string>> { new KeyValuePair<string, string>(endes, esdes) };
+        }
+        public static void RegisterAbility(string en, string es) { Abilities[en] = es; }
     }
 }

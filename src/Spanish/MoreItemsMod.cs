@@ -22,7 +22,7 @@ public class MoreItemsMod
 			null,
 			"All Brittle",
 			"Quebradizo para todos",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -30,7 +30,7 @@ public class MoreItemsMod
 			null,
 			"All Sharp",
 			"Espinas afiladas para todos",
-			Language.ES
+			Language.Spanish
 		);
 		
 		// Sigil names inside sentences reuse the Spanish of their standalone entries: Brittle is
@@ -41,7 +41,7 @@ public class MoreItemsMod
 			null,
 			"All cards on the board gain Brittle",
 			"Todas las cartas del tablero obtienen Quebradizo",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -49,7 +49,7 @@ public class MoreItemsMod
 			null,
 			"All cards on the board gain Sharp",
 			"Todas las cartas del tablero obtienen Espinas afiladas",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -57,7 +57,7 @@ public class MoreItemsMod
 			null,
 			"All Split Strike",
 			"Golpe bifurcado para todos",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -65,14 +65,14 @@ public class MoreItemsMod
 			null,
 			"All cards on the board gain Split Strike",
 			"Todas las cartas del tablero obtienen Golpe bifurcado",
-			Language.ES
+			Language.Spanish
 		);
 		SimplifiedChineseLanguagePackPlugin.Translate(
 			"telbeza.inscryption.mods_simplified_chinese_language_pack",
 			null,
 			"Shuffle Sigils",
 			"Mezclar sellos",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -80,7 +80,7 @@ public class MoreItemsMod
 			null,
 			"All sigils on the board are removed and added to a random card",
 			"Se eliminan todos los sellos del tablero y se añaden a una carta aleatoria",
-			Language.ES
+			Language.Spanish
 		);
 		
 		// "Inmersión" here matches the Submerge sigil wording in the next entry's Spanish, so the
@@ -90,7 +90,7 @@ public class MoreItemsMod
 			null,
 			"No Waterbourne",
 			"Sin inmersión",
-			Language.ES
+			Language.Spanish
 		);
 		
 		// The Spanish renders "my cards" as the rival's cards. The Pick Axe description does the
@@ -100,7 +100,7 @@ public class MoreItemsMod
 			null,
 			"All my cards on the board with Submerge are revealed and the sigil removed",
 			"Todas las cartas rivales del tablero con Inmersión se revelan y pierden ese sello",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -108,7 +108,7 @@ public class MoreItemsMod
 			null,
 			"Hot Meat",
 			"Carne caliente",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -116,7 +116,7 @@ public class MoreItemsMod
 			null,
 			"Using this item at the campfire will save your card from being destroyed for a single turn.",
 			"Usado en la hoguera, este objeto protege tu carta de la destrucción durante esta visita a la hoguera.",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -124,7 +124,7 @@ public class MoreItemsMod
 			null,
 			"Places Bait Buckets on all empty spaces. The smell is overwhelming.",
 			"Coloca Cubos de cebo en todos los espacios vacíos. El olor es abrumador.",
-			Language.ES
+			Language.Spanish
 		);
 		
 		// "Mrs. Bomb" becomes "Sra. Bomba" here and again in the flavour line below. Both must
@@ -134,7 +134,7 @@ public class MoreItemsMod
 			null,
 			"Mrs. Bomb's Remote",
 			"Mando de la Sra. Bomba",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -142,7 +142,7 @@ public class MoreItemsMod
 			null,
 			"Places Explode Bots on all empty spaces. Pretty annoying honestly.",
 			"Coloca Bots explosivos en todos los espacios vacíos. Es bastante molesto, la verdad.",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -150,7 +150,7 @@ public class MoreItemsMod
 			null,
 			"Mrs. Bomb's Remote. Click that thing and Explode Bots will drop in every open space.",
 			"El mando de la Sra. Bomba. Púlsalo y caerán Bots explosivos en todos los espacios vacíos.",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -158,7 +158,7 @@ public class MoreItemsMod
 			null,
 			"Returns the last friendly card that perished card to your hand",
 			"Devuelve a tu mano la última carta aliada que haya perecido",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -166,7 +166,7 @@ public class MoreItemsMod
 			null,
 			"Mycologist Saw",
 			"Sierra de los micólogos",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -174,7 +174,7 @@ public class MoreItemsMod
 			null,
 			"Combine 2 cards on your side of the board to become one.",
 			"Combina 2 cartas de tu lado del tablero en una sola.",
-			Language.ES
+			Language.Spanish
 		);
 		
 		// The pun on "saw" is carried by "sierra", which ties the line to the Mycologist Saw name
@@ -184,7 +184,7 @@ public class MoreItemsMod
 			null,
 			"A temporary abomination if I ever 'saw' one.",
 			"Una abominación temporal, de esas que no se ven ni con una sierra.",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -192,7 +192,7 @@ public class MoreItemsMod
 			null,
 			"Survivor",
 			"Superviviente",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -200,7 +200,7 @@ public class MoreItemsMod
 			null,
 			"Choose a card on the board to have a chance to either be destroyed or buffed.",
 			"Elige una de tus cartas del tablero: puede ser destruida o reforzada.",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -208,7 +208,7 @@ public class MoreItemsMod
 			null,
 			"Teeth Jar",
 			"Tarro de dientes",
-			Language.ES
+			Language.Spanish
 		);
 		
 		// Currency bowl and scales are kept as two separate Spanish nouns, "cuenco de moneda" and
@@ -218,7 +218,7 @@ public class MoreItemsMod
 			null,
 			"Adds 10 teeth to your currency bowl. Does not get added to your scales.",
 			"Añade 10 dientes a tu cuenco de moneda. No se añaden a la balanza.",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -226,7 +226,7 @@ public class MoreItemsMod
 			null,
 			"Card Pack",
 			"Paquete de cartas",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -234,7 +234,7 @@ public class MoreItemsMod
 			null,
 			"Adds 5 random cards to your hand.",
 			"Añade 5 cartas aleatorias a tu mano.",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -242,7 +242,7 @@ public class MoreItemsMod
 			null,
 			"So that's why my pack mules are coming back short.",
 			"Así que por eso mis mulas de carga vuelven con menos mercancía de la debida.",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -250,7 +250,7 @@ public class MoreItemsMod
 			null,
 			"Meat Cake",
 			"Pastel de carne",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -258,7 +258,7 @@ public class MoreItemsMod
 			null,
 			"Relights a candle if you have lost a battle. Does not work during boss battles.",
 			"Vuelve a encender una vela si has perdido una batalla. No funciona durante las batallas contra jefes.",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -266,7 +266,7 @@ public class MoreItemsMod
 			null,
 			"In case you change your mind",
 			"Por si cambias de opinión",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -274,7 +274,7 @@ public class MoreItemsMod
 			null,
 			"Trap",
 			"Trampa",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -282,7 +282,7 @@ public class MoreItemsMod
 			null,
 			"Adds a rabbit and pelts to your hand.",
 			"Añade pieles a tu mano.",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -290,7 +290,7 @@ public class MoreItemsMod
 			null,
 			"Pick Axe",
 			"Pico",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -298,7 +298,7 @@ public class MoreItemsMod
 			null,
 			"All my cards on the board are replaced with a gold nugget",
 			"Todas las cartas rivales del tablero se sustituyen por pepitas de oro",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -306,7 +306,7 @@ public class MoreItemsMod
 			null,
 			"Still sharp since the day i crafted it",
 			"Sigue tan afilado como el día que lo fabriqué",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -314,7 +314,7 @@ public class MoreItemsMod
 			null,
 			"Camera",
 			"Cámara de bestias",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -322,7 +322,7 @@ public class MoreItemsMod
 			null,
 			"Take a picture of a card on the board and add it to your deck",
 			"Fotografía una carta del tablero y añade una copia a tu mano",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -330,7 +330,7 @@ public class MoreItemsMod
 			null,
 			"My spare camera, use it wisely.",
 			"Mi cámara de repuesto, úsala con sensatez.",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -338,7 +338,7 @@ public class MoreItemsMod
 			null,
 			"The mystical power of that item scared the survivors away.",
 			"El poder místico de ese objeto espantó a los supervivientes.",
-			Language.ES
+			Language.Spanish
 		);
 		
 		SimplifiedChineseLanguagePackPlugin.Translate(
@@ -346,7 +346,7 @@ public class MoreItemsMod
 			null,
 			"May you continue their legacy",
 			"Que continúes su legado",
-			Language.ES
+			Language.Spanish
 		);
 	}
 }

@@ -1,18 +1,13 @@
 using DiskCardGame;
 using HarmonyLib;
-using Pixelplacement.TweenSystem;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
 using InscryptionAPI.Card;
 using UnityEngine.UI;
-using InscryptionAPI.Guid;
-using UnityEngine.Events;
 using System.Linq.Expressions;
-using Pixelplacement;
 using TMPro;
-using InscryptionAPI.Ability;
 
 namespace SimplifiedChineseLanguagePack.Languages.Spanish
 {

@@ -4,10 +4,10 @@ namespace SimplifiedChineseLanguagePack.Languages.Spanish
 {
     public partial class P03InKayceesModMod
     {
-        public static Dictionary<string, string> Consumables;
-        public static Dictionary<string, string> Mods;
-        public static Dictionary<string, string> Cards;
-        public static Dictionary<string, string> CardParts;
+        public static Dictionary<string, string> Consumables = new();
+        public static Dictionary<string, string> Mods = new();
+        public static Dictionary<string, string> Cards = new();
+        public static Dictionary<string, string> CardParts = new();
 
         public static void RegisterConsumable(string en , string zh)
         {

@@ -7,7 +7,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Spanish;
 /// Holds only the static registration method. It keeps no fields, so all of its effect lies in what
 /// that method passes to the translation service.
 /// </summary>
-public class SauriaCardsMod
+public partial class SauriaCardsMod
 {
     /// <summary>
     /// Hands every English/Spanish pair for the Sauria card mod to

@@ -24,7 +24,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Spanish
 				null,
                 "It's a squirrel that can block fliers", 
                 "Una ardilla capaz de bloquear a las criaturas voladoras.",
-				Language.SPANISH
+				Language.Spanish
 			);
 			
 			SimplifiedChineseLanguagePackPlugin.Translate(
@@ -32,7 +32,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Spanish
 				null,
                 "Bee Drone", 
                 "Zángano",
-				Language.SPANISH
+				Language.Spanish
 			);
 			
 			// Most English texts here have no closing period and their Spanish texts do. Edit only
@@ -43,7 +43,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Spanish
 				null,
                 "For when you need just one point of damage",
 				"Para cuando solo necesites un punto de daño.",
-				Language.SPANISH
+				Language.Spanish
 			);
 
 			SimplifiedChineseLanguagePackPlugin.Translate(
@@ -51,7 +51,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Spanish
 				null,
                 "Ant Drone", 
                 "Hormiga macho",
-				Language.SPANISH
+				Language.Spanish
 			);
 			
 			SimplifiedChineseLanguagePackPlugin.Translate(
@@ -59,7 +59,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Spanish
 				null,
                 "Bee Drone", 
                 "Zángano",
-				Language.SPANISH
+				Language.Spanish
 			);
 			
 			SimplifiedChineseLanguagePackPlugin.Translate(
@@ -67,7 +67,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Spanish
 				null,
                 "It's not much, but it's an ant.",
                 "No es gran cosa, pero es una hormiga.",
-				Language.SPANISH
+				Language.Spanish
 			);
 
 			SimplifiedChineseLanguagePackPlugin.Translate(
@@ -75,7 +75,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Spanish
 				null,
                 "Puppy", 
                 "Cachorro",
-				Language.SPANISH
+				Language.Spanish
 			);
 			
 			SimplifiedChineseLanguagePackPlugin.Translate(
@@ -83,7 +83,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Spanish
 				null,
                 "This energetic little puppy will dig up a fresh bone every turn",
                 "Este enérgico cachorro desentierra un hueso fresco en cada turno.",
-				Language.SPANISH
+				Language.Spanish
 			);
 
 			SimplifiedChineseLanguagePackPlugin.Translate(
@@ -91,7 +91,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Spanish
 				null,
                 "Spare Tentacle", 
                 "Tentáculo de repuesto",
-				Language.SPANISH
+				Language.Spanish
 			);
 			
 			// The [c:bR] and [c:] tags are copied unchanged into the Spanish text. They wrap the
@@ -102,7 +102,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Spanish
 				null,
                 "I've never seen that [c:bR]thing[c:] before, but I can tell there are no bones in it.",
 				"Nunca había visto esa [c:bR]cosa[c:], pero sé que no tiene huesos.",
-				Language.SPANISH
+				Language.Spanish
 			);
 
 			SimplifiedChineseLanguagePackPlugin.Translate(
@@ -110,7 +110,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Spanish
 				null,
                 "One-Eyed Goat", 
                 "Cabra tuerta",
-				Language.SPANISH
+				Language.Spanish
 			);
 			
 			SimplifiedChineseLanguagePackPlugin.Translate(
@@ -118,7 +118,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Spanish
 				null,
                 "This goat generates additional blood...for a price",
                 "Esta cabra genera sangre adicional... a cambio de un precio.",
-				Language.SPANISH
+				Language.Spanish
 			);
 			
 			SimplifiedChineseLanguagePackPlugin.Translate(
@@ -126,7 +126,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Spanish
 				null,
                 "I didn't realize this thing came from eggs",
                 "No sabía que esta cosa saliera de huevos.",
-				Language.SPANISH
+				Language.Spanish
 			);
 
 			SimplifiedChineseLanguagePackPlugin.Translate(
@@ -134,7 +134,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Spanish
 				null,
                 "Emptier Vessel", 
                 "Receptáculo aún más vacío",
-				Language.SPANISH
+				Language.Spanish
 			);
 			
 			// The same tag pair wraps "mazo secundario" in place of "side deck". Every entry in
@@ -145,7 +145,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Spanish
 				null,
                 "Here you may replace the creatures in your [c:bR]side deck[c:]",
                 "Aquí puedes sustituir las criaturas de tu [c:bR]mazo secundario[c:].",
-				Language.SPANISH
+				Language.Spanish
 			);
 
 			//----------------------------MODIFIERS
@@ -154,7 +154,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Spanish
 				null,
 				"Side Deck Second Chance",
 				"Segunda oportunidad del mazo secundario",
-				Language.SPANISH
+				Language.Spanish
 			);
 
 			SimplifiedChineseLanguagePackPlugin.Translate(
@@ -162,7 +162,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Spanish
 				null,
 				"You are given the option to change your side deck on maps two and three",
 				"Puedes cambiar tu mazo secundario en el segundo y el tercer mapa.",
-				Language.SPANISH
+				Language.Spanish
 			);
 
 			//----------------------------MISC
@@ -171,7 +171,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Spanish
 				null,
 				"Leshy is ready to give us side deck options",
 				"Leshy está listo para ofrecernos opciones de mazo secundario.",
-				Language.SPANISH
+				Language.Spanish
 			);
 			
 			SimplifiedChineseLanguagePackPlugin.Translate(
@@ -179,7 +179,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Spanish
 				null,
 				"Acceptable Sacrifice",
 				"Sacrificio aceptable",
-				Language.SPANISH
+				Language.Spanish
 			);
 
 			// [creature] must appear in the Spanish text spelled exactly as in the English text,
@@ -189,7 +189,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Spanish
 				null,
 				"Sacrificing [creature] will count as if two creatures were sacrificed",
 				"Sacrificar a [creature] cuenta como si se hubieran sacrificado dos criaturas.",
-				Language.SPANISH
+				Language.Spanish
 			);
 			
 			SimplifiedChineseLanguagePackPlugin.Translate(
@@ -197,7 +197,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Spanish
 				null,
 				"Painful Entrance",
 				"Entrada dolorosa",
-				Language.SPANISH
+				Language.Spanish
 			);
 			
 			// Here the placeholder moves into a leading clause. Unlike most English texts in this
@@ -207,7 +207,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Spanish
 				null,
 				"[creature] will deal two damage to the player when it enters play.",
 				"Cuando [creature] entra en juego, inflige dos puntos de daño al jugador.",
-				Language.SPANISH
+				Language.Spanish
 			);
 			
 			SimplifiedChineseLanguagePackPlugin.Translate(
@@ -215,7 +215,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Spanish
 				null,
 				"Gelatinous",
 				"Gelatinoso",
-				Language.SPANISH
+				Language.Spanish
 			);
 			
 			SimplifiedChineseLanguagePackPlugin.Translate(
@@ -223,7 +223,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Spanish
 				null,
 				"[creature] has no bones",
 				"[creature] no tiene huesos.",
-				Language.SPANISH
+				Language.Spanish
 			);
 
 			//----------------------------MENUS
@@ -232,7 +232,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Spanish
 				null,
 				"Select a Side Deck",
 				"Elige un mazo secundario",
-				Language.SPANISH
+				Language.Spanish
 			);
 
 			SimplifiedChineseLanguagePackPlugin.Translate(
@@ -240,7 +240,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Spanish
 				null,
 				"Player selected sidedeck card",
 				"Carta del mazo secundario elegida por el jugador",
-				Language.SPANISH
+				Language.Spanish
 			);
 			
         }

@@ -39,38 +39,27 @@ internal static class SpanishLanguagePack
     /// </summary>
     public static void RegisterTranslations()
     {
-        APIMod.RegisterTranslations();
         AchievementsMod.RegisterTranslations();
-        RevenantMod.RegisterTranslations();
-        GrimoraMod.RegisterTranslations();
         MagicExpansionMod.RegisterTranslations();
         AgasMagnificusExpansionMod.RegisterTranslations();
         MagModExpansionMod.RegisterTranslations();
-        MagnificusMod.RegisterTranslations();
         UndeadTempleINKCMMod.RegisterTranslations();
         WildernessLegendMod.RegisterTranslations();
-        OriginalModifiedMod.RegisterTranslations();
         CustomSideDeckMod.RegisterTranslations();
         PackManagementMod.RegisterTranslations();
         EndlessAct2Mod.RegisterTranslations();
-        WeltemexsSigilariumMod.RegisterTranslations();
         AllTheSigilsMod.RegisterTranslations();
-        BittysSigilsMod.RegisterTranslations();
         BittysChallengesMod.RegisterTranslations();
         NewSpellCardToolkitMod.RegisterTranslations();
         P03SigilariumMod.RegisterTranslations();
-        P03InKayceesModMod.RegisterTranslations();
         P03ExpansionPack3Mod.RegisterTranslations();
         PeltsOnlyMod.RegisterTranslations();
         DeathcardChallengesMod.RegisterTranslations();
-        PermaDeathMod.RegisterTranslations();
         KCMHammerMod.RegisterTranslations();
         BetterTotemsMod.RegisterTranslations();
-        EyeAndDaggerMod.RegisterTranslations();
         LesserSideDeckMod.RegisterTranslations();
         CursesMod.RegisterTranslations();
         CyriRiaAbnormalSigilsMod.RegisterTranslations();
-        CyriRiaLobotomyMod.RegisterTranslations();
         TVFsBossesMod.RegisterTranslations();
         ZephtSunMod.RegisterTranslations();
         PlantsVSZombiesMod.RegisterTranslations();
@@ -78,7 +67,6 @@ internal static class SpanishLanguagePack
         MoreItemsMod.RegisterTranslations();
         DinoMod.RegisterTranslations();
         TribalPeltsMod.RegisterTranslations();
-        SmallTweakBorneMod.RegisterTranslations();
         TooManySigilsMod.RegisterTranslations();
         PizzaTowerCardsMod.RegisterTranslations();
         InGameCardCreatorMod.RegisterTranslations();

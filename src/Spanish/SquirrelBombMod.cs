@@ -3,7 +3,6 @@ using DiskCardGame;
 using UnityEngine;
 using TMPro;
 
-using Pixelplacement;
 
 namespace SimplifiedChineseLanguagePack.Languages.Spanish
 {

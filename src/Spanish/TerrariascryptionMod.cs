@@ -1,7 +1,5 @@
 using System.Linq;
-using SimplifiedChineseLanguagePack.Tools;
 using UnityEngine;
-using static Sirenix.Serialization.UnitySerializationUtility;
 namespace SimplifiedChineseLanguagePack.Languages.Spanish
 {
     /// <summary>

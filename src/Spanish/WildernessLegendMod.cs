@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using InscryptionAPI.Helpers;
 using UnityEngine;
 
 namespace SimplifiedChineseLanguagePack.Languages.Spanish

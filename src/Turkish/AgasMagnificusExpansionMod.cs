@@ -2,12 +2,9 @@ using System;
 using System.Linq;
 using BepInEx;
 using InscryptionAPI;
-using Sirenix.Serialization;
 using DiskCardGame;
 using UnityEngine;
-using Pixelplacement;
 using GBC;
-using Infiniscryption.P03KayceeRun.Sigils;
 using Object = UnityEngine.Object;
 
 namespace SimplifiedChineseLanguagePack.Languages.Turkish;

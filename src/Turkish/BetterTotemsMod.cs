@@ -13,7 +13,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Better Totems",
                 "Daha İyi Totemler",
-                Language.TR
+                Language.Turkish
             );
 
             // "Ahşap Oymacı" stands for the Woodcarver here. Reuse it if that name is translated
@@ -23,7 +23,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "The Woodcarver will no longer give you totems with weak sigils",
                 "Ahşap Oymacı artık zayıf mühürlü totemler vermez",
-                Language.TR
+                Language.Turkish
             );
         }
     }

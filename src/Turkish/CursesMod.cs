@@ -24,7 +24,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Bitten By Predator",
                 "Yırtıcı Isırığı",
-                Language.TR
+                Language.Turkish
             );
             // This description pairs with the trigger name above. Each phrase is registered by its
             // own call, so a name and its text can be edited apart.
@@ -33,7 +33,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "This card was bitten by a predator",
                 "Bu kart bir yırtıcı tarafından ısırıldı",
-                Language.TR
+                Language.Turkish
             );
 
             //bow and arrow
@@ -42,7 +42,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Bow and Arrow",
                 "Yay ve Ok",
-                Language.TR
+                Language.Turkish
             );
 
             //capture
@@ -51,7 +51,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Capture",
                 "Yakalama",
-                Language.TR
+                Language.Turkish
             );
 
             //spike trap
@@ -60,7 +60,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Spike Trap",
                 "Diken Tuzağı",
-                Language.TR
+                Language.Turkish
             );
 
             //mega shark
@@ -69,7 +69,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Mega Shark",
                 "Dev Köpekbalığı",
-                Language.TR
+                Language.Turkish
             );
 
             //swallow whole
@@ -78,7 +78,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Swallow Whole",
                 "Bütün Yutma",
-                Language.TR
+                Language.Turkish
             );
 
             //dynamite
@@ -87,7 +87,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Dynamite!?",
                 "Dinamit!?",
-                Language.TR
+                Language.Turkish
             );
 
             //booby trap
@@ -96,7 +96,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Booby Trap",
                 "Bubi Tuzağı",
-                Language.TR
+                Language.Turkish
             );
             // The Turkish keeps all three sentences in the English order: hand at the end of your
             // turn, board at the end of the opponent's, then either way.
@@ -105,7 +105,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "If this is in your hand at the end of your turn, it explodes. If it is on the board at the end of your opponent's turn, it explodes. Either way, it explodes.",
                 "Bu kart senin turunun sonunda elindeyse patlar. Rakibinin turunun sonunda oyun tahtasındaysa patlar. Her iki durumda da patlar.",
-                Language.TR
+                Language.Turkish
             );
 
             #endregion
@@ -118,7 +118,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "This is more difficult than anticipated...",
                 "Bu beklenenden daha zor...",
-                Language.TR
+                Language.Turkish
             );
 
             //cursed achievement failure
@@ -127,7 +127,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "We - We may have made things worse",
                 "Biz... işleri daha kötü hâle getirmiş olabiliriz",
-                Language.TR
+                Language.Turkish
             );
 
             //cursed achievements (pack)
@@ -136,7 +136,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Cursed Achievements",
                 "Lanetli Başarımlar",
-                Language.TR
+                Language.Turkish
             );
 
             //Level_Negative1
@@ -145,7 +145,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Here For A Good Time",
                 "Eğlenmeye Geldim",
-                Language.TR
+                Language.Turkish
             );
             // This description sits under its name. "mücadele seviyesi" renders challenge level
             // and recurs in the next achievement, so keep the term the same in both.
@@ -154,7 +154,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Complete a run with a negative challenge level",
                 "Bir koşuyu negatif mücadele seviyesiyle tamamla",
-                Language.TR
+                Language.Turkish
             );
 
             //Level_Met200
@@ -163,7 +163,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Here For A Hard Time",
                 "Zorluk İçin Geldim",
-                Language.TR
+                Language.Turkish
             );
             // The number 250 is written into the text, not supplied by a tag. Turkish attaches the
             // suffix with an apostrophe, so 250 becomes 250'nin.
@@ -172,7 +172,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Complete a run with a challenge level above 250",
                 "250'nin üzerinde mücadele seviyesiyle bir koşuyu tamamla",
-                Language.TR
+                Language.Turkish
             );
 
             //SkullCombo_ChaosAndMercenary
@@ -181,7 +181,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Utter Insanity",
                 "Tam Bir Delilik",
-                Language.TR
+                Language.Turkish
             );
             // "Kaotik Düşman" is the singular of the handbook name "Kaotik Düşmanlar" below, so
             // the achievement and the skull read as one thing.
@@ -190,7 +190,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Complete a run with two Chaotic Enemy skulls active",
                 "İki Kaotik Düşman kafatası etkinken bir koşuyu tamamla",
-                Language.TR
+                Language.Turkish
             );
 
             //Skull_DeathcardHauntLevel
@@ -199,7 +199,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Too Spooky",
                 "Fazla Korkunç",
-                Language.TR
+                Language.Turkish
             );
             // "musallat" renders haunt here, in the handbook entry "Musallat Geçmiş" and in the
             // effect line "musallat oldu". Keep the three aligned.
@@ -208,7 +208,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Reach the maximum deathcard haunt level",
                 "Ölüm kartlarının musallat olma seviyesini en üst düzeye çıkar",
-                Language.TR
+                Language.Turkish
             );
 
             //Skull_BiggerMoon
@@ -217,7 +217,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "That's No Moon",
                 "Bu Bir Ay Değil",
-                Language.TR
+                Language.Turkish
             );
             // "Daha Büyük Ay" translates the Bigger Moon skull name. Limoncello stays untranslated
             // as a proper name.
@@ -226,7 +226,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Defeat the Limoncello with the Bigger Moon skull active",
                 "Daha Büyük Ay kafatası etkinken Limoncello'yu yen",
-                Language.TR
+                Language.Turkish
             );
 
             //Skull_MegaShark
@@ -235,7 +235,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "'Tis But A Flesh Wound",
                 "Sadece Bir Sıyrık",
-                Language.TR
+                Language.Turkish
             );
             // "Dev Köpekbalığı" matches the Mega Shark trigger name above. The genitive here makes
             // it "Dev Köpekbalığının".
@@ -244,7 +244,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Retrieve a damaged card from the belly of a Mega Shark",
                 "Dev Köpekbalığının karnından hasarlı bir kart geri al",
-                Language.TR
+                Language.Turkish
             );
 
             //Skull_CriticalFailure
@@ -253,7 +253,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Munitions Expert",
                 "Mühimmat Uzmanı",
-                Language.TR
+                Language.Turkish
             );
             // The description names dynamite, matching "Dinamit!?" under the triggers and
             // "dinamit" in the handbook entry for exploding cards.
@@ -262,7 +262,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Safely dispose of a stick of dynamite",
                 "Bir dinamit çubuğunu güvenle imha et",
-                Language.TR
+                Language.Turkish
             );
 
             //Skull_GiantCards
@@ -271,7 +271,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Full Moon",
                 "Dolunay",
-                Language.TR
+                Language.Turkish
             );
             // Attack and health both appear in the Turkish ("saldırısı ve canı"). "can" is used
             // for health, as in the digestion line further down.
@@ -280,7 +280,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Giant cards like the moon have more attack and health",
                 "Ay gibi dev kartların saldırısı ve canı daha fazladır",
-                Language.TR
+                Language.Turkish
             );
 
             //Skull_MinorScapegoat
@@ -289,7 +289,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Minor Boon of the Bone Lord",
                 "Kemik Efendisinin Küçük Lütfu",
-                Language.TR
+                Language.Turkish
             );
             // The boon name here is the title above in the instrumental case, "Lütfuyla", so edit
             // both if the title changes.
@@ -298,7 +298,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Start the game with a Minor Boon of the Bone Lord",
                 "Oyuna Kemik Efendisinin Küçük Lütfuyla başla",
-                Language.TR
+                Language.Turkish
             );
 
             //Dialogue
@@ -307,7 +307,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Checking to see if we should add a deathcard...",
                 "Ölüm kartı eklenip eklenmeyeceği kontrol ediliyor...",
-                Language.TR
+                Language.Turkish
             );
             #endregion
 
@@ -319,7 +319,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Haunted Past",
                 "Musallat Geçmiş",
-                Language.TR
+                Language.Turkish
             );
             // This has the same skull comment as an achievement above but a different English
             // pair. Both are needed, since each phrase is its own entry.
@@ -328,7 +328,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Deathcards will sometimes attack you in battle",
                 "Ölüm kartları bazen savaşta sana saldırır",
-                Language.TR
+                Language.Turkish
             );
 
             //Skull_Dynamite
@@ -337,7 +337,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Exploding Cards",
                 "Patlayan Kartlar",
-                Language.TR
+                Language.Turkish
             );
             // "patron" is the word for boss in this file, shared with Boss Revenge below. "Her
             // patron savaşından sonra" puts the timing first, as the English does.
@@ -346,7 +346,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Dynamite is added to your deck after every boss battle",
                 "Her patron savaşından sonra destene dinamit eklenir",
-                Language.TR
+                Language.Turkish
             );
 
             //Skull_GoldenBeginnings
@@ -355,7 +355,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Golden Beginnings",
                 "Altın Başlangıç",
-                Language.TR
+                Language.Turkish
             );
             // "nadir" renders rare. The sentence opens with "Oyuna ... başla", like the Minor Boon
             // achievement, so the two read alike.
@@ -364,7 +364,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Start the game with the ability to draft a rare card",
                 "Oyuna nadir bir kart seçme imkânıyla başla",
-                Language.TR
+                Language.Turkish
             );
 
             //Skull_BossRevenge
@@ -373,7 +373,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Boss Revenge",
                 "Patronların İntikamı",
-                Language.TR
+                Language.Turkish
             );
             // This uses "patron" again for boss, matching the handbook entry above and the
             // "Patronların İntikamı" title.
@@ -382,7 +382,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Each boss has an additional phase",
                 "Her patronun ek bir aşaması vardır",
-                Language.TR
+                Language.Turkish
             );
 
             //Skull_2Turn
@@ -391,7 +391,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Two Turn Minimum",
                 "En Az İki Tur",
-                Language.TR
+                Language.Turkish
             );
             // The Turkish keeps the full stop of its English sentence. Most descriptions here have
             // none, and each follows its own English text.
@@ -400,7 +400,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "You cannot deal lethal damage on the first turn.",
                 "İlk turda ölümcül hasar veremezsin.",
-                Language.TR
+                Language.Turkish
             );
 
             //Skull_ChaoticEnemies
@@ -409,7 +409,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Chaotic Enemies",
                 "Kaotik Düşmanlar",
-                Language.TR
+                Language.Turkish
             );
             // "Karşıdaki" renders opposing. "rastgele yetenekler" stays plural, as "random
             // abilities" is.
@@ -418,7 +418,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Opposing creatures gain random abilities",
                 "Karşıdaki yaratıklar rastgele yetenekler kazanır",
-                Language.TR
+                Language.Turkish
             );
 
             //Skull_TotemCollector
@@ -427,7 +427,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Totem Collector",
                 "Totem Koleksiyoncusu",
-                Language.TR
+                Language.Turkish
             );
             // "kabile totemi başlıkları" covers tribal totem tops. The English "all" becomes "Tüm"
             // at the front of the Turkish.
@@ -436,7 +436,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "You start with all tribal totem tops",
                 "Tüm kabile totemi başlıklarıyla başlarsın",
-                Language.TR
+                Language.Turkish
             );
 
             //Skull_ExtraCandle
@@ -445,7 +445,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Extra Candle",
                 "Ek Mum",
-                Language.TR
+                Language.Turkish
             );
             // The Turkish passive "Ek bir can verilir" drops "you" and keeps the meaning.
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -453,7 +453,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "You are given an extra life",
                 "Ek bir can verilir",
-                Language.TR
+                Language.Turkish
             );
 
             #endregion
@@ -466,7 +466,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "you feel a chill in the air",
                 "havada bir soğukluk hissediyorsun",
-                Language.TR
+                Language.Turkish
             );
             // Lines under one numbered comment belong to the same encounter. Here the third line
             // names the apparition through a tag.
@@ -475,7 +475,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "the hair stands up on the back of your neck",
                 "ense kılların diken diken oluyor",
-                Language.TR
+                Language.Turkish
             );
             // [c:bR] and the closing [c:] wrap [v:0], a value slot rather than text. The Turkish
             // copies all three tags unchanged and puts "geldi" after them.
@@ -484,7 +484,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "[c:bR][v:0][c:] has arrived",
                 "[c:bR][v:0][c:] geldi",
-                Language.TR
+                Language.Turkish
             );
 
             //102
@@ -493,7 +493,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "you suddenly feel weak",
                 "birden kendini güçsüz hissediyorsun",
-                Language.TR
+                Language.Turkish
             );
             // This is the second line of 102. It is plain text with no tags, so only the wording
             // is tied to the English.
@@ -502,7 +502,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "your teeth start to chatter",
                 "dişlerin takırdamaya başlıyor",
-                Language.TR
+                Language.Turkish
             );
             // This has the same tag layout as the 101 arrival line. Turkish order lets the tags
             // stay at the front, with "geliyor" for "is coming".
@@ -511,7 +511,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "[c:bR][v:0][c:] is coming",
                 "[c:bR][v:0][c:] geliyor",
-                Language.TR
+                Language.Turkish
             );
 
             //106
@@ -520,7 +520,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "you can't explain how",
                 "bunu nasıl bildiğini açıklayamıyorsun",
-                Language.TR
+                Language.Turkish
             );
             // Turkish order moves [c:bR][v:0][c:] from the end of the English to the middle. Any
             // position works as long as the three tags travel together.
@@ -529,7 +529,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "but you can feel the presence of [c:bR][v:0][c:]",
                 "ama [c:bR][v:0][c:] varlığını hissedebiliyorsun",
-                Language.TR
+                Language.Turkish
             );
             // The colon and the tag group keep their places. Only "is here" becomes "burada",
             // after the tags.
@@ -538,7 +538,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "it finally happened: [c:bR][v:0][c:] is here",
                 "sonunda oldu: [c:bR][v:0][c:] burada",
-                Language.TR
+                Language.Turkish
             );
 
             //107
@@ -547,7 +547,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "[c:O]\"I have been looking for you\"[c:] says the apparition",
                 "[c:O]“Seni arıyordum”[c:] diyor hayalet",
-                Language.TR
+                Language.Turkish
             );
             // The English escapes its quotes as \" inside the C# string. The Turkish uses curly
             // quotes, which need no escaping, and keeps [c:O] around the speech.
@@ -556,7 +556,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "[c:O]\"And now you must die!\"[c:]",
                 "[c:O]“Ve şimdi ölmelisin!”[c:]",
-                Language.TR
+                Language.Turkish
             );
 
             //109
@@ -565,7 +565,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "the apparition has nothing to say",
                 "hayaletin söyleyecek bir şeyi yok",
-                Language.TR
+                Language.Turkish
             );
             // Both 109 lines are plain text. The apparition is "hayalet" throughout, as in the 107
             // and 205 lines.
@@ -574,7 +574,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "but you sense that it is here for you",
                 "ama onun senin için burada olduğunu hissediyorsun",
-                Language.TR
+                Language.Turkish
             );
 
             //203
@@ -583,7 +583,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "[c:O]\"you made a mistake coming here\"[c:] it growls",
                 "[c:O]“Buraya gelmekle hata yaptın”[c:] diye hırlıyor",
-                Language.TR
+                Language.Turkish
             );
             // The [c:O] and [c:] tags wrap only the quoted speech, so the Turkish keeps the
             // closing tag right after its closing quote.
@@ -592,7 +592,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "[c:O]\"let me show you the way home\"[c:]",
                 "[c:O]“Sana eve dönüş yolunu göstereyim”[c:]",
-                Language.TR
+                Language.Turkish
             );
 
             //205
@@ -601,7 +601,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "the apparition seems lonely",
                 "hayalet yalnız görünüyor",
-                Language.TR
+                Language.Turkish
             );
             // 205 has three lines. This one and the next carry no tags.
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -609,7 +609,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "it wants you to join it in the afterlife",
                 "öbür dünyada ona katılmanı istiyor",
-                Language.TR
+                Language.Turkish
             );
             // This is the closing line of 205. "dağılıyor" renders fades and keeps the present
             // tense used through the encounter lines.
@@ -618,7 +618,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "the apparition fades into the wind",
                 "hayalet rüzgârda dağılıyor",
-                Language.TR
+                Language.Turkish
             );
 
             #endregion
@@ -631,7 +631,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "you can't shake the feeling there are [c:O]more[c:] out there waiting",
                 "bir yerlerde bekleyen [c:O]daha fazlası[c:] olduğu hissinden kurtulamıyorsun",
-                Language.TR
+                Language.Turkish
             );
 
             //102
@@ -640,7 +640,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "[c:bR][v:0][c:] shivers with delight as your candle is extinguished",
                 "Mumun söndüğünde [c:bR][v:0][c:] zevkle titriyor",
-                Language.TR
+                Language.Turkish
             );
 
             //106
@@ -649,7 +649,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "do you see the [c:O]apparition[c:] encircling you?",
                 "etrafında dolaşan [c:O]hayaleti[c:] görüyor musun?",
-                Language.TR
+                Language.Turkish
             );
             // This line has two [c:O] spans. Turkish order swaps them, so "those who have come
             // before" leads and "haunted" follows, each still inside its own tags.
@@ -658,7 +658,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "you have become [c:O]haunted[c:] by [c:O]those who have come before[c:]",
                 "[c:O]Senden önce gelenler[c:] sana [c:O]musallat oldu[c:]",
-                Language.TR
+                Language.Turkish
             );
             // This continues the 106 effect text. The [c:O] span still wraps the win-in-battle
             // phrase, now "Savaş kazandıkça".
@@ -667,7 +667,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "the more you [c:O]win in battle[c:] the angrier they become",
                 "[c:O]Savaş kazandıkça[c:] daha da öfkeleniyorlar",
-                Language.TR
+                Language.Turkish
             );
             // This is the last 106 effect line. The Turkish span covers the whole verb phrase, so
             // tag boundaries need not match the English words one for one.
@@ -676,7 +676,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "and they may [c:O]oppose you in battle[c:] in the future",
                 "gelecekte [c:O]savaşta karşına çıkabilirler[c:]",
-                Language.TR
+                Language.Turkish
             );
 
             //107
@@ -685,7 +685,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Let's play longer this time!",
                 "Bu kez biraz daha uzun oynayalım!",
-                Language.TR
+                Language.Turkish
             );
 
             //109
@@ -694,7 +694,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "A lil' more fun never hurt nobody!",
                 "Biraz daha eğlence kimseye zarar vermez!",
-                Language.TR
+                Language.Turkish
             );
             // 109 holds three separate lines. The Turkish drops the dialect spelling of the
             // English but keeps each line as its own entry.
@@ -703,7 +703,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "I got a little somethin' special for ya!",
                 "Senin için özel bir şeyim var!",
-                Language.TR
+                Language.Turkish
             );
             // The drawn-out call becomes "İyii-ha!". The letter count of the English is not
             // carried over.
@@ -712,7 +712,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Heeeeeeee-haaw! Let's keep the fun goin'!",
                 "İyii-ha! Eğlenceye devam!",
-                Language.TR
+                Language.Turkish
             );
 
             //111
@@ -721,7 +721,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "You want more fish?",
                 "Daha çok balık ister misin?",
-                Language.TR
+                Language.Turkish
             );
 
             //112
@@ -730,7 +730,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "We get extra fish.",
                 "Fazladan balık var.",
-                Language.TR
+                Language.Turkish
             );
 
             //114
@@ -739,7 +739,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Many fish this time.",
                 "Bu kez çok balık.",
-                Language.TR
+                Language.Turkish
             );
 
             //201
@@ -748,7 +748,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "I'm afraid our encounter today will take a little more time",
                 "Korkarım bugünkü karşılaşmamız biraz daha uzun sürecek",
-                Language.TR
+                Language.Turkish
             );
 
             //202
@@ -757,7 +757,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "It looks like you and I have extra business to attend to",
                 "Görünüşe göre seninle halletmemiz gereken başka işler var",
-                Language.TR
+                Language.Turkish
             );
 
             //203
@@ -766,7 +766,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "He swalled it whole..",
                 "Onu bütün yuttu..",
-                Language.TR
+                Language.Turkish
             );
             // The 203 effect lines end with two full stops, as the English does. The Turkish keeps
             // that ending on each.
@@ -775,7 +775,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Eating that was a bad idea..",
                 "Onu yemek kötü bir fikirdi..",
-                Language.TR
+                Language.Turkish
             );
             // This is the third plain line of 203. The two tagged digestion lines come next.
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -783,7 +783,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "That's a little uncomfortable..",
                 "Bu biraz rahatsız edici..",
-                Language.TR
+                Language.Turkish
             );
             // The Turkish drops "Your" before the tag, so [v:0] opens the sentence with no
             // possessive word.
@@ -792,7 +792,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Your [c:bR][v:0][c:] has been fully digested. You will never see it again.",
                 "[c:bR][v:0][c:] tamamen sindirildi. Onu bir daha asla görmeyeceksin.",
-                Language.TR
+                Language.Turkish
             );
             // This line has two value slots, [v:0] then [v:1]. Both appear once in the Turkish in
             // the same order, with "canı kaldı" after [v:1].
@@ -801,7 +801,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Your [c:bR][v:0][c:] is being slowly digested. It has [c:bR][v:1][c:] health left.",
                 "[c:bR][v:0][c:] yavaşça sindiriliyor. [c:bR][v:1][c:] canı kaldı.",
-                Language.TR
+                Language.Turkish
             );
 
             //204
@@ -810,7 +810,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "I have yet another trade to propose",
                 "Önereceğim bir takas daha var",
-                Language.TR
+                Language.Turkish
             );
             // This is the second 204 line. "takas" repeats the word from the line above, so the
             // two read as one proposal.
@@ -819,7 +819,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "This time, let us trade our whole decks",
                 "Bu kez tüm destelerimizi takas edelim",
-                Language.TR
+                Language.Turkish
             );
 
             //210
@@ -828,7 +828,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "He's hungry again",
                 "Yine acıktı",
-                Language.TR
+                Language.Turkish
             );
             // 210 holds many short lines. Each is a separate entry and none carries tags.
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -836,14 +836,14 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Time for more morsels",
                 "Biraz daha lokma zamanı",
-                Language.TR
+                Language.Turkish
             );
             SimplifiedChineseLanguagePackPlugin.Translate(
                 "telbeza.inscryption.mods_simplified_chinese_language_pack",
                 null,
                 "Back on the hunt",
                 "Yeniden avda",
-                Language.TR
+                Language.Turkish
             );
             // "Think fast!" is rendered word for word as "Çabuk düşün!". The next two exclamations
             // are rendered by sense instead.
@@ -852,21 +852,21 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Think fast!",
                 "Çabuk düşün!",
-                Language.TR
+                Language.Turkish
             );
             SimplifiedChineseLanguagePackPlugin.Translate(
                 "telbeza.inscryption.mods_simplified_chinese_language_pack",
                 null,
                 "Catch!",
                 "Yakala!",
-                Language.TR
+                Language.Turkish
             );
             SimplifiedChineseLanguagePackPlugin.Translate(
                 "telbeza.inscryption.mods_simplified_chinese_language_pack",
                 null,
                 "Heads up!",
                 "Dikkat!",
-                Language.TR
+                Language.Turkish
             );
             // This is rendered by sense rather than word for word, since the English idiom has no
             // direct Turkish match.
@@ -875,14 +875,14 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "You're a dad-gum pain in my backside!",
                 "Başımın belası oldun be!",
-                Language.TR
+                Language.Turkish
             );
             SimplifiedChineseLanguagePackPlugin.Translate(
                 "telbeza.inscryption.mods_simplified_chinese_language_pack",
                 null,
                 "Let's see you get past this!",
                 "Bakalım bunu nasıl aşacaksın!",
-                Language.TR
+                Language.Turkish
             );
 
             //212
@@ -891,7 +891,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Fish not big enough. Get bigger fish.",
                 "Balık yeterince büyük değil. Daha büyük balık lazım.",
-                Language.TR
+                Language.Turkish
             );
             // The 212 lines keep the short, clipped style of the English. "lazım" renders get or
             // need in the first and third lines.
@@ -900,14 +900,14 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Little fish bad. Big fish better.",
                 "Küçük balık kötü. Büyük balık daha iyi.",
-                Language.TR
+                Language.Turkish
             );
             SimplifiedChineseLanguagePackPlugin.Translate(
                 "telbeza.inscryption.mods_simplified_chinese_language_pack",
                 null,
                 "Need better fish.",
                 "Daha iyi balık lazım.",
-                Language.TR
+                Language.Turkish
             );
 
             //213
@@ -916,7 +916,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "That fella looks mighty curious about that [c:bR]empty lane[c:]",
                 "Şu ufaklık o [c:bR]boş hattı[c:] pek merak ediyor gibi",
-                Language.TR
+                Language.Turkish
             );
 
             #endregion

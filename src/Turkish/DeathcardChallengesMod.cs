@@ -17,7 +17,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Deathcards",
                 "Ölüm Kartları",
-                Language.TR
+                Language.Turkish
             );
 
             // The Turkish uses the informal second person ("bulabilirsin"), as the other entries
@@ -27,7 +27,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "You may find past challengers' deathcards during your run",
                 "Koşun sırasında önceki meydan okuyucuların ölüm kartlarını bulabilirsin",
-                Language.TR
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -35,7 +35,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Deathcard Creation",
                 "Ölüm Kartı Oluşturma",
-                Language.TR
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -43,7 +43,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "You will create a deathcard if you lose",
                 "Kaybedersen bir ölüm kartı oluşturacaksın",
-                Language.TR
+                Language.Turkish
             );
         }
     }

@@ -18,7 +18,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
 				null,
                 "Dagger",
                 "Özel Hançer",
-				Language.TR
+				Language.Turkish
 			);
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -26,7 +26,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Grants the player a starting dagger instead of a pair of pliers",
                 "Oyuncuya başlangıçta Pense yerine Özel Hançer verir",
-                Language.TR
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -34,7 +34,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
 				null,
                 "Goat Eye",
                 "Keçi Gözü",
-				Language.TR
+				Language.Turkish
 			);
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -42,7 +42,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Grants the goat eye effect.",
                 "Keçi gözü etkisi sağlar.",
-                Language.TR
+                Language.Turkish
             );
         }
     }

@@ -3,7 +3,6 @@ using System;
 using BepInEx;
 using DiskCardGame;
 using HarmonyLib;
-using InscryptionAPI.Guid;
 using UnityEngine;
 
 namespace SimplifiedChineseLanguagePack.Languages.Turkish

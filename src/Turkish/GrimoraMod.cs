@@ -4,10 +4,6 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish;
 
 public partial class GrimoraMod
 {
-    /// <summary>
-    /// Must be assigned before any RegisterCard call.
-    /// </summary>
-    public static Dictionary<string, string> Cards;
     
     public static void RegisterCard(string en, string zh)
     {

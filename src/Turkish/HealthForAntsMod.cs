@@ -1,6 +1,5 @@
 using UnityEngine;
 
-using Language = SimplifiedChineseLanguagePack.SimplifiedChineseLanguagePackPlugin.Language;
 namespace SimplifiedChineseLanguagePack.Languages.Turkish{
     /// <summary>
     /// Turkish text for the HealthForAnts mod. The class keeps no state.

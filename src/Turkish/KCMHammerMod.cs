@@ -17,7 +17,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Hammer",
                 "Çekiç",
-                Language.TR
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -25,7 +25,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "You may use the hammer to destroy your own cards",
                 "Kendi kartlarını yok etmek için çekici kullanabilirsin",
-                Language.TR
+                Language.Turkish
             );
         }
     }

@@ -14,7 +14,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Smaller Side Deck",
                 "Daha Küçük Yan Deste",
-                Language.TR
+                Language.Turkish
             );
 
             // The English text carries the number 2, so the Turkish must carry the same number to
@@ -24,7 +24,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Remove 2 cards from your side deck.",
                 "Yan destenden 2 kart çıkar.",
-                Language.TR
+                Language.Turkish
             );
         }
     }

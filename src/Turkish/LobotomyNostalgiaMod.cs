@@ -25,7 +25,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Lobotomy-Nostalgia-Mod",
                 "Lobotomy Nostalji Modu",
-                Language.TURKISH
+                Language.Turkish
             );
 
             // The [count] token appears verbatim in both the English and the Turkish text, so
@@ -36,7 +36,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "This card pack was originally created by ThornWeaver, later revamped and maintained by AshRunner, containing [count] Abnormality cards from Lobotomy Corporation.",
                 "Bu kart paketi ilk olarak ThornWeaver tarafından oluşturuldu, daha sonra AshRunner tarafından yenilenip sürdürüldü. Lobotomy Corporation'dan [count] Anormallik kartı içerir.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             // Cards
@@ -45,7 +45,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Amber Dawn",
                 "Kehribar Şafak",
-                Language.TURKISH
+                Language.Turkish
             );
 
             // Flavour texts get sentence case and a closing full stop in Turkish even where the
@@ -55,7 +55,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Amber Dawn, searching for the perfect meals",
                 "Kehribar Şafak, kusursuz yemeklerin peşinde.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             // The colour series keeps one Turkish word per time of day: Dawn is Şafak, Dusk is
@@ -66,7 +66,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Amber Dusk",
                 "Kehribar Alacakaranlık",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -74,7 +74,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Amber Dusk, loves the taste",
                 "Kehribar Alacakaranlık, tadına bayılıyor.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -82,7 +82,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Amber Midnight",
                 "Kehribar Gece Yarısı",
-                Language.TURKISH
+                Language.Turkish
             );
 
             // The single quotes around this English text are kept around the Turkish one as well.
@@ -91,7 +91,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "'they fough amongst themselves to feed'",
                 "'beslenmek için birbirleriyle savaştılar'",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -99,7 +99,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "apocalypse, the horrid amalgamation of the defenders of the forest. a shame how it ended for them",
                 "Kıyamet Kuşu, orman koruyucularının korkunç birleşimi. Sonlarının böyle olması ne acı.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -107,7 +107,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "The Aspiration, it loves seeing the battlefield",
                 "Özlem, savaş alanını seyretmeye bayılır.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -115,7 +115,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "The crazed notes, seems the writer lost thier mind",
                 "Çılgın notlar. Görünüşe göre yazarı aklını yitirmiş.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             // Crimson is always Kızıl, matching the pattern where Amber is Kehribar. Changing one
@@ -125,7 +125,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Crimson Dawn",
                 "Kızıl Şafak",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -133,7 +133,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "The crimson Dawn, a walking circus",
                 "Kızıl Şafak, gezici bir sirk.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -141,7 +141,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Crimson Dusk",
                 "Kızıl Alacakaranlık",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -149,7 +149,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "The circus tent is finally here",
                 "Sirk çadırı sonunda geldi.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -157,7 +157,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Crimson Noon",
                 "Kızıl Öğle",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -165,7 +165,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "The Crimson Noon, even more deformed then its brothers",
                 "Kızıl Öğle, kardeşlerinden bile daha biçimsiz.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             // Emerald is Zümrüt in every Emerald name and flavour text below.
@@ -174,7 +174,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Emerald Dawn",
                 "Zümrüt Şafak",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -182,7 +182,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "the emerald Dawn, building towards that they came",
                 "Zümrüt Şafak, uğruna geldiği şeyi inşa ediyor.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -190,7 +190,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Emerald Dusk",
                 "Zümrüt Alacakaranlık",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -198,7 +198,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "constructing a tower from whence they came, so much potential",
                 "Geldikleri yeri, bir kuleyi inşa ediyorlar; ne büyük potansiyel.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -206,7 +206,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Emerald Midnight",
                 "Zümrüt Gece Yarısı",
-                Language.TURKISH
+                Language.Turkish
             );
 
             // The quoted form is kept here too, with single quotes and no closing full stop, as in
@@ -216,7 +216,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "'the tower is touched by the sky, and it will leave nothing on this earth'",
                 "'kule göğe dokunuyor ve bu yeryüzünde hiçbir şey bırakmayacak'",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -224,7 +224,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Emerald Noon",
                 "Zümrüt Öğle",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -232,7 +232,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "emerald noon, expresseing only despair and ire",
                 "Zümrüt Öğle, yalnızca umutsuzluk ve öfke gösterir.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -240,7 +240,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "the flesh idol, worshiped by those who are truly insane",
                 "Et İdolü, tamamen aklını yitirenler tarafından tapınılır.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -248,7 +248,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "The Great Sap, usefull past the card",
                 "Büyük Özsu, kartın dışında da işe yarar.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             // The five meltdown entries keep the name itself untranslated and render "meltdown" as
@@ -258,7 +258,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "hod, the training meltdown",
                 "Hod, eğitim çöküşü.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -266,7 +266,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Malkuth, The meltdown of annoying me",
                 "Malkuth, beni sinir eden çöküş.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -274,7 +274,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "the mirror of adjustment, some say it leads to another world",
                 "Değişim Aynası; bazıları başka bir dünyaya açıldığını söylüyor.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -282,7 +282,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "netzach, the safety meltdown",
                 "Netzach, güvenlik çöküşü.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -290,7 +290,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Slime, heard he trying hard to make this mod good",
                 "Balçık. Bu modu güzelleştirmek için uğraştığını duydum.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             // "Grup" here is the same word the swan's flavour text uses for "the band". If either
@@ -300,7 +300,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "the band, popular amongst teens",
                 "Grup, gençler arasında popüler.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             // "Orkestra" matches the wording in The Silent's flavour text further down.
@@ -309,7 +309,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Orchestra",
                 "Orkestra",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -317,7 +317,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "the bear, it waits to show its true self",
                 "Ayı, gerçek yüzünü göstereceği anı bekliyor.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -325,7 +325,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "the bloody, seems the blood never ends",
                 "Kanlı olan: Görünüşe göre kanı hiç bitmiyor.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -333,7 +333,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "the box, dont stare into the keyhole for to long",
                 "Kutu. Anahtar deliğinden uzun süre bakmayın.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -341,7 +341,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "The clockwork, the humming of its motors arent the only annoyance it makes",
                 "Mekanizma: Motorlarının uğultusu çıkardığı tek rahatsız edici ses değil.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -349,7 +349,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "The Current, an experiment that has never seen the real world",
                 "Akıntı, gerçek dünyayı hiç görmemiş bir deney.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             // "Sevimli" is used for "cute" here, in the entry that follows, and in the wolf's
@@ -359,7 +359,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "the cute, its looks can melt even the coldest hearts",
                 "Sevimli olan: Görünüşü en soğuk kalpleri bile eritebilir.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -367,7 +367,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "this one is no longer cute",
                 "Bu artık sevimli değil.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             // "Rüya" names the dream here, and the next entry's "rüyası" refers back to it.
@@ -376,7 +376,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "the dream, a peaceful ram that loves to sleep",
                 "Rüya, uyumayı seven sakin bir koç.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -384,7 +384,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "guess its dream came true",
                 "Görünüşe göre rüyası gerçek olmuş.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -392,7 +392,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "the exposed, taking the direct approach",
                 "Açığa çıkmış olan doğrudan yaklaşımı seçer.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -400,7 +400,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "The flower, living and walking on sunshine",
                 "Çiçek, güneş ışığında yaşar ve yürür.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -408,7 +408,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "the fragment, the poor creature experimented on into its form",
                 "Parça, deneyler sonucunda bu hâle gelmiş zavallı bir yaratık.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -416,7 +416,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "The Happy, calm yet in a state of excietment",
                 "Neşeli olan: Sakin görünse de içi heyecan dolu.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             // "Nefret" is shared with the true hatred entry further down, so the two cards stay
@@ -426,7 +426,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "the hatefull, innocent mind for what she hides underneath",
                 "Nefret dolu olan: İçinde sakladıklarına rağmen zihni masum.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -434,7 +434,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "the helper, it just wants to help you out",
                 "Yardımcı yalnızca size yardım etmek istiyor.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -442,7 +442,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "the judge, decider of the good and the bad",
                 "Yargıç, iyiyi ve kötüyü belirler.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -450,7 +450,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "the killer, made with intent",
                 "Katil bir amaç için yaratıldı.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -458,7 +458,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "the lady, no one knows what she truly looks like",
                 "Hanım. Gerçekte nasıl göründüğünü kimse bilmiyor.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -466,7 +466,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "The little red, hunting the wolf in a game of cat and mouse",
                 "Kırmızı Başlıklı Kız, kedi fare oyununda kurdu avlıyor.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -474,7 +474,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "The Mad, its given up on playing nice",
                 "Deli olan, iyi davranma numarasından vazgeçmiş.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             // The digits "5 in 1" become the word "beşinin" in Turkish. No numeral remains in the
@@ -484,7 +484,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "The Many, Containing all the fun of 5 in 1",
                 "Çok olan, beşinin eğlencesini bir araya getiriyor.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -492,7 +492,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "the masiyah, the prophet that speaks past death",
                 "Mesih, ölümden sonra bile konuşan bir peygamber.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -500,7 +500,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "The melting, master of the servants",
                 "Eriyen, hizmetkârların efendisi.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -508,7 +508,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "The Moral, It Tries but fails to keep balance",
                 "Ahlakçı dengeyi korumaya çalışıyor ama başaramıyor.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -516,7 +516,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Yin and Yang",
                 "Yin ve Yang",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -524,7 +524,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "the nameless, abondend and always hungering",
                 "Adsız olan, terk edilmiş ve daima aç.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -532,7 +532,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "The Neurtal, the only one i can deal with",
                 "Tarafsız olan, başa çıkabildiğim tek kişi.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             // This entry and "Today's Sad Look" share the pattern "Bugün de …" followed by a
@@ -542,7 +542,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Today's Neutral Look",
                 "Bugün de Sakinim",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -550,7 +550,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "the old, no one is here to keep her company",
                 "Yaşlı olan: Ona eşlik edecek kimse yok.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -558,7 +558,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "the phoenix, its ashes keep it forever alive",
                 "Anka, kendi külleri sayesinde sonsuza dek yaşar.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -566,7 +566,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "The Plague, its only the beginning",
                 "Veba: Bu sadece başlangıç.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -574,7 +574,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "the poisoned, this apple keeps everyone away",
                 "Zehirli olan: Bu elma herkesi uzak tutuyor.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -582,7 +582,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "the reindeer, dragging christmas fun all over the world",
                 "Ren geyiği Noel neşesini bütün dünyaya taşıyor.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -590,7 +590,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "The Sad, its destined to never see the light",
                 "Üzgün olan, ışığı hiç görmemeye mahkûm.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -598,7 +598,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Today's Sad Look",
                 "Bugün de Üzgünüm",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -606,7 +606,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "the sniper, one shot is all it needs",
                 "Keskin nişancıya tek bir atış yeter.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -614,7 +614,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "the star, the center of both attention and fashion",
                 "Yıldız, hem ilginin hem de modanın merkezinde.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             // "grubun" is the genitive of "Grup" from the band's entry, so both must keep the same
@@ -624,7 +624,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "the swan, its song sound similar to those of the band",
                 "Kuğu: Şarkısı grubun müziğine benziyor.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -632,7 +632,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "The train, best not walk in its way",
                 "Tren. Yolunda durmamak en iyisi.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -640,7 +640,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "the tree, spreading its roots to help its allies",
                 "Ağaç, müttefiklerine yardım etmek için köklerini uzatıyor.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -648,7 +648,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "the true hatred, seems she let out what she had inside",
                 "Gerçek nefret: Görünüşe göre içindekilerin hepsini dışa vurmuş.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -656,7 +656,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "the wolf, seems cute on first glance",
                 "Kurt ilk bakışta sevimli görünüyor.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -664,7 +664,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "the woodsman, sweeping the forest with its axe",
                 "Oduncu, baltasıyla ormanı kasıp kavuruyor.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -672,7 +672,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "The Army, they never seem to end",
                 "Ordu hiç tükenmiyor gibi görünüyor.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -680,7 +680,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "I've never seen this one here",
                 "Bunu daha önce burada hiç görmedim.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -688,7 +688,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "The CherryTree, Contains the bodies of thousands",
                 "Kiraz Ağacı binlerce kişinin bedenini barındırıyor.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -696,7 +696,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "The Fruit, its ripe for the picking.",
                 "Meyve olgunlaşmış, toplanmaya hazır.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -704,7 +704,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "The Galaxy, a blessing, and a curse.",
                 "Galaksi hem bir lütuf hem de bir lanet.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -712,7 +712,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "The greedfull, carefull not to touch it.",
                 "Açgözlü olan. Sakın ona dokunmayın.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -720,7 +720,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "The Hive, The true ruler of the hive",
                 "Kovan, kovanın gerçek hükümdarı.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -728,7 +728,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "The Innocent, Ignorant in everything besides pain",
                 "Masum olan, acı dışında hiçbir şey bilmez.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             // The English text ends with one trailing space that the Turkish text lacks. Keep it
@@ -739,7 +739,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "The Mountain, it smiles upon you ",
                 "Dağ size gülümsüyor.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             // The English text ends with two trailing spaces. As with the entry above, they belong
@@ -749,7 +749,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "The Nest, its presence is unsettling  ",
                 "Yuva: Varlığı huzursuzluk veriyor.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -757,7 +757,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "The Nothing...",
                 "Hiçlik...",
-                Language.TURKISH
+                Language.Turkish
             );
 
             // The flavour text uses "Sessiz olan" while the card name in the next entry is plain
@@ -767,7 +767,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "The Silent, Performing the best orchestra around.",
                 "Sessiz olan, en iyi orkestrayı yönetiyor.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             // The English text "The Silent" is registered on its own here, apart from the longer
@@ -777,7 +777,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "The Silent",
                 "Sessiz",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -785,7 +785,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "The Swarm, he dresses for the occasion",
                 "Sürü, bu özel an için giyinmiş.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -793,7 +793,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "The Trap, So Cute yet so deadly",
                 "Tuzak: Çok sevimli ama bir o kadar da ölümcül.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -801,7 +801,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Tiphereth, the command meltdown",
                 "Tiphereth, komuta çöküşü.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             // Violet is Mor throughout this series, following the same time-of-day words as the
@@ -811,7 +811,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Violet Dawn",
                 "Mor Şafak",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -819,7 +819,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "violet dawn, radiating the field",
                 "Mor Şafak, alanı ışınlıyor.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             // The English capitalisation varies between these Violet entries, but the Turkish
@@ -829,7 +829,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "violet Midnight",
                 "Mor Gece Yarısı",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -837,7 +837,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "we tried to accept it,we wanted to understand them",
                 "Onu kabul etmeye çalıştık, onları anlamak istedik.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -845,7 +845,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Violet noon",
                 "Mor Öğle",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -853,7 +853,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "violet noon, enscrybing the words of their gods",
                 "Mor Öğle, tanrılarının sözlerini kazıyor.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -861,7 +861,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "So that explains the chills",
                 "Demek ürpermemin sebebi bu.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -869,7 +869,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "the white night, the true end of the world",
                 "Beyaz Gece, dünyanın gerçek sonu.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -877,7 +877,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Yesod, the concealing meltdown",
                 "Yesod, gizleme çöküşü.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -885,7 +885,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "The Claw",
                 "Pençe",
-                Language.TURKISH
+                Language.Turkish
             );
 
             // "beyaz gece yarısı" reuses Gece Yarısı, the same Midnight term used by the colour
@@ -895,7 +895,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Perhaps you can survive this white midnight.",
                 "Belki bu beyaz gece yarısından sağ çıkarsın.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -903,7 +903,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "You definitely won't press the button, right?",
                 "Düğmeye basmayacaksın, değil mi?",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -911,7 +911,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "If it's not voluntary, does anyone really need to be 'fixed'?",
                 "Gönüllü değilse birinin gerçekten 'düzeltilmesi' gerekir mi?",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -919,7 +919,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "No one wants to know what truly protects them.",
                 "Kimse onları gerçekte neyin koruduğunu bilmek istemiyor.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -927,7 +927,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "It is currently unclear why such a painting would exist.",
                 "Böyle bir tablonun neden var olduğu hâlâ bilinmiyor.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -935,7 +935,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Gloomy Seahorse",
                 "Kasvetli Denizatı",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -943,7 +943,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Play the fatal movement.",
                 "Ölümcül bölümü çal.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             // "vatoz" in this sentence matches the card name "Vatoz" in the next entry, so the
@@ -953,7 +953,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Why does the mysterious ray appear within the facility?",
                 "Gizemli vatoz tesiste neden ortaya çıkıyor?",
-                Language.TURKISH
+                Language.Turkish
             );
 
             // Keep this name identical to the word used in the sentence above if either one is
@@ -963,7 +963,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Stingray",
                 "Vatoz",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -971,7 +971,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "What sorrow.",
                 "Ne büyük keder.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -979,7 +979,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Intangible creation.",
                 "Dokunulmaz bir yaratım.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -987,7 +987,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "A scarecrow soaked in fresh blood.",
                 "Taze kana bulanmış bir korkuluk.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -995,7 +995,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Do you yearn for blessings?",
                 "Kutsanmayı arzuluyor musun?",
-                Language.TURKISH
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -1003,7 +1003,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Perhaps, she can protect no one.",
                 "Belki de kimseyi koruyamaz.",
-                Language.TURKISH
+                Language.Turkish
             );
 
             // The Turkish moves the phrase about peace and health in front of the noun and adds a
@@ -1013,7 +1013,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Mechanical creations, restoring peace and health",
                 "Huzuru ve sağlığı geri getiren mekanik yaratımlar.",
-                Language.TURKISH
+                Language.Turkish
             );
         }
     }

@@ -2,9 +2,7 @@ using System;
 using BepInEx;
 using HarmonyLib;
 using UnityEngine;
-using BepInEx.Configuration;
 using InscryptionAPI.Card;
-using InscryptionAPI.Helpers.Extensions;
 using static SimplifiedChineseLanguagePack.SimplifiedChineseLanguagePackPlugin;
 namespace SimplifiedChineseLanguagePack.Languages.Turkish
 {

@@ -17,7 +17,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
 				null,
                 "Pelts Only",
                 "Yalnızca Postlar",
-				Language.TR
+				Language.Turkish
 			);
 
             // This is the description for the option above. One call per phrase, so editing either
@@ -27,7 +27,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
 				null,
                 "All Card Choices are replaced with either Trapper or Trader.",
                 "Tüm kart seçimlerinin yerini Tuzakçı veya Post Tüccarı alır.",
-				Language.TR
+				Language.Turkish
 			);
         }
     }

@@ -18,7 +18,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Perma Death on die",
                 "Ölümde Kalıcı Kayıp",
-                Language.TR
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -26,7 +26,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "All card are removed from your deck if killed.",
                 "Öldürülen tüm kartlar destenden çıkarılır.",
-                Language.TR
+                Language.Turkish
             );
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -34,7 +34,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "Perma Death on sacrifice",
                 "Kurbanda Kalıcı Kayıp",
-                Language.TR
+                Language.Turkish
             );
 
             // This shares the ending "destenden çıkarılır" with the description above. Only the
@@ -44,7 +44,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 null,
                 "All card are removed from your deck if sacrificed.",
                 "Kurban edilen tüm kartlar destenden çıkarılır.",
-                Language.TR
+                Language.Turkish
             );
         }
     }

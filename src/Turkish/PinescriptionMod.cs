@@ -1,10 +1,8 @@
 using HarmonyLib;
 using InscryptionAPI;
 using InscryptionAPI.Card;
-using InscryptionAPI.Helpers;
 using UnityEngine;
 using DiskCardGame;
-using Pixelplacement;
 using GBC;
 
 namespace SimplifiedChineseLanguagePack.Languages.Turkish

@@ -3,12 +3,9 @@ using UnityEngine;
 using UnityEngine.UI;
 using System.Reflection.Emit;
 using HarmonyLib;
-using Art.Framework.APIs;
-using BepInEx.Configuration;
 using DiskCardGame;
 using InscryptionAPI.Pelts;
 using InscryptionAPI.Ascension;
-using Pixelplacement;
 namespace SimplifiedChineseLanguagePack.Languages.Turkish
 {
     /// <summary>

@@ -1,4 +1,3 @@
-using Unity;
 using UnityEngine;
 
 namespace SimplifiedChineseLanguagePack.Languages.Turkish

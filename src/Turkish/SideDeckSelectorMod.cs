@@ -1,7 +1,6 @@
 using System.Linq;
 using UnityEngine;
 
-using Language = SimplifiedChineseLanguagePack.SimplifiedChineseLanguagePackPlugin.Language;
 
 namespace SimplifiedChineseLanguagePack.Languages.Turkish{
     /// <summary>

@@ -3,11 +3,7 @@ using BepInEx.Bootstrap;
 using DiskCardGame;
 using GBC;
 using HarmonyLib;
-using Infiniscryption.P03KayceeRun.Cards;
-using Sirenix.Serialization;
-using Sirenix.Utilities;
 using UnityEngine;
-using static Mono.Security.X509.X520;
 
 namespace SimplifiedChineseLanguagePack.Languages.Turkish
 {
@@ -22,8 +18,8 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
             Debug.Log("Registering Translations for SmallTweak_Borne Mod");
             // Keep the [creature] token bracketed and untranslated in both strings. The Turkish
             // keeps it as the subject of the sentence, just as the English does.
-            SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.PluginGuid, null, "[creature] will strike an opponent directly, even if there is a creature opposing it, unless the creature has this sigil.", "[creature], karşısında bir yaratık olsa bile rakibe doğrudan saldırır; karşısındaki yaratık da bu mührü taşıyorsa bunu yapmaz.", Language.TURKISH);
-            SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.PluginGuid, null, "[creature] submerges itself during its opponent's turn. While submerged, opposing creatures attack its owner directly, unless that creature has this sigil.", "[creature] rakibin turunda suya dalar. Su altındayken karşısındaki yaratıklar, kendileri de bu mührü taşımadıkça doğrudan sahibine saldırır.", Language.TURKISH);
+            SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.PluginGuid, null, "[creature] will strike an opponent directly, even if there is a creature opposing it, unless the creature has this sigil.", "[creature], karşısında bir yaratık olsa bile rakibe doğrudan saldırır; karşısındaki yaratık da bu mührü taşıyorsa bunu yapmaz.", Language.Turkish);
+            SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.PluginGuid, null, "[creature] submerges itself during its opponent's turn. While submerged, opposing creatures attack its owner directly, unless that creature has this sigil.", "[creature] rakibin turunda suya dalar. Su altındayken karşısındaki yaratıklar, kendileri de bu mührü taşımadıkça doğrudan sahibine saldırır.", Language.Turkish);
         }
     }
 }

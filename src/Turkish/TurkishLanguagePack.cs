@@ -4,8 +4,6 @@ using System.Diagnostics;
 using System.Linq;
 using DiskCardGame;
 using InscryptionAPI.Card;
-using SimplifiedChineseLanguagePack.Patches;
-using Sirenix.Serialization;
 using Sirenix.Serialization.Utilities;
 using UnityEngine;
 using Debug = UnityEngine.Debug;
@@ -38,27 +36,22 @@ internal static class TurkishLanguagePack
     /// </summary>
     public static void RegisterTranslations()
     {
-        APIMod.RegisterTranslations();
         AchievementsMod.RegisterTranslations();
         RevenantMod.RegisterTranslations();
-        GrimoraMod.RegisterTranslations();
         MagicExpansionMod.RegisterTranslations();
         AgasMagnificusExpansionMod.RegisterTranslations();
         MagModExpansionMod.RegisterTranslations();
-        MagnificusMod.RegisterTranslations();
         UndeadTempleINKCMMod.RegisterTranslations();
         WildernessLegendMod.RegisterTranslations();
         OriginalModifiedMod.RegisterTranslations();
         CustomSideDeckMod.RegisterTranslations();
         PackManagementMod.RegisterTranslations();
         EndlessAct2Mod.RegisterTranslations();
-        WeltemexsSigilariumMod.RegisterTranslations();
         AllTheSigilsMod.RegisterTranslations();
         BittysSigilsMod.RegisterTranslations();
         BittysChallengesMod.RegisterTranslations();
         NewSpellCardToolkitMod.RegisterTranslations();
         P03SigilariumMod.RegisterTranslations();
-        P03InKayceesModMod.RegisterTranslations();
         P03ExpansionPack3Mod.RegisterTranslations();
         PeltsOnlyMod.RegisterTranslations();
         DeathcardChallengesMod.RegisterTranslations();
@@ -69,7 +62,6 @@ internal static class TurkishLanguagePack
         LesserSideDeckMod.RegisterTranslations();
         CursesMod.RegisterTranslations();
         CyriRiaAbnormalSigilsMod.RegisterTranslations();
-        CyriRiaLobotomyMod.RegisterTranslations();
         TVFsBossesMod.RegisterTranslations();
         ZephtSunMod.RegisterTranslations();
         PlantsVSZombiesMod.RegisterTranslations();
@@ -88,7 +80,6 @@ internal static class TurkishLanguagePack
         StarCraftCardpackMod.RegisterTranslations();
         LegendsFromTheDarknessMod.RegisterTranslations();
         GarethMod.RegisterTranslations();
-        LifeCostAPIMod.RegisterTranslations();
         EriCardExpansionMod.RegisterTranslations();
         TheBeastBossBattleMod.RegisterTranslations();
         FiveNightsAtInscryptionMod.RegisterTranslations();
@@ -109,8 +100,8 @@ internal static class TurkishLanguagePack
         SauriaSigilsMod.RegisterTranslations();
         SauriaCardsMod.RegisterTranslations();
 
-        SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Depends on: {0}", "Gerektirir: {0}", Language.TURKISH);
-        SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Incompatible with: {0}", "Uyumsuz: {0}", Language.TURKISH);
+        SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Depends on: {0}", "Gerektirir: {0}", Language.Turkish);
+        SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Incompatible with: {0}", "Uyumsuz: {0}", Language.Turkish);
     }
 
     /// <summary>
@@ -119,7 +110,7 @@ internal static class TurkishLanguagePack
     /// </summary>
     public static string Localize(string text)
     {
-        return MultilingualTranslationRuntime.TranslateToLanguage(text, Language.TURKISH);
+        return MultilingualTranslationRuntime.TranslateToLanguage(text, Language.Turkish);
     }
 
     /// <summary>
@@ -155,28 +146,28 @@ internal static class TurkishLanguagePack
 
         string localizedName = localizedModelText + "-" + localizedAbilityText;
 
-        SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, name, localizedName, Language.TURKISH);
+        SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, name, localizedName, Language.Turkish);
         // The check ignores case. Names that already contain "skel-e" get a key with spaces turned
         // into hyphens, e.g. "Skel-E-" + "Gun-Fish Mk" becomes "Skel-E-Gun-Fish-Mk". All other
         // names get the "Skele " prefix and the "Dış İskelet" suffix.
         if (name.ToLowerInvariant().Contains("skel-e"))
         {
-            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Skel-E-" + name.Replace(" ", "-"), localizedName + " İskelet", Language.TURKISH);
+            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Skel-E-" + name.Replace(" ", "-"), localizedName + " İskelet", Language.Turkish);
         }
         else
         {
-            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Skele " + name, localizedName + " Dış İskelet", Language.TURKISH);
+            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Skele " + name, localizedName + " Dış İskelet", Language.Turkish);
         }
 
-        SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Beta " + name, "Beta " + localizedName, Language.TURKISH);
-        SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Lesser " + name, "Küçük " + localizedName, Language.TURKISH);
-        SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Elder " + name, "Yaşlı " + localizedName, Language.TURKISH);
+        SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Beta " + name, "Beta " + localizedName, Language.Turkish);
+        SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Lesser " + name, "Küçük " + localizedName, Language.Turkish);
+        SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Elder " + name, "Yaşlı " + localizedName, Language.Turkish);
         // This registers 101 suffixed keys, from "Gun-Fish 0.0" to "Gun-Fish 100.0". The per-card
         // pass in PostRegisterTranslations only covers 0.0 to 10.0.
         for (int i = 0; i <= 100; i++)
         {
             string versionText = i + ".0";
-            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, name + " " + versionText, localizedName + " " + versionText, Language.TURKISH);
+            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, name + " " + versionText, localizedName + " " + versionText, Language.Turkish);
         }
     }
 
@@ -214,13 +205,13 @@ internal static class TurkishLanguagePack
             // their English keys could not be built.
             if (allCard.HasDisplayedNameEnglish)
             {
-                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Weak " + allCard.DisplayedNameEnglish, "Zayıf " + allCard.DisplayedNameLocalized, Language.TURKISH);
+                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Weak " + allCard.DisplayedNameEnglish, "Zayıf " + allCard.DisplayedNameLocalized, Language.Turkish);
                 // This is skipped when DisplayedName is null or already equals the localized name,
                 // because the key and the translation would then be the same string.
                 if (allCard.HasDisplayedName && !(allCard.DisplayedName == allCard.DisplayedNameLocalized))
                 {
-                    SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Bol miktarda " + hashColor + allCard.DisplayedName + "</color>...", "Bol miktarda " + hashColor + allCard.DisplayedNameLocalized + "</color>...", Language.TURKISH);
-                    SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Kullanabileceğin " + hashColor + allCard.DisplayedName + "</color> sayısı daha az olacak.", "Kullanabileceğin " + hashColor + allCard.DisplayedNameLocalized + "</color> sayısı daha az olacak.", Language.TURKISH);
+                    SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Bol miktarda " + hashColor + allCard.DisplayedName + "</color>...", "Bol miktarda " + hashColor + allCard.DisplayedNameLocalized + "</color>...", Language.Turkish);
+                    SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Kullanabileceğin " + hashColor + allCard.DisplayedName + "</color> sayısı daha az olacak.", "Kullanabileceğin " + hashColor + allCard.DisplayedNameLocalized + "</color> sayısı daha az olacak.", Language.Turkish);
                 }
             }
         }
@@ -239,59 +230,59 @@ internal static class TurkishLanguagePack
                 // The description is localized once per card and reused as the tail of the glance,
                 // gaze and portrait lines below.
                 string text = Localize(allCard2.Description);
-                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "TORN FROM ITS ETERNAL RESPITE WITH A RELUCTANT GROAN, THE [c:R]" + allCard2.DisplayedNameLocalized + "[c:] SHAMBLES BACK TO ITS RIGHTFUL PLACE AMONG YOUR HORDE.", "İSTEMEYEN BİR İNİLTİYLE SONSUZ İSTİRAHATİNDEN KOPARILAN [c:R]" + allCard2.DisplayedNameLocalized + "[c:], ÖLÜMSÜZLER ORDUNDAKİ YERİNE SENDELEYEREK DÖNÜYOR.", Language.TURKISH);
-                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "THE BITTER CHILL MIGHT HURT, BUT IT WON'T SLOW DOWN " + allCard2.DisplayedNameLocalized + "!", "KESKİN SOĞUK CAN YAKABİLİR AMA " + allCard2.DisplayedNameLocalized + " KARTINI YAVAŞLATAMAZ!", Language.TURKISH);
-                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "YOU EVER SO CAREFULLY PULL THE [c:bR]" + allCard2.DisplayedNameLocalized + "[c:] AWAY FROM THE ELECTRICITY AND LEAVE.", "[c:bR]" + allCard2.DisplayedNameLocalized + "[c:] KARTINI ELEKTRİKTEN ÇOK DİKKATLİCE UZAKLAŞTIRIP AYRILIYORSUN.", Language.TURKISH);
+                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "TORN FROM ITS ETERNAL RESPITE WITH A RELUCTANT GROAN, THE [c:R]" + allCard2.DisplayedNameLocalized + "[c:] SHAMBLES BACK TO ITS RIGHTFUL PLACE AMONG YOUR HORDE.", "İSTEMEYEN BİR İNİLTİYLE SONSUZ İSTİRAHATİNDEN KOPARILAN [c:R]" + allCard2.DisplayedNameLocalized + "[c:], ÖLÜMSÜZLER ORDUNDAKİ YERİNE SENDELEYEREK DÖNÜYOR.", Language.Turkish);
+                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "THE BITTER CHILL MIGHT HURT, BUT IT WON'T SLOW DOWN " + allCard2.DisplayedNameLocalized + "!", "KESKİN SOĞUK CAN YAKABİLİR AMA " + allCard2.DisplayedNameLocalized + " KARTINI YAVAŞLATAMAZ!", Language.Turkish);
+                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "YOU EVER SO CAREFULLY PULL THE [c:bR]" + allCard2.DisplayedNameLocalized + "[c:] AWAY FROM THE ELECTRICITY AND LEAVE.", "[c:bR]" + allCard2.DisplayedNameLocalized + "[c:] KARTINI ELEKTRİKTEN ÇOK DİKKATLİCE UZAKLAŞTIRIP AYRILIYORSUN.", Language.Turkish);
                 // Source keys in this block mix DisplayedName, DisplayedNameEnglish and
                 // DisplayedNameLocalized. Each key has to match, character for character, the
                 // string the emitting mod builds, so the name field in a key cannot be swapped
                 // without breaking that match.
-                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Oh dear, you've made [c:R]" + allCard2.DisplayedNameEnglish + "[c:] quite angry.", "Eyvah, [c:R]" + allCard2.DisplayedNameLocalized + "[c:] adlı kişiyi çok kızdırdın.", Language.TURKISH);
-                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "[c:B]" + allCard2.DisplayedName + "[c:] MIGHT HAVE SOME DIFFICULTY SUBMERGING IF IT'S FROZEN SOLID!", "[c:B]" + allCard2.DisplayedNameLocalized + "[c:] buz kesmişse suya dalmakta zorlanır!", Language.TURKISH);
-                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "[c:B]" + allCard2.DisplayedName + "[c:] CAN'T POSSESS ANYTHING IF IT CAN'T MOVE!", "[c:B]" + allCard2.DisplayedNameLocalized + "[c:] hareket edemiyorsa hiçbir şeyi ele geçiremez!", Language.TURKISH);
-                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "[c:B]" + allCard2.DisplayedName + "[c:] WILL HAVE A HARD TIME HOOKING ANYTHING IF IT'S FROZEN SOLID!", "[c:B]" + allCard2.DisplayedNameLocalized + "[c:] buz kesmişse bir şeyi kancayla yakalamakta zorlanır!", Language.TURKISH);
-                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "[c:B]" + allCard2.DisplayedName + "[c:] FINALLY! TO GET RID OF THAT FOUL SMELL!", "[c:B]" + allCard2.DisplayedNameLocalized + "[c:]: SONUNDA! ŞU PİS KOKUDAN KURTULACAĞIZ!", Language.TURKISH);
-                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "YARRRR, I WILL ENJOY THE KABOOM OF [c:bR]" + allCard2.DisplayedName + "[c:]", "ARRR, [c:bR]" + allCard2.DisplayedNameLocalized + "[c:] PATLAYINCA ÇOK EĞLENECEĞİM", Language.TURKISH);
-                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Oh... it will be rather difficult to haunt [c:lGr]" + allCard2.DisplayedNameEnglish + "[c:] with their abilities at max capacity.", "Ah... [c:lGr]" + allCard2.DisplayedNameLocalized + "[c:] yeteneklerinin tamamını kullanırken ona musallat olmak epey zor olacak.", Language.TURKISH);
-                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "OH DEAR! LOOKS LIKE YOU HAVE HOOKED SOMETHING OUT OF " + allCard2.DisplayedNameLocalized + "!", "AMAN TANRIM! GÖRÜNÜŞE GÖRE " + allCard2.DisplayedNameLocalized + " İÇİNDEN BİR ŞEY YAKALADIN!", Language.TURKISH);
-                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "The Bonelord has been generous.\n[c:bR]" + allCard2.DisplayedNameLocalized + "[c:] bone cost has decreased!", "Kemiklerin Efendisi cömert davrandı.\n[c:bR]" + allCard2.DisplayedNameLocalized + "[c:] kartının kemik bedeli azaldı!", Language.TURKISH);
-                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "The Bonelord has been generous.\n[c:bR]" + allCard2.DisplayedNameLocalized + "[c:] base health has increased!", "Kemiklerin Efendisi cömert davrandı.\n[c:bR]" + allCard2.DisplayedNameLocalized + "[c:] kartının temel canı arttı!", Language.TURKISH);
-                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Oh dear, it looks like [c:bR]" + allCard2.DisplayedNameLocalized + "[c:] bone cost has decreased!", "Görünüşe göre [c:bR]" + allCard2.DisplayedNameLocalized + "[c:] kartının kemik bedeli azaldı!", Language.TURKISH);
-                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "The Bonelord has been generous.\n[c:bR]" + allCard2.DisplayedNameLocalized + "[c:] bone cost has decreased greatly!", "Kemiklerin Efendisi cömert davrandı.\n[c:bR]" + allCard2.DisplayedNameLocalized + "[c:] kartının kemik bedeli büyük ölçüde azaldı!", Language.TURKISH);
-                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "The Bonelord has been very generous.\n[c:bR]" + allCard2.DisplayedNameLocalized + "[c:] base health has increased greatly!", "Kemiklerin Efendisi çok cömert davrandı.\n[c:bR]" + allCard2.DisplayedNameLocalized + "[c:] kartının temel canı büyük ölçüde arttı!", Language.TURKISH);
-                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "The Bonelord has been very generous.\n[c:bR]" + allCard2.DisplayedNameLocalized + "[c:] base attack has increased!", "Kemiklerin Efendisi çok cömert davrandı.\n[c:bR]" + allCard2.DisplayedNameLocalized + "[c:] kartının temel saldırısı arttı!", Language.TURKISH);
-                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "The pact takes its effect on your " + allCard2.DisplayedName + "..", "Anlaşma " + allCard2.DisplayedNameLocalized + " üzerinde etkisini gösteriyor...", Language.TURKISH);
-                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Your" + allCard2.DisplayedNameLocalized + " sits on the enchanted grounds...\nYou could either leave it there, to enchant it..", allCard2.DisplayedNameLocalized + " kartın büyülü zeminde duruyor...\nOnu büyülemek için orada bırakabilirsin...", Language.TURKISH);
-                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Your " + allCard2.DisplayedNameLocalized + " has been burdened with Glass Cannon!", allCard2.DisplayedNameLocalized + " kartın Cam Top lanetini aldı!", Language.TURKISH);
-                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Your " + allCard2.DisplayedNameLocalized + " has been burdened with Tank!", allCard2.DisplayedNameLocalized + " kartın Tank lanetini aldı!", Language.TURKISH);
-                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Your " + allCard2.DisplayedNameLocalized + " has been blessed!", allCard2.DisplayedNameLocalized + " kartın kutsandı!", Language.TURKISH);
-                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Your " + allCard2.DisplayedNameLocalized + " has been burdened!", allCard2.DisplayedNameLocalized + " kartın lanetlendi!", Language.TURKISH);
-                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Your " + allCard2.DisplayedNameLocalized + " is now free.. But more unstable..", allCard2.DisplayedNameLocalized + " kartın artık ücretsiz... Ama daha dengesiz...", Language.TURKISH);
-                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Your" + allCard2.DisplayedNameLocalized + " has been blessed with {0}!", allCard2.DisplayedNameLocalized + " kartın {0} kutsamasını aldı!", Language.TURKISH);
-                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Your" + allCard2.DisplayedNameLocalized + " has been burdened with {0}!", allCard2.DisplayedNameLocalized + " kartın {0} lanetini aldı!", Language.TURKISH);
-                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Your " + allCard2.DisplayedName + " is now free of its {0}...", allCard2.DisplayedNameLocalized + " kartın artık {0} etkisinden kurtuldu...", Language.TURKISH);
-                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Your " + allCard2.DisplayedNameLocalized + " wields no mana.", allCard2.DisplayedNameLocalized + " kartında mana yok.", Language.TURKISH);
-                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "The " + allCard2.DisplayedNameLocalized + " has no mana.", allCard2.DisplayedNameLocalized + " kartında mana yok.", Language.TURKISH);
+                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Oh dear, you've made [c:R]" + allCard2.DisplayedNameEnglish + "[c:] quite angry.", "Eyvah, [c:R]" + allCard2.DisplayedNameLocalized + "[c:] adlı kişiyi çok kızdırdın.", Language.Turkish);
+                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "[c:B]" + allCard2.DisplayedName + "[c:] MIGHT HAVE SOME DIFFICULTY SUBMERGING IF IT'S FROZEN SOLID!", "[c:B]" + allCard2.DisplayedNameLocalized + "[c:] buz kesmişse suya dalmakta zorlanır!", Language.Turkish);
+                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "[c:B]" + allCard2.DisplayedName + "[c:] CAN'T POSSESS ANYTHING IF IT CAN'T MOVE!", "[c:B]" + allCard2.DisplayedNameLocalized + "[c:] hareket edemiyorsa hiçbir şeyi ele geçiremez!", Language.Turkish);
+                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "[c:B]" + allCard2.DisplayedName + "[c:] WILL HAVE A HARD TIME HOOKING ANYTHING IF IT'S FROZEN SOLID!", "[c:B]" + allCard2.DisplayedNameLocalized + "[c:] buz kesmişse bir şeyi kancayla yakalamakta zorlanır!", Language.Turkish);
+                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "[c:B]" + allCard2.DisplayedName + "[c:] FINALLY! TO GET RID OF THAT FOUL SMELL!", "[c:B]" + allCard2.DisplayedNameLocalized + "[c:]: SONUNDA! ŞU PİS KOKUDAN KURTULACAĞIZ!", Language.Turkish);
+                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "YARRRR, I WILL ENJOY THE KABOOM OF [c:bR]" + allCard2.DisplayedName + "[c:]", "ARRR, [c:bR]" + allCard2.DisplayedNameLocalized + "[c:] PATLAYINCA ÇOK EĞLENECEĞİM", Language.Turkish);
+                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Oh... it will be rather difficult to haunt [c:lGr]" + allCard2.DisplayedNameEnglish + "[c:] with their abilities at max capacity.", "Ah... [c:lGr]" + allCard2.DisplayedNameLocalized + "[c:] yeteneklerinin tamamını kullanırken ona musallat olmak epey zor olacak.", Language.Turkish);
+                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "OH DEAR! LOOKS LIKE YOU HAVE HOOKED SOMETHING OUT OF " + allCard2.DisplayedNameLocalized + "!", "AMAN TANRIM! GÖRÜNÜŞE GÖRE " + allCard2.DisplayedNameLocalized + " İÇİNDEN BİR ŞEY YAKALADIN!", Language.Turkish);
+                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "The Bonelord has been generous.\n[c:bR]" + allCard2.DisplayedNameLocalized + "[c:] bone cost has decreased!", "Kemiklerin Efendisi cömert davrandı.\n[c:bR]" + allCard2.DisplayedNameLocalized + "[c:] kartının kemik bedeli azaldı!", Language.Turkish);
+                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "The Bonelord has been generous.\n[c:bR]" + allCard2.DisplayedNameLocalized + "[c:] base health has increased!", "Kemiklerin Efendisi cömert davrandı.\n[c:bR]" + allCard2.DisplayedNameLocalized + "[c:] kartının temel canı arttı!", Language.Turkish);
+                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Oh dear, it looks like [c:bR]" + allCard2.DisplayedNameLocalized + "[c:] bone cost has decreased!", "Görünüşe göre [c:bR]" + allCard2.DisplayedNameLocalized + "[c:] kartının kemik bedeli azaldı!", Language.Turkish);
+                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "The Bonelord has been generous.\n[c:bR]" + allCard2.DisplayedNameLocalized + "[c:] bone cost has decreased greatly!", "Kemiklerin Efendisi cömert davrandı.\n[c:bR]" + allCard2.DisplayedNameLocalized + "[c:] kartının kemik bedeli büyük ölçüde azaldı!", Language.Turkish);
+                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "The Bonelord has been very generous.\n[c:bR]" + allCard2.DisplayedNameLocalized + "[c:] base health has increased greatly!", "Kemiklerin Efendisi çok cömert davrandı.\n[c:bR]" + allCard2.DisplayedNameLocalized + "[c:] kartının temel canı büyük ölçüde arttı!", Language.Turkish);
+                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "The Bonelord has been very generous.\n[c:bR]" + allCard2.DisplayedNameLocalized + "[c:] base attack has increased!", "Kemiklerin Efendisi çok cömert davrandı.\n[c:bR]" + allCard2.DisplayedNameLocalized + "[c:] kartının temel saldırısı arttı!", Language.Turkish);
+                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "The pact takes its effect on your " + allCard2.DisplayedName + "..", "Anlaşma " + allCard2.DisplayedNameLocalized + " üzerinde etkisini gösteriyor...", Language.Turkish);
+                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Your" + allCard2.DisplayedNameLocalized + " sits on the enchanted grounds...\nYou could either leave it there, to enchant it..", allCard2.DisplayedNameLocalized + " kartın büyülü zeminde duruyor...\nOnu büyülemek için orada bırakabilirsin...", Language.Turkish);
+                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Your " + allCard2.DisplayedNameLocalized + " has been burdened with Glass Cannon!", allCard2.DisplayedNameLocalized + " kartın Cam Top lanetini aldı!", Language.Turkish);
+                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Your " + allCard2.DisplayedNameLocalized + " has been burdened with Tank!", allCard2.DisplayedNameLocalized + " kartın Tank lanetini aldı!", Language.Turkish);
+                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Your " + allCard2.DisplayedNameLocalized + " has been blessed!", allCard2.DisplayedNameLocalized + " kartın kutsandı!", Language.Turkish);
+                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Your " + allCard2.DisplayedNameLocalized + " has been burdened!", allCard2.DisplayedNameLocalized + " kartın lanetlendi!", Language.Turkish);
+                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Your " + allCard2.DisplayedNameLocalized + " is now free.. But more unstable..", allCard2.DisplayedNameLocalized + " kartın artık ücretsiz... Ama daha dengesiz...", Language.Turkish);
+                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Your" + allCard2.DisplayedNameLocalized + " has been blessed with {0}!", allCard2.DisplayedNameLocalized + " kartın {0} kutsamasını aldı!", Language.Turkish);
+                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Your" + allCard2.DisplayedNameLocalized + " has been burdened with {0}!", allCard2.DisplayedNameLocalized + " kartın {0} lanetini aldı!", Language.Turkish);
+                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Your " + allCard2.DisplayedName + " is now free of its {0}...", allCard2.DisplayedNameLocalized + " kartın artık {0} etkisinden kurtuldu...", Language.Turkish);
+                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Your " + allCard2.DisplayedNameLocalized + " wields no mana.", allCard2.DisplayedNameLocalized + " kartında mana yok.", Language.Turkish);
+                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "The " + allCard2.DisplayedNameLocalized + " has no mana.", allCard2.DisplayedNameLocalized + " kartında mana yok.", Language.Turkish);
                 // The "a" and "an" variants are both registered because the key depends on which
                 // article the emitting text chose. The key ends with the raw Description, while
                 // the translation ends with the localized text.
-                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "You glance at a " + allCard2.DisplayedName + ". " + allCard2.Description, allCard2.DisplayedNameLocalized + " kartına göz atıyorsun. " + text, Language.TURKISH);
-                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "A " + allCard2.DisplayedName + " appears from within the portrait. " + allCard2.Description, "Portreden " + allCard2.DisplayedNameLocalized + " kartı çıkıyor. " + text, Language.TURKISH);
-                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "You gaze at a " + allCard2.DisplayedName + ". " + allCard2.Description, allCard2.DisplayedNameLocalized + " kartını inceliyorsun. " + text, Language.TURKISH);
-                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "You glance at an " + allCard2.DisplayedName + ". " + allCard2.Description, allCard2.DisplayedNameLocalized + " kartına göz atıyorsun. " + text, Language.TURKISH);
-                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "An " + allCard2.DisplayedName + " appears from within the portrait. " + allCard2.Description, "Portreden " + allCard2.DisplayedNameLocalized + " kartı çıkıyor. " + text, Language.TURKISH);
-                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "You gaze at an " + allCard2.DisplayedName + ". " + allCard2.Description, allCard2.DisplayedNameLocalized + " kartını inceliyorsun. " + text, Language.TURKISH);
+                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "You glance at a " + allCard2.DisplayedName + ". " + allCard2.Description, allCard2.DisplayedNameLocalized + " kartına göz atıyorsun. " + text, Language.Turkish);
+                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "A " + allCard2.DisplayedName + " appears from within the portrait. " + allCard2.Description, "Portreden " + allCard2.DisplayedNameLocalized + " kartı çıkıyor. " + text, Language.Turkish);
+                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "You gaze at a " + allCard2.DisplayedName + ". " + allCard2.Description, allCard2.DisplayedNameLocalized + " kartını inceliyorsun. " + text, Language.Turkish);
+                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "You glance at an " + allCard2.DisplayedName + ". " + allCard2.Description, allCard2.DisplayedNameLocalized + " kartına göz atıyorsun. " + text, Language.Turkish);
+                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "An " + allCard2.DisplayedName + " appears from within the portrait. " + allCard2.Description, "Portreden " + allCard2.DisplayedNameLocalized + " kartı çıkıyor. " + text, Language.Turkish);
+                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "You gaze at an " + allCard2.DisplayedName + ". " + allCard2.Description, allCard2.DisplayedNameLocalized + " kartını inceliyorsun. " + text, Language.Turkish);
                 // Each of the three gem colours gets its own key. The colour tag from
                 // HintsHandler.GetColorCodeForGem comes before the Turkish colour name, so the key
                 // and the translation carry the same tag.
                 foreach (GemType key in dictionaryChallengeGems.Keys)
                 {
-                    SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "You'll need two " + HintsHandler.GetColorCodeForGem(key) + dictionaryChallengeGems[key] + "</color> gems to play your " + allCard2.DisplayedNameLocalized + ".", allCard2.DisplayedNameLocalized + " kartını oynamak için iki " + HintsHandler.GetColorCodeForGem(key) + dictionaryChallengeGems[key] + "</color> cevher gerekir.", Language.TURKISH);
+                    SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "You'll need two " + HintsHandler.GetColorCodeForGem(key) + dictionaryChallengeGems[key] + "</color> gems to play your " + allCard2.DisplayedNameLocalized + ".", allCard2.DisplayedNameLocalized + " kartını oynamak için iki " + HintsHandler.GetColorCodeForGem(key) + dictionaryChallengeGems[key] + "</color> cevher gerekir.", Language.Turkish);
                 }
 
                 foreach (GemType key2 in dictionaryChallengeGems.Keys)
                 {
-                    SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "You don't have enough " + HintsHandler.GetColorCodeForGem(key2) + dictionaryChallengeGems[key2] + "</color> gems on the board to play that " + allCard2.DisplayedNameLocalized + ".", allCard2.DisplayedNameLocalized + " kartını oynamak için oyun alanında yeterince " + HintsHandler.GetColorCodeForGem(key2) + dictionaryChallengeGems[key2] + "</color> cevher yok.", Language.TURKISH);
+                    SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "You don't have enough " + HintsHandler.GetColorCodeForGem(key2) + dictionaryChallengeGems[key2] + "</color> gems on the board to play that " + allCard2.DisplayedNameLocalized + ".", allCard2.DisplayedNameLocalized + " kartını oynamak için oyun alanında yeterince " + HintsHandler.GetColorCodeForGem(key2) + dictionaryChallengeGems[key2] + "</color> cevher yok.", Language.Turkish);
                 }
             }
         }
@@ -318,14 +309,14 @@ internal static class TurkishLanguagePack
 
             foreach (GemType key3 in dictionaryChallengeGems2.Keys)
             {
-                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "You need two " + HintsHandler.GetColorCodeForGem(key3) + dictionaryChallengeGems2[key3] + " </color> gems to play that " + allCard3.DisplayedNameLocalized, allCard3.DisplayedNameLocalized + " kartını oynamak için iki " + HintsHandler.GetColorCodeForGem(key3) + dictionaryChallengeGems2[key3] + "</color> cevher gerekir.", Language.TURKISH);
+                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "You need two " + HintsHandler.GetColorCodeForGem(key3) + dictionaryChallengeGems2[key3] + " </color> gems to play that " + allCard3.DisplayedNameLocalized, allCard3.DisplayedNameLocalized + " kartını oynamak için iki " + HintsHandler.GetColorCodeForGem(key3) + dictionaryChallengeGems2[key3] + "</color> cevher gerekir.", Language.Turkish);
             }
 
-            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Your [c:bR]" + allCard3.DisplayedName + "[c:] seems empowered by your sacrifice.", "Kurbanınla [c:bR]" + allCard3.DisplayedNameLocalized + "[c:] kartın güçlenmiş görünüyor.", Language.TURKISH);
-            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Your " + allCard3.DisplayedName + " was empowered!", allCard3.DisplayedNameLocalized + " kartın güçlendi!", Language.TURKISH);
-            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Your [c:bR]" + allCard3.DisplayedName + "[c:] seems bolstered by your sacrifice.", "Kurbanınla [c:bR]" + allCard3.DisplayedNameLocalized + "[c:] kartın sağlamlaşmış görünüyor.", Language.TURKISH);
-            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Your " + allCard3.DisplayedName + " was bolstered!", allCard3.DisplayedNameLocalized + " kartın sağlamlaştı!", Language.TURKISH);
-            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "You don't have enough gems to play that " + allCard3.DisplayedNameLocalized + "!", allCard3.DisplayedNameLocalized + " kartını oynamak için yeterli cevherin yok!", Language.TURKISH);
+            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Your [c:bR]" + allCard3.DisplayedName + "[c:] seems empowered by your sacrifice.", "Kurbanınla [c:bR]" + allCard3.DisplayedNameLocalized + "[c:] kartın güçlenmiş görünüyor.", Language.Turkish);
+            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Your " + allCard3.DisplayedName + " was empowered!", allCard3.DisplayedNameLocalized + " kartın güçlendi!", Language.Turkish);
+            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Your [c:bR]" + allCard3.DisplayedName + "[c:] seems bolstered by your sacrifice.", "Kurbanınla [c:bR]" + allCard3.DisplayedNameLocalized + "[c:] kartın sağlamlaşmış görünüyor.", Language.Turkish);
+            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Your " + allCard3.DisplayedName + " was bolstered!", allCard3.DisplayedNameLocalized + " kartın sağlamlaştı!", Language.Turkish);
+            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "You don't have enough gems to play that " + allCard3.DisplayedNameLocalized + "!", allCard3.DisplayedNameLocalized + " kartını oynamak için yeterli cevherin yok!", Language.Turkish);
         }
 
         if (source == null)
@@ -355,14 +346,14 @@ internal static class TurkishLanguagePack
                 localizedSkeleText = allCard4.DisplayedNameLocalized + " Dış İskelet";
             }
 
-            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, originalSkeleText, localizedSkeleText, Language.TURKISH);
-            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Beta " + allCard4.DisplayedNameEnglish, "Beta " + allCard4.DisplayedNameLocalized, Language.TURKISH);
-            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Lesser " + allCard4.DisplayedNameEnglish, "Küçük " + allCard4.DisplayedNameLocalized, Language.TURKISH);
-            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Elder " + allCard4.DisplayedNameEnglish, "Yaşlı " + allCard4.DisplayedNameLocalized, Language.TURKISH);
+            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, originalSkeleText, localizedSkeleText, Language.Turkish);
+            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Beta " + allCard4.DisplayedNameEnglish, "Beta " + allCard4.DisplayedNameLocalized, Language.Turkish);
+            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Lesser " + allCard4.DisplayedNameEnglish, "Küçük " + allCard4.DisplayedNameLocalized, Language.Turkish);
+            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Elder " + allCard4.DisplayedNameEnglish, "Yaşlı " + allCard4.DisplayedNameLocalized, Language.Turkish);
             // Eleven version suffixes, "Name 0.0" to "Name 10.0", are registered for every card.
             for (int i = 0; i <= 10; i++)
             {
-                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, allCard4.DisplayedNameEnglish + " " + i + ".0", allCard4.DisplayedNameLocalized + " " + i + ".0", Language.TURKISH);
+                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, allCard4.DisplayedNameEnglish + " " + i + ".0", allCard4.DisplayedNameLocalized + " " + i + ".0", Language.Turkish);
             }
         }
 
@@ -383,11 +374,11 @@ internal static class TurkishLanguagePack
                     // Localize lookup.
                     if (item.rulebookName != null)
                     {
-                        SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "sigil of " + item.rulebookName, Localize(item.rulebookName) + " mührü", Language.TURKISH);
+                        SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "sigil of " + item.rulebookName, Localize(item.rulebookName) + " mührü", Language.Turkish);
                     }
                     else
                     {
-                        SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "sigil of " + item.name, Localize(item.name) + " mührü", Language.TURKISH);
+                        SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "sigil of " + item.name, Localize(item.name) + " mührü", Language.Turkish);
                     }
                 }
             }
@@ -397,17 +388,17 @@ internal static class TurkishLanguagePack
         {
             if (allCard5.HasDisplayedNameEnglish)
             {
-                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "A special [c:bR]Power of " + allCard5.DisplayedNameEnglish + "[c:].", "[c:bR]" + allCard5.DisplayedNameLocalized + "[c:] kartının özel gücü.", Language.TURKISH);
-                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "A portrait of [c:bR]" + allCard5.DisplayedNameEnglish + "[c:].", "[c:bR]" + allCard5.DisplayedNameLocalized + "[c:] kartının portresi.", Language.TURKISH);
+                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "A special [c:bR]Power of " + allCard5.DisplayedNameEnglish + "[c:].", "[c:bR]" + allCard5.DisplayedNameLocalized + "[c:] kartının özel gücü.", Language.Turkish);
+                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "A portrait of [c:bR]" + allCard5.DisplayedNameEnglish + "[c:].", "[c:bR]" + allCard5.DisplayedNameLocalized + "[c:] kartının portresi.", Language.Turkish);
                 // Only base-game cards get the plain "A [name] card." and complexity-by-name keys.
                 if (allCard5.IsBaseGameCard)
                 {
-                    SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "A [c:bR]" + allCard5.DisplayedNameEnglish + "[c:] card.", "Bir [c:bR]" + allCard5.DisplayedNameLocalized + "[c:] kartı.", Language.TURKISH);
-                    SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "A complexity of [c:bR]" + allCard5.DisplayedNameEnglish + "[c:].", "[c:bR]" + allCard5.DisplayedNameLocalized + "[c:] kartının karmaşıklığı.", Language.TURKISH);
+                    SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "A [c:bR]" + allCard5.DisplayedNameEnglish + "[c:] card.", "Bir [c:bR]" + allCard5.DisplayedNameLocalized + "[c:] kartı.", Language.Turkish);
+                    SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "A complexity of [c:bR]" + allCard5.DisplayedNameEnglish + "[c:].", "[c:bR]" + allCard5.DisplayedNameLocalized + "[c:] kartının karmaşıklığı.", Language.Turkish);
                 }
 
-                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "An evolution to [c:bR]" + allCard5.DisplayedNameEnglish + "[c:].", "[c:bR]" + allCard5.DisplayedNameLocalized + "[c:] kartına dönüşüm.", Language.TURKISH);
-                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "[c:bR]" + allCard5.DisplayedNameEnglish + "[c:]?", "[c:bR]" + allCard5.DisplayedNameLocalized + "[c:]?", Language.TURKISH);
+                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "An evolution to [c:bR]" + allCard5.DisplayedNameEnglish + "[c:].", "[c:bR]" + allCard5.DisplayedNameLocalized + "[c:] kartına dönüşüm.", Language.Turkish);
+                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "[c:bR]" + allCard5.DisplayedNameEnglish + "[c:]?", "[c:bR]" + allCard5.DisplayedNameLocalized + "[c:]?", Language.Turkish);
             }
         }
 
@@ -418,7 +409,7 @@ internal static class TurkishLanguagePack
             foreach (object value in Enum.GetValues(typeof(CardComplexity)))
             {
                 var complexityText = value.ToString() ?? string.Empty;
-                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "A complexity of [c:bR]" + complexityText + "[c:].", "Karmaşıklık: [c:bR]" + Localize(complexityText) + "[c:].", Language.TURKISH);
+                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "A complexity of [c:bR]" + complexityText + "[c:].", "Karmaşıklık: [c:bR]" + Localize(complexityText) + "[c:].", Language.Turkish);
             }
         }
 
@@ -436,7 +427,7 @@ internal static class TurkishLanguagePack
                 continue;
             }
 
-            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, card.DisplayedName + " in a Bottle", "Şişede " + card.DisplayedNameLocalized, Language.TURKISH);
+            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, card.DisplayedName + " in a Bottle", "Şişede " + card.DisplayedNameLocalized, Language.Turkish);
 
             // These defaults cover names that do not start with a vowel: the article is "A" and
             // the description stays a "[define:Name]" token using the card's internal name. The
@@ -471,11 +462,11 @@ internal static class TurkishLanguagePack
             string englishBase = englishArticle + " " + card.DisplayedName + " is created in your hand. " + englishCardDescription;
             string localizedName = card.DisplayedNameLocalized;
             string targetLocalizedBase = localizedFragment + " " + localizedName + " kartı oluşur. " + localizedCardDescription;
-            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, englishBase, targetLocalizedBase, Language.TURKISH);
-            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "While " + card.DisplayedNameLocalized + " is on the board, remove ally Terrain and Pelt cards and transform the rest into random Apostles.", card.DisplayedNameLocalized + " oyun alanındayken dost Arazi ve Post kartlarını kaldırın ve kalanları rastgele Havarilere dönüştürün.", Language.TURKISH);
-            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "[c:bR]The Clock[c:] and your [c:bR]" + card.DisplayedNameLocalized + "[c:] will remain in that abandoned time.", "[c:bR]Saat[c:] ve [c:bR]" + card.DisplayedNameLocalized + "[c:] kartın o terk edilmiş zamanda kalacak.", Language.TURKISH);
-            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "False " + card.DisplayedNameLocalized, "Sahte " + card.DisplayedNameLocalized, Language.TURKISH);
-            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "[c:bB]That " + card.DisplayedNameLocalized + " costs more energy than you have.[c:]", "[c:bB]" + card.DisplayedNameLocalized + " kartını oynamak için yeterli enerjin yok.[c:]", Language.TURKISH);
+            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, englishBase, targetLocalizedBase, Language.Turkish);
+            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "While " + card.DisplayedNameLocalized + " is on the board, remove ally Terrain and Pelt cards and transform the rest into random Apostles.", card.DisplayedNameLocalized + " oyun alanındayken dost Arazi ve Post kartlarını kaldırın ve kalanları rastgele Havarilere dönüştürün.", Language.Turkish);
+            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "[c:bR]The Clock[c:] and your [c:bR]" + card.DisplayedNameLocalized + "[c:] will remain in that abandoned time.", "[c:bR]Saat[c:] ve [c:bR]" + card.DisplayedNameLocalized + "[c:] kartın o terk edilmiş zamanda kalacak.", Language.Turkish);
+            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "False " + card.DisplayedNameLocalized, "Sahte " + card.DisplayedNameLocalized, Language.Turkish);
+            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "[c:bB]That " + card.DisplayedNameLocalized + " costs more energy than you have.[c:]", "[c:bB]" + card.DisplayedNameLocalized + " kartını oynamak için yeterli enerjin yok.[c:]", Language.Turkish);
         }
 
         if (source == null)
@@ -485,10 +476,10 @@ internal static class TurkishLanguagePack
             // keys.
             for (int i = 1; i <= 10; i++)
             {
-                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "[c:bB]Do you still not get it? It costs " + i + " energy and you don't have enough.[c:]", "[c:bB]Hâlâ anlamadın mı? Bedeli " + i + " enerji, sende yeterince yok.[c:]", Language.TURKISH);
+                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "[c:bB]Do you still not get it? It costs " + i + " energy and you don't have enough.[c:]", "[c:bB]Hâlâ anlamadın mı? Bedeli " + i + " enerji, sende yeterince yok.[c:]", Language.Turkish);
                 for (int j = 0; j < i; j++)
                 {
-                    SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "[c:bB]That costs " + i + " energy and you have " + j + ".[c:]", "[c:bB]Bedeli " + i + " enerji, sende ise " + j + " var.[c:]", Language.TURKISH);
+                    SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "[c:bB]That costs " + i + " energy and you have " + j + ".[c:]", "[c:bB]Bedeli " + i + " enerji, sende ise " + j + " var.[c:]", Language.Turkish);
                 }
             }
         }
@@ -502,16 +493,16 @@ internal static class TurkishLanguagePack
         {
             if (allCard6.HasDisplayedNameEnglish)
             {
-                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Your [c:bG]Scales[c:] are too tipped to play [c:bG]" + allCard6.DisplayedNameLocalized + "[c:].", "[c:bG]Terazin[c:] çok fazla aleyhine eğilmiş; [c:bG]" + allCard6.DisplayedNameLocalized + "[c:] oynanamaz.", Language.TURKISH);
-                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "[c:bG]" + allCard6.DisplayedNameLocalized + "[c:] requires you to pay in life, in which you can not fullfill without killing yourself.", "[c:bG]" + allCard6.DisplayedNameLocalized + "[c:] için can ödemen gerekiyor; bunu ölmeden yapamazsın.", Language.TURKISH);
-                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "You would kill yourself if you played [c:bG]" + allCard6.DisplayedNameLocalized + "[c:]. Your [c:bG]Scales[c:] are too tipped", "[c:bG]" + allCard6.DisplayedNameLocalized + "[c:] kartını oynamak seni öldürür. [c:bG]Terazin[c:] fazla eğilmiş.", Language.TURKISH);
-                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Your [c:bG]Scales[c:] are too tipped and you lack the [c:gray]Foils[c:] to play " + allCard6.DisplayedNameLocalized + ".", "[c:bG]Terazin[c:] çok fazla eğilmiş ve " + allCard6.DisplayedNameLocalized + " oynamak için yeterli [c:gray]Parlak Kartın[c:] yok.", Language.TURKISH);
-                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "You lack the foils to play that [c:gray]" + allCard6.DisplayedNameLocalized + "[c:].", "[c:gray]" + allCard6.DisplayedNameLocalized + "[c:] kartını oynamak için yeterli Parlak Kartın yok.", Language.TURKISH);
+                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Your [c:bG]Scales[c:] are too tipped to play [c:bG]" + allCard6.DisplayedNameLocalized + "[c:].", "[c:bG]Terazin[c:] çok fazla aleyhine eğilmiş; [c:bG]" + allCard6.DisplayedNameLocalized + "[c:] oynanamaz.", Language.Turkish);
+                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "[c:bG]" + allCard6.DisplayedNameLocalized + "[c:] requires you to pay in life, in which you can not fullfill without killing yourself.", "[c:bG]" + allCard6.DisplayedNameLocalized + "[c:] için can ödemen gerekiyor; bunu ölmeden yapamazsın.", Language.Turkish);
+                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "You would kill yourself if you played [c:bG]" + allCard6.DisplayedNameLocalized + "[c:]. Your [c:bG]Scales[c:] are too tipped", "[c:bG]" + allCard6.DisplayedNameLocalized + "[c:] kartını oynamak seni öldürür. [c:bG]Terazin[c:] fazla eğilmiş.", Language.Turkish);
+                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Your [c:bG]Scales[c:] are too tipped and you lack the [c:gray]Foils[c:] to play " + allCard6.DisplayedNameLocalized + ".", "[c:bG]Terazin[c:] çok fazla eğilmiş ve " + allCard6.DisplayedNameLocalized + " oynamak için yeterli [c:gray]Parlak Kartın[c:] yok.", Language.Turkish);
+                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "You lack the foils to play that [c:gray]" + allCard6.DisplayedNameLocalized + "[c:].", "[c:gray]" + allCard6.DisplayedNameLocalized + "[c:] kartını oynamak için yeterli Parlak Kartın yok.", Language.Turkish);
                 // Foil counts run 0 to 20 inclusive, giving 21 values with two keys each per card.
                 for (int i = 0; i <= 20; i++)
                 {
-                    SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "[c:gray]" + allCard6.DisplayedNameLocalized + "[c:] requires you pay it's cost in [c:gray]foils[c:], that which you have [c:gray]" + i + "[c:].", "[c:gray]" + allCard6.DisplayedNameLocalized + "[c:] bedeli [c:gray]Parlak Kartla[c:] ödenir; sende [c:gray]" + i + "[c:] tane var.", Language.TURKISH);
-                    SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "That [c:gray]" + allCard6.DisplayedNameLocalized + "[c:] has the cost of [c:gray]" + i + "[c:] foils, which you do not have.", "[c:gray]" + allCard6.DisplayedNameLocalized + "[c:] bedeli [c:gray]" + i + "[c:] Parlak Kart, sende yeterince yok.", Language.TURKISH);
+                    SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "[c:gray]" + allCard6.DisplayedNameLocalized + "[c:] requires you pay it's cost in [c:gray]foils[c:], that which you have [c:gray]" + i + "[c:].", "[c:gray]" + allCard6.DisplayedNameLocalized + "[c:] bedeli [c:gray]Parlak Kartla[c:] ödenir; sende [c:gray]" + i + "[c:] tane var.", Language.Turkish);
+                    SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "That [c:gray]" + allCard6.DisplayedNameLocalized + "[c:] has the cost of [c:gray]" + i + "[c:] foils, which you do not have.", "[c:gray]" + allCard6.DisplayedNameLocalized + "[c:] bedeli [c:gray]" + i + "[c:] Parlak Kart, sende yeterince yok.", Language.Turkish);
                 }
             }
         }
@@ -525,7 +516,7 @@ internal static class TurkishLanguagePack
         {
             if (allCard7.HasDisplayedNameEnglish)
             {
-                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, allCard7.DisplayedName + "'s Protector", allCard7.DisplayedNameLocalized + " Koruyucusu", Language.TURKISH);
+                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, allCard7.DisplayedName + "'s Protector", allCard7.DisplayedNameLocalized + " Koruyucusu", Language.Turkish);
             }
         }
 
@@ -561,7 +552,7 @@ internal static class TurkishLanguagePack
 
             PostRegisterCardData cachedCard = new PostRegisterCardData(item, item.IsBaseGameCard());
             if (MultilingualTranslationRuntime.IncludeCardForPostRegistration(
-                    Language.TURKISH,
+                    Language.Turkish,
                     cachedCard.Name,
                     cachedCard.DisplayedName,
                     cachedCard.DisplayedNameEnglish,

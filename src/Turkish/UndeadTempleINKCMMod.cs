@@ -26,208 +26,208 @@ public class UndeadTempleINKCMMod
         // spacing or final full stop gives a different English string. Only the Turkish side can
         // be reworded freely.
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-            null, "Awakened Banshee", "Uyanmış Ölüm Perisi", Language.TURKISH);
+            null, "Awakened Banshee", "Uyanmış Ölüm Perisi", Language.Turkish);
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
             null, "A pile of bones, paying for bones in exchange for strength.",
             "Güç karşılığında kemik ödeyen bir kemik yığını.",
-            Language.TURKISH);
+            Language.Turkish);
         // Every Awakened name maps to "Uyanmış" plus the Turkish name of its base card, for
         // example Skeleader gives İskelet Lider and Awakened Skeleader gives Uyanmış İskelet
         // Lider. When a base name's Turkish text changes, its Awakened pair should change with it.
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-            null, "Awakened Bone Heap", "Uyanmış Kemik Yığını", Language.TURKISH);
+            null, "Awakened Bone Heap", "Uyanmış Kemik Yığını", Language.Turkish);
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-            null, "Awakened Bonehound", "Uyanmış Kemiktazı", Language.TURKISH);
+            null, "Awakened Bonehound", "Uyanmış Kemiktazı", Language.Turkish);
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
             null, "Even after being dead, it remains loyal.",
             "Öldükten sonra bile sadık kalır.",
-            Language.TURKISH);
+            Language.Turkish);
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-            null, "Awakened Dead Hand", "Uyanmış Ölü El", Language.TURKISH);
+            null, "Awakened Dead Hand", "Uyanmış Ölü El", Language.Turkish);
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-            null, "The hand of death, but with life.", "Ölümün eli ama içinde hayat var.", Language.TURKISH);
+            null, "The hand of death, but with life.", "Ölümün eli ama içinde hayat var.", Language.Turkish);
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-            null, "Awakened Draugr", "Uyanmış Draugr", Language.TURKISH);
+            null, "Awakened Draugr", "Uyanmış Draugr", Language.Turkish);
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
             null, "Frozen ghouls, break and come out.", "Donmuş gulyabaniler, kırın ve dışarı çıkın.",
-            Language.TURKISH);
+            Language.Turkish);
         // The English key is written "DrownedSoul" with no space, and it has to stay in that form
         // to match. The Turkish side uses normal spacing because only the English side is matched.
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
             null, "Awakened DrownedSoul", "Uyanmış Boğulmuş Ruh",
-            Language.TURKISH);
+            Language.Turkish);
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
             null, "The drowned soul wanders with resentment in the water.",
-            "Boğulmuş ruh, içinde kinle suda dolaşır.", Language.TURKISH);
+            "Boğulmuş ruh, içinde kinle suda dolaşır.", Language.Turkish);
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-            null, "Awakened Family", "Uyanmış Aile", Language.TURKISH);
+            null, "Awakened Family", "Uyanmış Aile", Language.Turkish);
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
             null, "A family that died unexpectedly.", "Beklenmedik bir şekilde ölen bir aile.",
-            Language.TURKISH);
+            Language.Turkish);
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-            null, "Frankenstein.", "Frankenştayn.", Language.TURKISH);
+            null, "Frankenstein.", "Frankenştayn.", Language.Turkish);
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
             null, "A ghost ship that produces a steady stream of skeletons.",
-            "Sürekli iskelet üreten bir hayalet gemi.", Language.TURKISH);
+            "Sürekli iskelet üreten bir hayalet gemi.", Language.Turkish);
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-            null, "Awakened Ghost Ship", "Uyanmış Hayalet Gemi", Language.TURKISH);
+            null, "Awakened Ghost Ship", "Uyanmış Hayalet Gemi", Language.Turkish);
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-            null, "Awakened Frank & Stein", "Uyanmış Frank & Stein", Language.TURKISH);
+            null, "Awakened Frank & Stein", "Uyanmış Frank & Stein", Language.Turkish);
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-            null, "Awakened Gravedigger", "Uyanmış Mezarcı", Language.TURKISH);
+            null, "Awakened Gravedigger", "Uyanmış Mezarcı", Language.Turkish);
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
             null, "A diligent gravedigger, he constantly supplies bones.",
-            "Durmadan kemik sağlayan çalışkan bir mezarcı.", Language.TURKISH);
+            "Durmadan kemik sağlayan çalışkan bir mezarcı.", Language.Turkish);
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-            null, "Death Knight, the assassin in hell.", "Ölüm Şövalyesi, cehennemdeki suikastçı.", Language.TURKISH);
+            null, "Death Knight, the assassin in hell.", "Ölüm Şövalyesi, cehennemdeki suikastçı.", Language.Turkish);
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-            null, "Awakened Knight", "Uyanmış Şövalye", Language.TURKISH);
+            null, "Awakened Knight", "Uyanmış Şövalye", Language.Turkish);
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-            null, "Awakened Horn", "Uyanmış Boynuz", Language.TURKISH);
+            null, "Awakened Horn", "Uyanmış Boynuz", Language.Turkish);
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
             null, "the bonelord sheds its old horns, they take on a life of their own, to one day usurp their masters.",
-            "Kemiklerin Efendisi eski boynuzlarını döker. Onlar da bir gün efendilerinin yerini almak üzere kendi hayatlarına başlar.", Language.TURKISH);
+            "Kemiklerin Efendisi eski boynuzlarını döker. Onlar da bir gün efendilerinin yerini almak üzere kendi hayatlarına başlar.", Language.Turkish);
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-            null, "Mummy God", "Mumya Tanrısı", Language.TURKISH);
+            null, "Mummy God", "Mumya Tanrısı", Language.Turkish);
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-            null, "The King of Terror.", "Dehşet Kralı.", Language.TURKISH);
+            null, "The King of Terror.", "Dehşet Kralı.", Language.Turkish);
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-            null, "Awakened Necromancer", "Uyanmış Ölü Dirilten", Language.TURKISH);
+            null, "Awakened Necromancer", "Uyanmış Ölü Dirilten", Language.Turkish);
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-            null, "Born solely for revenge.", "Yalnızca intikam için doğmuş.", Language.TURKISH);
+            null, "Born solely for revenge.", "Yalnızca intikam için doğmuş.", Language.Turkish);
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-            null, "Awakened Revenant", "Uyanmış Hayalet", Language.TURKISH);
+            null, "Awakened Revenant", "Uyanmış Hayalet", Language.Turkish);
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
             null, "A formidable sarcophagus with terrifying creations sealed inside.",
-            "İçinde korkunç yaratıkların mühürlendiği heybetli bir lahit.", Language.TURKISH);
+            "İçinde korkunç yaratıkların mühürlendiği heybetli bir lahit.", Language.Turkish);
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-            null, "Bone Pile", "Kemik Yığını", Language.TURKISH);
+            null, "Bone Pile", "Kemik Yığını", Language.Turkish);
         // This gives the same Turkish text as Awakened Bone Heap, so in Turkish the two cards show
         // the same name.
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-            null, "Awakened Bone Pile", "Uyanmış Kemik Yığını", Language.TURKISH);
+            null, "Awakened Bone Pile", "Uyanmış Kemik Yığını", Language.Turkish);
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-            null, "Awakened Tomb Robber", "Uyanmış Mezar Hırsızı", Language.TURKISH);
+            null, "Awakened Tomb Robber", "Uyanmış Mezar Hırsızı", Language.Turkish);
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-            null, "Even if he dies, he still robs tombs.", "Ölse bile mezar soymaya devam eder.", Language.TURKISH);
+            null, "Even if he dies, he still robs tombs.", "Ölse bile mezar soymaya devam eder.", Language.Turkish);
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-            null, "A desperate man.", "Çaresiz bir adam.", Language.TURKISH);
+            null, "A desperate man.", "Çaresiz bir adam.", Language.Turkish);
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-            null, "Awakened Zombie", "Uyanmış Zombi", Language.TURKISH);
+            null, "Awakened Zombie", "Uyanmış Zombi", Language.Turkish);
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-            null, "Devouring Soul", "Ruh Yiyici", Language.TURKISH);
+            null, "Devouring Soul", "Ruh Yiyici", Language.Turkish);
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-            null, "A skeleton devouring the soul.", "Ruhu yiyip bitiren bir iskelet.", Language.TURKISH);
+            null, "A skeleton devouring the soul.", "Ruhu yiyip bitiren bir iskelet.", Language.Turkish);
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-            null, "Awakened Devouring Soul", "Uyanmış Ruh Yiyici", Language.TURKISH);
+            null, "Awakened Devouring Soul", "Uyanmış Ruh Yiyici", Language.Turkish);
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-            null, "Awakened Dead Eye", "Uyanmış Ölügöz", Language.TURKISH);
+            null, "Awakened Dead Eye", "Uyanmış Ölügöz", Language.Turkish);
         // This flavour line names two cards, and the Turkish reuses their Turkish names, Ölügöz
         // and Ölü El. If either card's Turkish name changes, this line needs the same change. Both
         // "Deadeye" and "Dead Eye" in English become the single word Ölügöz.
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
             null, "Both Deadeye and Dead Hand are said to be body parts of the same, now dead, god.",
-            "Ölügöz ve Ölü El'in artık ölmüş olan aynı tanrının vücut parçaları olduğu söylenir.", Language.TURKISH);
+            "Ölügöz ve Ölü El'in artık ölmüş olan aynı tanrının vücut parçaları olduğu söylenir.", Language.Turkish);
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-            null, "Ferry Crow", "Kayıkçı Kuzgun", Language.TURKISH);
+            null, "Ferry Crow", "Kayıkçı Kuzgun", Language.Turkish);
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-            null, "Awakened Ferry Crow", "Uyanmış Kayıkçı Kuzgun", Language.TURKISH);
+            null, "Awakened Ferry Crow", "Uyanmış Kayıkçı Kuzgun", Language.Turkish);
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
             null, "The mournful cry of looking down upon the undead after death.",
-            "Ölümün ardından yaşayan ölülere yukarıdan bakanın kederli çığlığı.", Language.TURKISH);
+            "Ölümün ardından yaşayan ölülere yukarıdan bakanın kederli çığlığı.", Language.Turkish);
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-            null, "Grave", "Mezar", Language.TURKISH);
+            null, "Grave", "Mezar", Language.Turkish);
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-            null, "I hope no one will disturb it.", "Umarım kimse onu rahatsız etmez.", Language.TURKISH);
+            null, "I hope no one will disturb it.", "Umarım kimse onu rahatsız etmez.", Language.Turkish);
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-            null, "Headless Man", "Başsız Adam", Language.TURKISH);
+            null, "Headless Man", "Başsız Adam", Language.Turkish);
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
             null, "An incompetent headless person, as if searching for something he had lost.",
-            "Kaybettiği bir şeyi arar gibi görünen beceriksiz, başsız bir kişi.", Language.TURKISH);
+            "Kaybettiği bir şeyi arar gibi görünen beceriksiz, başsız bir kişi.", Language.Turkish);
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-            null, "Awakened Kennel", "Uyanmış Köpek Kulübesi", Language.TURKISH);
+            null, "Awakened Kennel", "Uyanmış Köpek Kulübesi", Language.Turkish);
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
             null, "A dog house, hopefully no one will mess with the things inside.",
-            "Bir köpek kulübesi. Umarım kimse içindekileri kurcalamaz.", Language.TURKISH);
+            "Bir köpek kulübesi. Umarım kimse içindekileri kurcalamaz.", Language.Turkish);
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-            null, "Pharmacist", "Eczacı", Language.TURKISH);
+            null, "Pharmacist", "Eczacı", Language.Turkish);
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-            null, "Awakened Pharmacist", "Uyanmış Eczacı", Language.TURKISH);
+            null, "Awakened Pharmacist", "Uyanmış Eczacı", Language.Turkish);
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
             null, "A dead pharmacist who poisons all creations that oppose him.",
-            "Kendisine karşı çıkan tüm yaratımları zehirleyen ölü bir eczacı.", Language.TURKISH);
+            "Kendisine karşı çıkan tüm yaratımları zehirleyen ölü bir eczacı.", Language.Turkish);
         // The same English/Turkish pair is registered again further down, next to the sigil
         // description. Both calls carry identical text, and they should stay identical if either
         // one is edited.
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-            null, "Skeleader", "İskelet Lider", Language.TURKISH);
+            null, "Skeleader", "İskelet Lider", Language.Turkish);
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
             null, "A skeleton leader, once on stage, is surrounded by skeletons.",
-            "Sahneye çıkar çıkmaz etrafı iskeletlerle çevrilen bir iskelet lideri.", Language.TURKISH);
+            "Sahneye çıkar çıkmaz etrafı iskeletlerle çevrilen bir iskelet lideri.", Language.Turkish);
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-            null, "Awakened Skeleader", "Uyanmış İskelet Lider", Language.TURKISH);
+            null, "Awakened Skeleader", "Uyanmış İskelet Lider", Language.Turkish);
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-            null, "Skeleton Sniper", "İskelet Keskin Nişancı", Language.TURKISH);
+            null, "Skeleton Sniper", "İskelet Keskin Nişancı", Language.Turkish);
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-            null, "A dead sniper.", "Ölü bir keskin nişancı.", Language.TURKISH);
+            null, "A dead sniper.", "Ölü bir keskin nişancı.", Language.Turkish);
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-            null, "Awakened Skeleton Sniper", "Uyanmış İskelet Keskin Nişancı", Language.TURKISH);
+            null, "Awakened Skeleton Sniper", "Uyanmış İskelet Keskin Nişancı", Language.Turkish);
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-            null, "Threaded Skeleton", "İpli İskelet", Language.TURKISH);
+            null, "Threaded Skeleton", "İpli İskelet", Language.Turkish);
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
             null, "Some people are born puppets, while others still control others after death.",
-            "Bazıları kukla olarak doğar, bazıları ise öldükten sonra bile başkalarını yönetir.", Language.TURKISH);
+            "Bazıları kukla olarak doğar, bazıları ise öldükten sonra bile başkalarını yönetir.", Language.Turkish);
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-            null, "Awakened Threaded Skeleton", "Uyanmış İpli İskelet", Language.TURKISH);
+            null, "Awakened Threaded Skeleton", "Uyanmış İpli İskelet", Language.Turkish);
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-            null, "Undead Elk", "Ölümsüz Geyik", Language.TURKISH);
+            null, "Undead Elk", "Ölümsüz Geyik", Language.Turkish);
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-            null, "The undead elk, a former husk of of what it once was.", "Ölümsüz geyik, bir zamanlar olduğu şeyin eski kabuğu.", Language.TURKISH);
+            null, "The undead elk, a former husk of of what it once was.", "Ölümsüz geyik, bir zamanlar olduğu şeyin eski kabuğu.", Language.Turkish);
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-            null, "Undead Elk Cub", "Ölümsüz Geyik Yavrusu", Language.TURKISH);
+            null, "Undead Elk Cub", "Ölümsüz Geyik Yavrusu", Language.Turkish);
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-            null, "Even death carries vitality and desire.", "Ölüm bile canlılık ve arzu taşır.", Language.TURKISH);
+            null, "Even death carries vitality and desire.", "Ölüm bile canlılık ve arzu taşır.", Language.Turkish);
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-            null, "Undead Moose", "Ölümsüz Sığın", Language.TURKISH);
+            null, "Undead Moose", "Ölümsüz Sığın", Language.Turkish);
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-            null, "A rotting carcass of a long-departed imposing beast.", "Uzun zaman önce ölmüş heybetli bir canavarın çürüyen leşi.", Language.TURKISH);
+            null, "A rotting carcass of a long-departed imposing beast.", "Uzun zaman önce ölmüş heybetli bir canavarın çürüyen leşi.", Language.Turkish);
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-            null, "Awakened Undead Moose", "Uyanmış Ölümsüz Sığın", Language.TURKISH);
+            null, "Awakened Undead Moose", "Uyanmış Ölümsüz Sığın", Language.Turkish);
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-            null, "Undead Predator", "Ölümsüz Yağmacı", Language.TURKISH);
+            null, "Undead Predator", "Ölümsüz Yağmacı", Language.Turkish);
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-            null, "Warriors who die in war will never bow down.", "Savaşta ölen savaşçılar asla boyun eğmez.", Language.TURKISH);
+            null, "Warriors who die in war will never bow down.", "Savaşta ölen savaşçılar asla boyun eğmez.", Language.Turkish);
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-            null, "Awakened Undead Predator", "Uyanmış Ölümsüz Yağmacı", Language.TURKISH);
+            null, "Awakened Undead Predator", "Uyanmış Ölümsüz Yağmacı", Language.Turkish);
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-            null, "Undead RedHart", "Ölümsüz Kızıl Geyik", Language.TURKISH);
+            null, "Undead RedHart", "Ölümsüz Kızıl Geyik", Language.Turkish);
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-            null, "its decaying mind retains the strength of sacrifice.", "Çürüyen zihni, kurbanın kuvvetini korur.", Language.TURKISH);
+            null, "its decaying mind retains the strength of sacrifice.", "Çürüyen zihni, kurbanın kuvvetini korur.", Language.Turkish);
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-            null, "Awakened Undead RedHart", "Uyanmış Ölümsüz Kızıl Geyik", Language.TURKISH);
+            null, "Awakened Undead RedHart", "Uyanmış Ölümsüz Kızıl Geyik", Language.Turkish);
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-            null, "Undead Snapper", "Ölümsüz Kapan Kaplumbağa", Language.TURKISH);
+            null, "Undead Snapper", "Ölümsüz Kapan Kaplumbağa", Language.Turkish);
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-            null, "Awakened Undead Snapper", "Uyanmış Ölümsüz Kapan Kaplumbağa", Language.TURKISH);
+            null, "Awakened Undead Snapper", "Uyanmış Ölümsüz Kapan Kaplumbağa", Language.Turkish);
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-            null, "The corpse of a stiff terrestrial creation.", "Katılaşmış bir kara yaratığının cesedi.", Language.TURKISH);
+            null, "The corpse of a stiff terrestrial creation.", "Katılaşmış bir kara yaratığının cesedi.", Language.Turkish);
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-            null, "Skeleton Dragon", "İskelet Ejderha", Language.TURKISH);
+            null, "Skeleton Dragon", "İskelet Ejderha", Language.Turkish);
         // The flavour line opens with the card's own name, and the Turkish repeats İskelet Ejderha
         // to match the card name pair below.
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
             null, "Skeleton Dragon, its remaining skeletons still roar with the destructive fury of old.",
-            "İskelet Ejderha. Kalan kemikleri hâlâ eski yıkıcı öfkesiyle kükrüyor.", Language.TURKISH);
+            "İskelet Ejderha. Kalan kemikleri hâlâ eski yıkıcı öfkesiyle kükrüyor.", Language.Turkish);
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-            null, "Awakened Skeleton Dragon", "Uyanmış İskelet Ejderha", Language.TURKISH);
+            null, "Awakened Skeleton Dragon", "Uyanmış İskelet Ejderha", Language.Turkish);
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-            null, "Free Revenant", "Özgür Hortlak", Language.TURKISH);
+            null, "Free Revenant", "Özgür Hortlak", Language.Turkish);
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-            null, "Awakened Free Revenant", "Uyanmış Özgür Hortlak", Language.TURKISH);
+            null, "Awakened Free Revenant", "Uyanmış Özgür Hortlak", Language.Turkish);
         // This repeats the earlier Skeleader pair word for word. It is kept next to the sigil
         // description that follows, and the two calls must agree.
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-            null, "Skeleader", "İskelet Lider", Language.TURKISH);
+            null, "Skeleader", "İskelet Lider", Language.Turkish);
         // "[creature]" is a placeholder token. It appears unchanged in both strings, so the
         // translation has to keep it exactly as written, with brackets and in English, wherever
         // the Turkish sentence needs it. The numbers are written out in both languages: "1 power,
@@ -235,22 +235,22 @@ public class UndeadTempleINKCMMod
         // digits. "Brittle" is given as Narin.
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
             null, "When placing [creature], skeleton cards will appear in nearby empty spaces. Skeleton has: 1 power, 1 health, Brittle.",
-            "[creature] yerleştirildiğinde bitişikteki boş alanlarda İskelet kartları belirir. İskeletin özellikleri: 1 güç, 1 can, Narin.", Language.TURKISH);
+            "[creature] yerleştirildiğinde bitişikteki boş alanlarda İskelet kartları belirir. İskeletin özellikleri: 1 güç, 1 can, Narin.", Language.Turkish);
         // Card pack title. In Turkish the Original pack is a "Kartı" and the NonOriginal pack
         // below is a "Kart Paketi", and each pair is registered as written.
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-            null, "Original Undead Card", "Orijinal Ölümsüz Kartı", Language.TURKISH);
+            null, "Original Undead Card", "Orijinal Ölümsüz Kartı", Language.Turkish);
         // "ACT2" is rendered as "2. PERDE", the same rendering used in the pack description with a
         // card count below. Keep the two in step if either wording changes.
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-            null, "The cards for the Undead Tribe are in the original game.(ACT2)", "Ölüler Kabilesinin orijinal oyunda bulunan kartları. (2. PERDE)", Language.TURKISH);
+            null, "The cards for the Undead Tribe are in the original game.(ACT2)", "Ölüler Kabilesinin orijinal oyunda bulunan kartları. (2. PERDE)", Language.Turkish);
         // The English key keeps "NonOriginal" as one word, and it has to stay in that form to
         // match.
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
-            null, "NonOriginal Undead Card", "Özgün Olmayan Ölümsüz Kart Paketi", Language.TURKISH);
+            null, "NonOriginal Undead Card", "Özgün Olmayan Ölümsüz Kart Paketi", Language.Turkish);
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
             null, "The expansion cards for the Undead Tribe are not in the original game.",
-            "Ölüler Kabilesinin orijinal oyunda bulunmayan genişletme kartları.", Language.TURKISH);
+            "Ölüler Kabilesinin orijinal oyunda bulunmayan genişletme kartları.", Language.Turkish);
         // "[count]" is a placeholder token carried unchanged into the Turkish. The Turkish
         // sentence ends the count clause with "kart içerir", so a count of 12 reads "12 kart
         // içerir." Here "2. PERDE" takes the suffix "-SİNDE", which attaches to the word rather
@@ -258,11 +258,11 @@ public class UndeadTempleINKCMMod
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
             null, "The cards for the Undead Tribe are in the ACT2 original game, It contains [count] cards.",
             "Ölüler Kabilesinin orijinal oyunun 2. PERDESİNDE bulunan kartları. [count] kart içerir.",
-            Language.TURKISH);
+            Language.Turkish);
         // This uses the same "[count]" token and Turkish closing clause as the original-cards
         // description above. The two pack descriptions differ only in their first clause.
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack",
             null, "The expansion cards for the Undead Tribe are not in the original game, It contains [count] cards.",
-            "Ölüler Kabilesinin orijinal oyunda bulunmayan genişletme kartları. [count] kart içerir.", Language.TURKISH);
+            "Ölüler Kabilesinin orijinal oyunda bulunmayan genişletme kartları. [count] kart içerir.", Language.Turkish);
     }
 }

@@ -1,4 +1,3 @@
-using Pixelplacement.TweenSystem;
 using UnityEngine;
 
 namespace SimplifiedChineseLanguagePack.Languages.Turkish
