@@ -77,7 +77,9 @@ namespace Example
             TMP_FontAsset jpSans = GameFont("fonts/3d scene fonts/altlanguage/NotoSans_JP", "NotoSans_JP", Latin + ",3000-30FF,4E00-62FF", 64f);
             foreach (string region in new[] { "JP", "KR", "TC", "SC" })
                 Register("fonts/3d scene fonts/altlanguage/NotoSans_" + region, new Font("NotoSans_" + region, Latin + ",3000-30FF,4E00-9FFF,AC00-D7A3", true));
-            Register("fonts/pixel art fonts/MINECRAFT", new Font("MINECRAFT", Latin));
+            Font minecraft = new Font("MINECRAFT", Latin);
+            Register("fonts/pixel art fonts/MINECRAFT", minecraft);
+            Font jpPixel = new Font("JP-PIXEL", Latin + ",3000-30FF");
 
             FontReplacement daggerToSc = new FontReplacement("DAGGERSQUARE_to_SC-SANS", dagger, scSans, null, null);
             FontReplacement misc3dToSc = new FontReplacement("MISC3D_to_SC-SCRIPT", misc3d, scScript, null, null);
@@ -92,7 +94,11 @@ namespace Example
             FontData.languageFontReplacements.Add(new FontReplacementData.LanguageFontReplacements
             {
                 languages = { Language.Japanese },
-                fontReplacements = { new FontReplacement("DAGGERSQUARE_to_JP-SANS", dagger, jpSans, null, null) },
+                fontReplacements =
+                {
+                    new FontReplacement("DAGGERSQUARE_to_JP-SANS", dagger, jpSans, null, null),
+                    new FontReplacement("MINECRAFT_to_JP-PIXEL", null, null, minecraft, jpPixel),
+                },
             });
             FontData.Initialize();
         }
