@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Threading.Tasks;
 using Example;
 using Infiniscryption.PackManagement;
 using Xunit;
@@ -55,7 +56,7 @@ namespace Tests
         }
 
         [Fact]
-        public void Example_StartsWithoutTheOptionalModsAndPrintsTheTranslation()
+        public async Task Example_StartsWithoutTheOptionalModsAndPrintsTheTranslation()
         {
             var start = new ProcessStartInfo("dotnet", new[] { Path.Combine(AppContext.BaseDirectory, "example.dll"), "--language", "German", "Antber" })
             {
@@ -63,14 +64,14 @@ namespace Tests
                 RedirectStandardError = true,
             };
             using Process example = Process.Start(start);
-            var error = example.StandardError.ReadToEndAsync();
-            string output = example.StandardOutput.ReadToEnd();
-            example.WaitForExit();
+            Task<string> error = example.StandardError.ReadToEndAsync();
+            string output = await example.StandardOutput.ReadToEndAsync();
+            await example.WaitForExitAsync();
 
             Assert.Equal(0, example.ExitCode);
             Assert.Equal("Ameisenbernstein", output.Trim());
-            Assert.DoesNotContain("Error", error.Result);
-            Assert.DoesNotContain("Warning", error.Result);
+            Assert.DoesNotContain("Error", await error);
+            Assert.DoesNotContain("Warning", await error);
         }
     }
 }
