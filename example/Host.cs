@@ -28,11 +28,6 @@ namespace Example
             { "zorro.inscryption.infiniscryption.achievements", "Infiniscryption.Achievements" },
         };
 
-        /// <summary>The game's font replacements and the fonts it ships, by resources path.</summary>
-        public static FontReplacementData FontData { get; private set; }
-
-        public static readonly Dictionary<string, UnityEngine.Object> GameAssets = new Dictionary<string, UnityEngine.Object>();
-
         /// <summary>
         /// Starts the game with the named cards in its card list, loads the named plug-ins as BepInEx would, then
         /// this plug-in (Awake at once, Start on the first frame).
@@ -76,22 +71,22 @@ namespace Example
             TMP_FontAsset scScript = GameFont("fonts/3d scene fonts/altlanguage/NotoSerif_SC", "NotoSerif_SC", Latin + ",3000-303F,4E00-62FF", 63f);
             TMP_FontAsset jpSans = GameFont("fonts/3d scene fonts/altlanguage/NotoSans_JP", "NotoSans_JP", Latin + ",3000-30FF,4E00-62FF", 64f);
             foreach (string region in new[] { "JP", "KR", "TC", "SC" })
-                Register("fonts/3d scene fonts/altlanguage/NotoSans_" + region, new Font("NotoSans_" + region, Latin + ",3000-30FF,4E00-9FFF,AC00-D7A3", true));
+                Resources.Register("fonts/3d scene fonts/altlanguage/NotoSans_" + region, new Font("NotoSans_" + region, Latin + ",3000-30FF,4E00-9FFF,AC00-D7A3", true));
             Font minecraft = new Font("MINECRAFT", Latin);
-            Register("fonts/pixel art fonts/MINECRAFT", minecraft);
+            Resources.Register("fonts/pixel art fonts/MINECRAFT", minecraft);
             Font jpPixel = new Font("JP-PIXEL", Latin + ",3000-30FF");
 
             FontReplacement daggerToSc = new FontReplacement("DAGGERSQUARE_to_SC-SANS", dagger, scSans, null, null);
             FontReplacement misc3dToSc = new FontReplacement("MISC3D_to_SC-SCRIPT", misc3d, scScript, null, null);
-            Register("data/localization/fontreplacement/DAGGERSQUARE_to_SC-SANS", daggerToSc);
-            Register("data/localization/fontreplacement/MISC3D_to_SC-SCRIPT", misc3dToSc);
-            FontData = new FontReplacementData();
-            FontData.languageFontReplacements.Add(new FontReplacementData.LanguageFontReplacements
+            Resources.Register("data/localization/fontreplacement/DAGGERSQUARE_to_SC-SANS", daggerToSc);
+            Resources.Register("data/localization/fontreplacement/MISC3D_to_SC-SCRIPT", misc3dToSc);
+            var fontData = new FontReplacementData();
+            fontData.languageFontReplacements.Add(new FontReplacementData.LanguageFontReplacements
             {
                 languages = { Language.ChineseSimplified },
                 fontReplacements = { daggerToSc, misc3dToSc },
             });
-            FontData.languageFontReplacements.Add(new FontReplacementData.LanguageFontReplacements
+            fontData.languageFontReplacements.Add(new FontReplacementData.LanguageFontReplacements
             {
                 languages = { Language.Japanese },
                 fontReplacements =
@@ -100,7 +95,7 @@ namespace Example
                     new FontReplacement("MINECRAFT_to_JP-PIXEL", null, null, minecraft, jpPixel),
                 },
             });
-            FontData.Initialize();
+            fontData.Initialize();
         }
 
         private const string Latin = "0020-007E,00A0-00FF";
@@ -108,14 +103,8 @@ namespace Example
         private static TMP_FontAsset GameFont(string path, string name, string characters, float capLine)
         {
             TMP_FontAsset font = new TMP_FontAsset(name, characters, new FaceInfo { pointSize = 90, capLine = capLine, scale = 1f });
-            Register(path, font);
+            Resources.Register(path, font);
             return font;
-        }
-
-        private static void Register(string path, UnityEngine.Object asset)
-        {
-            Resources.Register(path, asset);
-            GameAssets[path] = asset;
         }
     }
 }

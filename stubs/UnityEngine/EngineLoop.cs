@@ -55,13 +55,6 @@ namespace UnityEngine
             }
         }
 
-        /// <summary>Runs <paramref name="frames"/> frames.</summary>
-        public static void Step(int frames)
-        {
-            for (int i = 0; i < frames; i++)
-                Step();
-        }
-
         internal static void Awake(Component component)
         {
             if (component is MonoBehaviour behaviour)

@@ -11,7 +11,6 @@ namespace UnityEngine
     {
         internal List<Component> components = new List<Component>();
         internal List<GameObject> children = new List<GameObject>();
-        private bool active = true;
 
         public GameObject() : this("New Game Object")
         {
@@ -35,14 +34,7 @@ namespace UnityEngine
                 newParent.children.Add(this);
         }
 
-        public bool activeSelf => active;
-
-        public bool activeInHierarchy => active && !destroyed && (ReferenceEquals(parent, null) || parent.activeInHierarchy);
-
-        public void SetActive(bool value)
-        {
-            active = value;
-        }
+        public bool activeInHierarchy => !destroyed && (ReferenceEquals(parent, null) || parent.activeInHierarchy);
 
         /// <summary>Creates the component on this object and calls its Awake (Start follows on the next EngineLoop.Step).</summary>
         public T AddComponent<T>() where T : Component
