@@ -60,7 +60,7 @@ namespace SimplifiedChineseLanguagePack.Languages.BrazilianPortuguese
             
             //Activated Latch Explode on Death
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Activated Latch Explode On Death", "Trava Ativável de Estrondo", Language.BrazilianPortuguese);
-            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "When activated for a cost of 1 energy will allow the owner to give a creature Explode On Death.", "Ao ativar por 2 de energia, permite que o dono conceda Estrondo a uma criatura.", Language.BrazilianPortuguese);
+            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "When activated for a cost of 1 energy will allow the owner to give a creature Explode On Death.", "Ao ativar por 1 de energia, permite que o dono conceda Estrondo a uma criatura.", Language.BrazilianPortuguese);
             
             //Activated Latch Nano Shield
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Activated Latch Nano Shield", "Trava Ativável de Nanoescudo", Language.BrazilianPortuguese);
