@@ -163,7 +163,7 @@ public class GarethMod
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
             "Shove", "Empurrão", Language.BrazilianPortuguese);
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
-            "When a creature bearing this sigil is played, it will move up to the space opposing it. Creatures that are in the way will be pushed in the same direction.", "Quando uma criatura com este selo é jogada do seu lado, a carta oposta, se houver, é devolvida à fila adversária. A criatura passa então para o espaço oposto, no lado adversário. Uma carta imune a corte bloqueia esse efeito.", Language.BrazilianPortuguese);
+            "When a creature bearing this sigil is played, it will move up to the space opposing it. Creatures that are in the way will be pushed in the same direction.", "Quando uma criatura com este selo é jogada, ela avança para o espaço oposto a ela. Criaturas que estiverem no caminho serão empurradas na mesma direção.", Language.BrazilianPortuguese);
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
             "You have such fickle allies.", "Seus aliados são tão inconstantes.", Language.BrazilianPortuguese);
 
