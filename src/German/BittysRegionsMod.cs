@@ -979,7 +979,7 @@ namespace SimplifiedChineseLanguagePack.Languages.German
                 SimplifiedChineseLanguagePackPlugin.Translate(packageId, null, value1, translate1, Language.German);
             }
             value1 = "[creature] may be played on other cards. When [creature] is played on another card, it gains 1 power and loses 1 health.";
-            translate1 = "[creature] kann auf andere Karten gespielt werden. Wird [creature] auf eine andere Karte gespielt, erhält die darunterliegende Karte je 1 Kraft und Gesundheit; danach stirbt die aufgespielte Kreatur.";
+            translate1 = "[creature] kann auf andere Karten gespielt werden. Wird [creature] auf eine andere Karte gespielt, erhält [creature] 1 Kraft und verliert 1 Gesundheit.";
             if (value1.Length > 0 && translate1.Length > 0)
             {
                 SimplifiedChineseLanguagePackPlugin.Translate(packageId, null, value1, translate1, Language.German);
