@@ -1040,7 +1040,7 @@ SimplifiedChineseLanguagePackPlugin.Translate(
     "telbeza.inscryption.mods_simplified_chinese_language_pack",
     null,
     "[creature] may be played on other cards. When [creature] is played on another card, it gains 1 power and loses 1 health.",
-    "[creature]は他のカードの上に出せる。[creature]を別のカードの上に出すと、下のカードは攻撃力と体力を1ずつ得て、この生物は死ぬ。",
+    "[creature]は他のカードの上に出せる。[creature]を別のカードの上に出すと、[creature]は攻撃力を1得て、体力を1失う。",
     Language.Japanese);
 SimplifiedChineseLanguagePackPlugin.Translate(
     "telbeza.inscryption.mods_simplified_chinese_language_pack",
