@@ -150,7 +150,7 @@ public class GarethMod
         SimplifiedChineseLanguagePackPlugin.Translate(langid, null, "Shove", "押しのけ", lang);
         // The key must stay exactly as the game's sigil description reads, whatever the Japanese
         // says. Rewording the English breaks the lookup.
-        SimplifiedChineseLanguagePackPlugin.Translate(langid, null, "When a creature bearing this sigil is played, it will move up to the space opposing it. Creatures that are in the way will be pushed in the same direction.", "プレイヤーがこの印を持つ生物を出すと、正面にカードがあれば相手の待機列に押し戻す。その後、この生物は相手のカードとなり正面のマスへ移動する。正面のカードが切断不可の特性を持つ場合は押せず、移動もしない。", lang);
+        SimplifiedChineseLanguagePackPlugin.Translate(langid, null, "When a creature bearing this sigil is played, it will move up to the space opposing it. Creatures that are in the way will be pushed in the same direction.", "この印を持つ生物を出すと、その生物は正面のマスへ進む。進路上にいる生物は同じ方向へ押し出される。", lang);
         SimplifiedChineseLanguagePackPlugin.Translate(langid, null, "You have such fickle allies.", "君の味方は気まぐれだな。", lang);
 
         // standoffish
