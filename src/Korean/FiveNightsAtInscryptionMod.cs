@@ -523,13 +523,12 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
 				"손상됨",
 				Language.Korean);
 
-			// The Korean adds a condition. Damage goes back only if the source is still alive, and
-			// it equals the creature's current attack.
+			// The Korean returns damage to the striker equal to the damage taken.
 			SimplifiedChineseLanguagePackPlugin.Translate(
 				"telbeza.inscryption.mods_simplified_chinese_language_pack",
 				null,
 				"When struck, [creature] will damage the striker with equal damage.",
-				"[creature]이(가) 피해를 받았을 때 피해의 원천이 살아 있다면, 그 원천에게 현재 공격력만큼 피해를 준다.",
+				"[creature]이(가) 공격받으면 공격한 카드에게 받은 피해만큼 피해를 준다.",
 				Language.Korean);
 
 			SimplifiedChineseLanguagePackPlugin.Translate(
@@ -1053,13 +1052,12 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
 				"파티 선물",
 				Language.Korean);
 
-			// The Korean describes a fixed heal of 1 to the card in the left slot. The right
-			// slot's card is healed instead only when there is no left slot.
+			// The Korean describes healing both adjacent cards by the creature's attack.
 			SimplifiedChineseLanguagePackPlugin.Translate(
 				"telbeza.inscryption.mods_simplified_chinese_language_pack",
 				null,
 				"On Turn End: [creature] heals cards adjacent to it equal to its Attack.",
-				"매 턴이 끝날 때 [creature]이(가) 왼쪽 칸에 있는 카드의 체력을 1 회복한다. 왼쪽 칸이 없으면 대신 오른쪽 칸의 카드를 회복한다.",
+				"턴이 끝날 때 [creature]이(가) 인접한 카드들의 체력을 자신의 공격력만큼 회복한다.",
 				Language.Korean);
 
 			SimplifiedChineseLanguagePackPlugin.Translate(
@@ -1452,13 +1450,12 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
 				"잡음",
 				Language.Korean);
 
-			// The Korean describes a specific case: this creature on the player's side, facing an
-			// opposing card that is not giant, has its own passive attack modifiers ignored.
+			// The Korean describes the opposing card being irritated and unable to attack.
 			SimplifiedChineseLanguagePackPlugin.Translate(
 				"telbeza.inscryption.mods_simplified_chinese_language_pack",
 				null,
 				"[creature] Irritates the Opponent, making it unable to attack.",
-				"플레이어 쪽의 [creature]이(가) 거대하지 않은 상대 카드와 마주 보고 있으면 자신의 수동 공격력 보정이 무시된다.",
+				"[creature]이(가) 상대를 짜증 나게 해 공격할 수 없게 만든다.",
 				Language.Korean);
 
 			SimplifiedChineseLanguagePackPlugin.Translate(
@@ -1505,12 +1502,12 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
 				"물기",
 				Language.Korean);
 
-			// The Korean describes gaining 1 Remnant when the creature damages itself.
+			// The Korean describes giving 1 Remnant whenever the creature takes damage.
 			SimplifiedChineseLanguagePackPlugin.Translate(
 				"telbeza.inscryption.mods_simplified_chinese_language_pack",
 				null,
 				"On Take Damage: [creature] will give 1 Remnant.",
-				"[creature]이(가) 자신에게 피해를 주면 잔향을 1 얻는다.",
+				"피해를 받을 때 [creature]이(가) 잔향 1을 준다.",
 				Language.Korean);
 
 
