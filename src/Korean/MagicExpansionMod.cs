@@ -61,8 +61,8 @@ public class MagicExpansionMod
         MagnificusMod.RegisterCard("Greedy Witch", "탐욕스러운 마녀", "The witch who controls the power of greed, unfortunately, can only bring value to us after death.", "탐욕의 힘을 다루는 마녀. 안타깝게도 죽은 뒤에야 우리에게 가치를 가져다준다.");
         Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "The witch who controls the power of greed, unfortunately, can only bring value to us after death.", "탐욕의 힘을 다루는 마녀. 안타깝게도 죽은 뒤에야 우리에게 가치를 가져다준다.", Language.Korean);
         // Card Name
-        Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Inquisitive Witch", "탐욕스러운 마녀", Language.Korean);
-        MagnificusMod.RegisterCard("Inquisitive Witch", "탐욕스러운 마녀", "Nothing is more powerful than her curiosity.", "그녀의 호기심보다 강력한 것은 없다.");
+        Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Inquisitive Witch", "호기심 많은 마녀", Language.Korean);
+        MagnificusMod.RegisterCard("Inquisitive Witch", "호기심 많은 마녀", "Nothing is more powerful than her curiosity.", "그녀의 호기심보다 강력한 것은 없다.");
         Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Nothing is more powerful than her curiosity.", "그녀의 호기심보다 강력한 것은 없다.", Language.Korean);
         // Card Name
         Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Jealous Witch", "질투의 마녀", Language.Korean);
