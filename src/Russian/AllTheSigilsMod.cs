@@ -138,7 +138,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Russian
             SimplifiedChineseLanguagePackPlugin.Translate(
                 PluginGuid, null,
                 "When activated for a cost of 1 energy will allow the owner to give a creature Explode On Death.",
-                "Активация за 2 энергии позволяет владельцу дать существу Детонатор.",
+                "Активация за 1 энергию позволяет владельцу дать существу Детонатор.",
                 Language.Russian
             );
             
