@@ -527,7 +527,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Russian
 															"Мышечное молоко",
 															Language.Russian);
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "[creature] may be played on other cards. When [creature] is played on another card, it gains 1 power and loses 1 health.",
-															"[creature] можно разыграть поверх других карт. Когда [creature] разыгрывается поверх другой карты, та получает 1 силу и 1 здоровье.",
+															"[creature] можно разыграть поверх других карт. Когда [creature] разыгрывается поверх другой карты, она получает 1 силу и теряет 1 здоровье.",
 															Language.Russian);
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Summoning",
 															"Призыв",
