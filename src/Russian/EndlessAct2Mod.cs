@@ -290,7 +290,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Russian
             // has no entry.
             var middleParts = new Dictionary<string, string>
             {
-                {"Mac","де ля"},{"Mc","де"},{"Von ","фон "},{"Van ","ван "},{"Sir ","Сэр "},{"Madame ","Мадам "}
+                {"Mac","де ля "},{"Mc","де "},{"Von ","фон "},{"Van ","ван "},{"Sir ","Сэр "},{"Madame ","Мадам "}
             };
             // Every first name is paired with every suffix, giving 30 × 13 = 390 full names. Each
             // full name gets 10 entries (the name plus nine lines of speech). Each of the 6
