@@ -354,7 +354,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Russian
             SimplifiedChineseLanguagePackPlugin.Translate(
                 pluginGuid: "telbeza.inscryption.mods_simplified_chinese_language_pack",
                 line: "Quatarex Method",
-                translation: "Метод Zalsarel",
+                translation: "Метод Quatarex",
                 language: Language.Russian);
 
             SimplifiedChineseLanguagePackPlugin.Translate(
