@@ -63,7 +63,7 @@ namespace SimplifiedChineseLanguagePack
                     // stay in step.
                     SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "When activated for a cost of 1 energy will allow the owner to give a creature Brittle.", "에너지를 1 지불해 활성화하면 주인은 피조물에게 취약성 도장을 줄 수 있다.", Language.Korean);
                     SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Activated Latch Explode On Death", "활성형 기폭 랫치", Language.Korean);
-                    SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "When activated for a cost of 1 energy will allow the owner to give a creature Explode On Death.", "에너지를 2 지불해 활성화하면 주인은 피조물에게 기폭 장치 도장을 줄 수 있다.", Language.Korean);
+                    SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "When activated for a cost of 1 energy will allow the owner to give a creature Explode On Death.", "에너지를 1 지불해 활성화하면 주인은 피조물에게 기폭 장치 도장을 줄 수 있다.", Language.Korean);
                     SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Activated Latch Nano Shield", "활성형 나노 보호막 랫치", Language.Korean);
                     // The slash between the two alternative costs is kept in the Korean as well,
                     // so both payment options still read as alternatives.
