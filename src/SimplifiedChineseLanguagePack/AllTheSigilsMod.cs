@@ -179,7 +179,7 @@ namespace SimplifiedChineseLanguagePack
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "[creature] is permanently removed from your deck if it dies.", "[creature]死亡后将永久从你的牌组中移除。", Language.ChineseSimplified);
             // Burning rule text without a name line. Each upkeep gives +1 power and −1 health, so
             // a 2/3 card reads 3/2 after one upkeep. Fire Resistance is rendered 防火.
-            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "[creature] is on fire, and will gain 1 power and loose 1 health each upkeep. Blocked by Fire Resistance.", "[creature]在燃烧，并在每个回合结束时获得1点力量并失去1点生命值。可由防火免疫。", Language.ChineseSimplified);
+            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "[creature] is on fire, and will gain 1 power and loose 1 health each upkeep. Blocked by Fire Resistance.", "[creature]在燃烧，并在每个维持阶段获得1点力量并失去1点生命值。可由防火免疫。", Language.ChineseSimplified);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "It rampages while on fire.", "它在燃烧时狂暴。", Language.ChineseSimplified);
             // This is the second Acidic Trail movement text. The puddle left behind is called 酸液滩,
             // matching the Acid Puddle name at the top. The English key is passed with its own
@@ -332,7 +332,7 @@ namespace SimplifiedChineseLanguagePack
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "[creature] will cause opposing creatures to move out of the way when it attacks.", "[creature]攻击时将迫使敌方造物让开道路。", Language.ChineseSimplified);
             // Rule text without a name line. It is the reverse of Dwarf: one blood unit is added
             // with +1 attack and +2 health. For example, a 1-blood 1/1 card becomes 2-blood 2/3.
-            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "When [creature] is drawn, it will gain one unit blood of cost, as well as one attack and two health.", "当[creature]被召唤时，它将增加1点血祭消耗，以及1点攻击力和2点生命值。", Language.ChineseSimplified);
+            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "When [creature] is drawn, it will gain one unit blood of cost, as well as one attack and two health.", "当[creature]被抽到时，它将增加1点血祭消耗，以及1点攻击力和2点生命值。", Language.ChineseSimplified);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "What a large creature you have there", "你那儿的造物多大啊。", Language.ChineseSimplified);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Grazing", "放牧", Language.ChineseSimplified);
             // The card heals 1 only when its opposing slot is empty. The Chinese keeps the
@@ -445,7 +445,7 @@ namespace SimplifiedChineseLanguagePack
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "It runs", "它跑了。", Language.ChineseSimplified);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Medic", "医疗兵", Language.ChineseSimplified);
             // The English heals 1 per instance of Medic.
-            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "At the start of the owner's turn, [creature] will try heal 1 damage to a friendly card for each instance of Medic.", "在持牌人回合开始时，[creature]将尝试为每张友方卡牌治疗1点生命，前提是存在可医疗单位。", Language.ChineseSimplified);
+            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "At the start of the owner's turn, [creature] will try heal 1 damage to a friendly card for each instance of Medic.", "在持牌人回合开始时，每有一个医疗兵的实例，[creature]就将尝试为一张友方卡牌治疗1点生命。", Language.ChineseSimplified);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "A good patching", "不错的医疗。", Language.ChineseSimplified);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Medical Aid", "医疗救助", Language.ChineseSimplified);
             // The heal is 1 at the end of the opponent's turn, on a damaged friendly creature
@@ -631,7 +631,7 @@ namespace SimplifiedChineseLanguagePack
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "[creature] will deal 1 damage to cards that attacked over it while it was face-down. Does not affect cards that are Airborne.", "[creature]在它潜水时，将对攻击过它位置的卡牌造成1点伤害。不影响带有空袭印记的卡牌。", Language.ChineseSimplified);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "It strikes from the water.", "它的攻击来着水下。", Language.ChineseSimplified);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Swallower", "吞噬者", Language.ChineseSimplified);
-            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "After [creature] attacks, it will destroy the card it attacks if it has less health than it and heal to full health.", "在[creature]攻击后，如果它的生命值低于它所攻击的卡牌，它将摧毁它所攻击的卡牌并恢复所有生命。", Language.ChineseSimplified);
+            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "After [creature] attacks, it will destroy the card it attacks if it has less health than it and heal to full health.", "在[creature]攻击后，如果它所攻击的卡牌的生命值低于它，它将摧毁它所攻击的卡牌并恢复所有生命。", Language.ChineseSimplified);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Gone in one gulp.", "一饮而尽。", Language.ChineseSimplified);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Sympathetic", "同情", Language.ChineseSimplified);
             // The card attacks only if the opposing health is equal to or greater than its own. At
@@ -654,7 +654,7 @@ namespace SimplifiedChineseLanguagePack
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "The thick shell on that creature protected it from one damage!", "那个造物身上的厚壳保护它少受1点伤害！", Language.ChineseSimplified);
             // Rule text without a name line. The card retries at each owner turn start until one
             // steal succeeds.
-            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "[creature] will try to steal a random default sigil from a card in the opposing lane when played, or at the start of the owner's turn until it does.", "[creature]在战斗时或在持牌人的回合开始时，将尝试从对位造物那里偷取一个随机的默认印记，直到成功为止。", Language.ChineseSimplified);
+            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "[creature] will try to steal a random default sigil from a card in the opposing lane when played, or at the start of the owner's turn until it does.", "[creature]在被放置时或在持牌人的回合开始时，将尝试从对位造物那里偷取一个随机的默认印记，直到成功为止。", Language.ChineseSimplified);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "If only I could steal the moon...", "要是能偷月亮就好了……", Language.ChineseSimplified);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Bone prince 3", "骨后", Language.ChineseSimplified);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "When [creature] dies, 3 bones are rewarded instead of 1.", "当[creature]死亡时，奖励3根骨头，而不是1根。", Language.ChineseSimplified);
