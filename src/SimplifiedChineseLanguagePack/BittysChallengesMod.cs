@@ -511,11 +511,11 @@ namespace SimplifiedChineseLanguagePack
 				// below replace it with the fixed words 带有该印记的卡牌, so a translation need not keep
 				// the token to be registered.
 				SimplifiedChineseLanguagePackPlugin.Translate(ModId, null, "Other cards may be placed on top of [creature]; the other card, adjacent cards, and opposing cards will all be dealt 10 damage.", "其他卡牌可以放在[creature]的上方；相邻卡牌和对位卡牌都将受到10点伤害。", Language.ChineseSimplified);
-				SimplifiedChineseLanguagePackPlugin.Translate(ModId, null, "When [creature] perishes, a copy of it is created in the opponent's hand.", "当[creature]阵亡时，它会回到你手中。", Language.ChineseSimplified);
+				SimplifiedChineseLanguagePackPlugin.Translate(ModId, null, "When [creature] perishes, a copy of it is created in the opponent's hand.", "当[creature]阵亡时，会在对手手中生成一张它的复制品。", Language.ChineseSimplified);
 				SimplifiedChineseLanguagePackPlugin.Translate(ModId, null, "Fragile", "虚弱", Language.ChineseSimplified);
 				SimplifiedChineseLanguagePackPlugin.Translate(ModId, null, "If [creature] perishes, it is permanently removed from your deck.", "如果带有该印记的卡牌阵亡，它将从你的牌组中永久移除。", Language.ChineseSimplified);
 				SimplifiedChineseLanguagePackPlugin.Translate(ModId, null, "Green Champion", "绿色冠军", Language.ChineseSimplified);
-				SimplifiedChineseLanguagePackPlugin.Translate(ModId, null, "This champion will deal 1 damage directly to you, after it destroys another creature.", "这位冠军在摧毁另一个造物后，将直接对其持有者造成1点伤害。", Language.ChineseSimplified);
+				SimplifiedChineseLanguagePackPlugin.Translate(ModId, null, "This champion will deal 1 damage directly to you, after it destroys another creature.", "这位冠军在摧毁另一个造物后，将直接对你造成1点伤害。", Language.ChineseSimplified);
 				SimplifiedChineseLanguagePackPlugin.Translate(ModId, null, "Light Blue Champion", "淡蓝冠军", Language.ChineseSimplified);
 				SimplifiedChineseLanguagePackPlugin.Translate(ModId, null, "When this champion perishes, it will deal 3 damage to creatures to the left and right of it as well as the opposing creature.", "当这位冠军阵亡时，它将对其左右两侧的造物以及对方造物造成3点伤害。", Language.ChineseSimplified);
 				SimplifiedChineseLanguagePackPlugin.Translate(ModId, null, "Light Green Champion", "浅绿冠军", Language.ChineseSimplified);
@@ -576,7 +576,7 @@ namespace SimplifiedChineseLanguagePack
 				SimplifiedChineseLanguagePackPlugin.Translate(ModId, null, "Environment: Dark Forest", "环境：黑森林", Language.ChineseSimplified);
 				SimplifiedChineseLanguagePackPlugin.Translate(ModId, null, "The opponent will start the battle with Trees. All of the opponent's terrain have +1 power.", "对手将在拥有森林的情况下展开战斗。对手的所有地形卡都+1力量。", Language.ChineseSimplified);
 				SimplifiedChineseLanguagePackPlugin.Translate(ModId, null, "Environment: Prospector's Camp", "环境：矿工的营地", Language.ChineseSimplified);
-				SimplifiedChineseLanguagePackPlugin.Translate(ModId, null, "You will start the battle with Dynamite on some of your spaces.", "您将在某些位置上与潜在的危险人物展开战斗。", Language.ChineseSimplified);
+				SimplifiedChineseLanguagePackPlugin.Translate(ModId, null, "You will start the battle with Dynamite on some of your spaces.", "你将在己方部分位置上有炸药的情况下开始战斗。", Language.ChineseSimplified);
 				SimplifiedChineseLanguagePackPlugin.Translate(ModId, null, "Environment: Electrical Storm", "环境：雷暴", Language.ChineseSimplified);
 				SimplifiedChineseLanguagePackPlugin.Translate(ModId, null, "When a card is played, it takes 1 damage and gains 1 power.", "放置一张牌时，它会受到1点伤害，并获得1点力量。", Language.ChineseSimplified);
 				SimplifiedChineseLanguagePackPlugin.Translate(ModId, null, "Environment: Flash Growth", "环境：快速生长", Language.ChineseSimplified);
