@@ -1059,7 +1059,7 @@ namespace SimplifiedChineseLanguagePack
                 "telbeza.inscryption.mods_simplified_chinese_language_pack",
                 null,
                 "Once per turn, pay 1 bone to choose a creature to gain the Neutered sigil, then increase this sigil's activation cost by 1 Bone.",
-                "每回合限一次，消耗1根骨头，然后将此印记的激活成本增加1根骨头。",
+                "每回合限一次，消耗1根骨头选择一个造物来获得绝育印记，然后将此印记的激活成本增加1根骨头。",
                 Language.ChineseSimplified
             );
 
@@ -1070,7 +1070,7 @@ namespace SimplifiedChineseLanguagePack
                 // The English and the Chinese are both built from the same i, so the number in a
                 // pair always agrees. For example, i = 3 gives "Once per turn, pay 3 bones to
                 // choose a creature to gain the Neutered sigil, then increase this sigil's
-                // activation cost by 1 Bone." paired with "每回合限一次，消耗3根骨头，然后将此印记的激活成本增加1根骨头。". A
+                // activation cost by 1 Bone." paired with "每回合限一次，消耗3根骨头选择一个造物来获得绝育印记，然后将此印记的激活成本增加1根骨头。". A
                 // cost above 100 produces a sentence with no pair in this method. i is never
                 // negative, and int.ToString gives plain digits with no group separator in any
                 // culture, so 100 stays "100" on both sides.
@@ -1078,7 +1078,7 @@ namespace SimplifiedChineseLanguagePack
                     "telbeza.inscryption.mods_simplified_chinese_language_pack",
                     null,
                     "Once per turn, pay " + i.ToString() + " bones to choose a creature to gain the Neutered sigil, then increase this sigil's activation cost by 1 Bone.",
-                    "每回合限一次，消耗" + i.ToString() + "根骨头，然后将此印记的激活成本增加1根骨头。",
+                    "每回合限一次，消耗" + i.ToString() + "根骨头选择一个造物来获得绝育印记，然后将此印记的激活成本增加1根骨头。",
                     Language.ChineseSimplified
                 );
             }
