@@ -780,7 +780,13 @@ namespace SimplifiedChineseLanguagePack
             if (registration.EnglishStringFormatted != null)
                 TranslationsByEnglish.TryGetValue(registration.EnglishStringFormatted, out translation);
             if (translation == null && !string.IsNullOrEmpty(registration.Id))
+            {
                 TranslationsById.TryGetValue(registration.Id, out translation);
+                // A row found by id that carries other English text is not reused, since the
+                // English index would then point at a row whose key differs.
+                if (translation != null && registration.EnglishStringFormatted != null && translation.englishStringFormatted != registration.EnglishStringFormatted)
+                    translation = null;
+            }
 
             bool createdRow = translation == null;
             if (createdRow)
