@@ -182,8 +182,8 @@ namespace SimplifiedChineseLanguagePack
 			SimplifiedChineseLanguagePackPlugin.Translate(PluginGuid, null, "Middle Strike", "中间打击", Language.ChineseSimplified);
 			SimplifiedChineseLanguagePackPlugin.Translate(PluginGuid, null, "Right Strike", "向右打击", Language.ChineseSimplified);
 			SimplifiedChineseLanguagePackPlugin.Translate(PluginGuid, null, "Left Strike", "向左打击", Language.ChineseSimplified);
-			SimplifiedChineseLanguagePackPlugin.Translate(PluginGuid, null, "[creature] will attack only cards in the slot to its right. If a targeted slot is empty, the damage will be redirected to the opponent.", "[creature]只会攻击它右侧槽位的卡牌。若目标槽位为空，该伤害会转移至持牌人。", Language.ChineseSimplified);
-			SimplifiedChineseLanguagePackPlugin.Translate(PluginGuid, null, "[creature] will attack only cards in the slot to its left. If a targeted slot is empty, the damage will be redirected to the opponent.", "[creature]只会攻击它左侧槽位的卡牌。若目标槽位为空，该伤害会转移至持牌人。", Language.ChineseSimplified);
+			SimplifiedChineseLanguagePackPlugin.Translate(PluginGuid, null, "[creature] will attack only cards in the slot to its right. If a targeted slot is empty, the damage will be redirected to the opponent.", "[creature]只会攻击它右侧槽位的卡牌。若目标槽位为空，该伤害会转移至对手。", Language.ChineseSimplified);
+			SimplifiedChineseLanguagePackPlugin.Translate(PluginGuid, null, "[creature] will attack only cards in the slot to its left. If a targeted slot is empty, the damage will be redirected to the opponent.", "[creature]只会攻击它左侧槽位的卡牌。若目标槽位为空，该伤害会转移至对手。", Language.ChineseSimplified);
 			SimplifiedChineseLanguagePackPlugin.Translate(PluginGuid, null, "Terrascryption", "邪恶冥刻：泰拉瑞亚", Language.ChineseSimplified);
 			SimplifiedChineseLanguagePackPlugin.Translate(PluginGuid, null, "This card pack contains a bunch of awesome Terraria themed Cards!", "这个卡包里有超多超棒的泰拉瑞亚主题卡牌！", Language.ChineseSimplified);
 			// From here on, the entries are short dialogue lines rather than card or sigil texts.
