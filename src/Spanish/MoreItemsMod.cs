@@ -321,7 +321,7 @@ public class MoreItemsMod
 			"telbeza.inscryption.mods_simplified_chinese_language_pack",
 			null,
 			"Take a picture of a card on the board and add it to your deck",
-			"Fotografía una carta del tablero y añade una copia a tu mano",
+			"Fotografía una carta del tablero y añade una copia a tu mazo",
 			Language.Spanish
 		);
 		
