@@ -50,7 +50,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Spanish
             // "[creature]" keeps its spelling here as well; it is the only bracketed token in this
             // description.
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
-            "[creature] will strike each opposing space that is occupied by a creature and additionally every side of the board occupied by a creature. It will strike directly if no creatures oppose it.", "[creature] golpea cada espacio rival ocupado y, además, ambos espacios de cada mitad rival que contenga un objetivo. Si no hay objetivos rivales, ataca directamente los dos espacios centrales.", Language.Spanish);
+            "[creature] will strike each opposing space that is occupied by a creature and additionally every side of the board occupied by a creature. It will strike directly if no creatures oppose it.", "[creature] golpea cada espacio rival ocupado por una criatura y, además, cada lado del tablero ocupado por una criatura. Si no tiene criaturas enfrente, ataca directamente.", Language.Spanish);
 
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
             "A Call for Help", "Llamada de auxilio", Language.Spanish);
