@@ -102,7 +102,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
 			SimplifiedChineseLanguagePackPlugin.Translate(
 				"telbeza.inscryption.mods_simplified_chinese_language_pack", null,
 				"When activated for a cost of 1 energy will allow the owner to give a creature Explode On Death.",
-				"2 enerjiyle etkinleştirildiğinde sahibinin bir yaratığa Fünye vermesini sağlar.",
+				"1 enerjiyle etkinleştirildiğinde sahibinin bir yaratığa Fünye vermesini sağlar.",
 				Language.Turkish);
 			SimplifiedChineseLanguagePackPlugin.Translate(
 				"telbeza.inscryption.mods_simplified_chinese_language_pack", null,
