@@ -259,7 +259,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
             SimplifiedChineseLanguagePackPlugin.Translate(GUID, null, "At the end of each turn [creature] counts down. If this sigil reaches 0, you lose.", "Her turun sonunda [creature] geri sayar. Bu mühür 0'a ulaşırsa kaybedersiniz.", kart_cizgi);
 
             SimplifiedChineseLanguagePackPlugin.Translate(GUID, null, "Muscle Milk", "Kas Sütü", kart_cizgi);
-            SimplifiedChineseLanguagePackPlugin.Translate(GUID, null, "[creature] may be played on other cards. When [creature] is played on another card, it gains 1 power and loses 1 health.", "[creature] diğer kartların üzerine oynanabilir. [creature] başka bir kartın üzerine oynandığında alttaki kart 1 güç ve 1 can kazanır.", kart_cizgi);
+            SimplifiedChineseLanguagePackPlugin.Translate(GUID, null, "[creature] may be played on other cards. When [creature] is played on another card, it gains 1 power and loses 1 health.", "[creature] diğer kartların üzerine oynanabilir. [creature] başka bir kartın üzerine oynandığında 1 güç kazanır ve 1 can kaybeder.", kart_cizgi);
 
             SimplifiedChineseLanguagePackPlugin.Translate(GUID, null, "Summoning", "Çağırma", kart_cizgi);
             SimplifiedChineseLanguagePackPlugin.Translate(GUID, null, "When [creature] is played, a random card of the same cost tier is summoned to the right.", "[creature] oynandığında sağına aynı maliyet düzeyinden rastgele bir kart çağrılır.", kart_cizgi);
