@@ -134,7 +134,7 @@ public class GarethMod
         // "İtme" begins with the dotted capital İ, which is not the ASCII I. The source file must
         // be saved in an encoding that keeps it, along with the ı, ş and ğ used throughout.
         SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.PluginGuid, null, "Shove", "İtme", Language.Turkish);
-        SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.PluginGuid, null, "When a creature bearing this sigil is played, it will move up to the space opposing it. Creatures that are in the way will be pushed in the same direction.", "Bu mührü taşıyan bir yaratık senin tarafında oynandığında, karşısında kart varsa o kart rakibin sırasına geri gönderilir. Yaratık karşı alana geçerek rakip tarafına katılır. Kesilemeyen bir kart bu etkiyi engeller.", Language.Turkish);
+        SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.PluginGuid, null, "When a creature bearing this sigil is played, it will move up to the space opposing it. Creatures that are in the way will be pushed in the same direction.", "Bu mührü taşıyan bir yaratık oynandığında, karşısındaki alana ilerler. Yolundaki yaratıklar aynı yöne itilir.", Language.Turkish);
         SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.PluginGuid, null, "You have such fickle allies.", "Müttefiklerin ne kadar da kararsız.", Language.Turkish);
 
         SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.PluginGuid, null, "Standoffish", "Mesafeli", Language.Turkish);
