@@ -246,6 +246,11 @@ namespace Tests
             SimplifiedChineseLanguagePackPlugin.Translate("tests", null, "Test text", "Testtext", Language.German);
             SimplifiedChineseLanguagePackPlugin.Translate("tests", null, "Test text", "Texte de test", Language.French);
             Assert.Equal("Testtext", Localization.Translate("Test text"));
+            // An id that a game row holds under other English text still gives the registered text its translation.
+            PluginFixture.GameRow("Game line", (Language.German, "Spielzeile")).id = "game-line";
+            SimplifiedChineseLanguagePackPlugin.Translate("tests", "game-line", "Changed line", "Geänderte Zeile", Language.German);
+            Assert.Equal("Geänderte Zeile", Localization.Translate("Changed line"));
+            Assert.Equal("Spielzeile", Localization.Translate("Game line"));
 
             PluginFixture.GameRow("Game text", (Language.ChineseSimplified, "游戏文本"));
             Assert.Equal("游戏文本", SimplifiedChineseLanguagePackPlugin.Localize("Game text"));
