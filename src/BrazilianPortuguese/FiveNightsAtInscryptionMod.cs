@@ -141,10 +141,10 @@ namespace SimplifiedChineseLanguagePack.Languages.BrazilianPortuguese
             SimplifiedChineseLanguagePackPlugin.Translate(GUID, null, "[creature] will get +2/0 after 2 turns of being unopposed.", "[creature] recebe +2/0 após 2 turnos sem uma criatura oposta.", language);
 
             SimplifiedChineseLanguagePackPlugin.Translate(GUID, null, "Ghastly Body", "Corpo Fantasmagórico", language);
-            SimplifiedChineseLanguagePackPlugin.Translate(GUID, null, "Start Of Turn: [creature] will loose 1 Health.", "No fim do turno de seu dono: [creature] sofre 1 de dano.", language);
+            SimplifiedChineseLanguagePackPlugin.Translate(GUID, null, "Start Of Turn: [creature] will loose 1 Health.", "No início do turno de seu dono: [creature] perde 1 de vida.", language);
 
             SimplifiedChineseLanguagePackPlugin.Translate(GUID, null, "Damaged", "Danificado", language);
-            SimplifiedChineseLanguagePackPlugin.Translate(GUID, null, "When struck, [creature] will damage the striker with equal damage.", "Ao sofrer dano, [creature] causa ao causador, se ainda estiver vivo, dano igual ao ataque atual dele.", language);
+            SimplifiedChineseLanguagePackPlugin.Translate(GUID, null, "When struck, [creature] will damage the striker with equal damage.", "Ao ser atingida, [creature] causa a quem a atingiu dano igual ao que sofreu.", language);
 
             SimplifiedChineseLanguagePackPlugin.Translate(GUID, null, "Endo 01", "Endo 01", language);
             SimplifiedChineseLanguagePackPlugin.Translate(GUID, null, "A suitless skeleton. A useless, easily broken husk.", "Um esqueleto sem traje. Uma carcaça inútil e frágil.", language);
@@ -264,7 +264,7 @@ namespace SimplifiedChineseLanguagePack.Languages.BrazilianPortuguese
             SimplifiedChineseLanguagePackPlugin.Translate(GUID, null, "The sound of clanging metal echoes long after he falls apart. Yet, teh pieces still radiate something.", "O som do metal batendo ecoa muito depois de ele se despedaçar. Mesmo assim, as peças ainda irradiam algo.", language);
 
             SimplifiedChineseLanguagePackPlugin.Translate(GUID, null, "Party Favors", "Lembrancinhas de Festa", language);
-            SimplifiedChineseLanguagePackPlugin.Translate(GUID, null, "On Turn End: [creature] heals cards adjacent to it equal to its Attack.", "Ao fim de cada turno, [creature] recupera 1 de vida da carta à esquerda. Se não houver espaço à esquerda, recupera 1 de vida da carta à direita.", language);
+            SimplifiedChineseLanguagePackPlugin.Translate(GUID, null, "On Turn End: [creature] heals cards adjacent to it equal to its Attack.", "Ao fim de cada turno, [creature] cura as cartas adjacentes a ela em quantidade igual ao seu ataque.", language);
 
             SimplifiedChineseLanguagePackPlugin.Translate(GUID, null, "Phantom Chica", "Chica Fantasma", language);
             SimplifiedChineseLanguagePackPlugin.Translate(GUID, null, "A remnant of the past. It can interact with this world for mere moments at a time.", "Um vestígio do passado. Ela só consegue interagir com este mundo por breves momentos de cada vez.", language);
@@ -357,7 +357,7 @@ namespace SimplifiedChineseLanguagePack.Languages.BrazilianPortuguese
             SimplifiedChineseLanguagePackPlugin.Translate(GUID, null, "A murderer trapped in his own creation.", "Um assassino preso em sua própria criação.", language);
 
             SimplifiedChineseLanguagePackPlugin.Translate(GUID, null, "Static", "Estática", language);
-            SimplifiedChineseLanguagePackPlugin.Translate(GUID, null, "[creature] Irritates the Opponent, making it unable to attack.", "Enquanto [creature] estiver do lado do jogador e diante de uma carta adversária que não seja Gigante, seus modificadores passivos de ataque são ignorados.", language);
+            SimplifiedChineseLanguagePackPlugin.Translate(GUID, null, "[creature] Irritates the Opponent, making it unable to attack.", "[creature] irrita o adversário, impedindo-o de atacar.", language);
 
             SimplifiedChineseLanguagePackPlugin.Translate(GUID, null, "Stuffed", "Recheado", language);
 
@@ -368,7 +368,7 @@ namespace SimplifiedChineseLanguagePack.Languages.BrazilianPortuguese
             SimplifiedChineseLanguagePackPlugin.Translate(GUID, null, "Burning Debris of Fazbears Fright", "Destroços Ardentes da Fazbear's Fright", language);
 
             SimplifiedChineseLanguagePackPlugin.Translate(GUID, null, "The Bite", "A Mordida", language);
-            SimplifiedChineseLanguagePackPlugin.Translate(GUID, null, "On Take Damage: [creature] will give 1 Remnant.", "Quando [creature] causa dano a si mesma, você ganha 1 Remanescência.", language);
+            SimplifiedChineseLanguagePackPlugin.Translate(GUID, null, "On Take Damage: [creature] will give 1 Remnant.", "Ao sofrer dano: [creature] concede 1 Remanescência.", language);
 
             SimplifiedChineseLanguagePackPlugin.Translate(GUID, null, "The Mangle", "A Mangle", language);
             SimplifiedChineseLanguagePackPlugin.Translate(GUID, null, "He constantly falls apart, but she keeps putting herself back together.", "Ele sempre se despedaça, mas ela continua se remontando.", language);

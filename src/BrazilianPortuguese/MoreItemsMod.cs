@@ -296,12 +296,11 @@ namespace SimplifiedChineseLanguagePack.Languages.BrazilianPortuguese
 				"Câmera de Feras",
 				Language.BrazilianPortuguese
 			);
-			// The Portuguese says the card goes to the hand, where the English says the deck.
 			SimplifiedChineseLanguagePackPlugin.Translate(
 				"telbeza.inscryption.mods_simplified_chinese_language_pack",
 				null,
 				"Take a picture of a card on the board and add it to your deck",
-				"Tire uma foto de uma carta no tabuleiro e adicione-a à sua mão.",
+				"Tire uma foto de uma carta no tabuleiro e adicione-a ao seu baralho.",
 				Language.BrazilianPortuguese
 			);
 			SimplifiedChineseLanguagePackPlugin.Translate(

@@ -63,7 +63,7 @@ public class SquirrelBombMod
 			Language.BrazilianPortuguese);
 
 		SimplifiedChineseLanguagePackPlugin.Translate("examplemodder.inscryption.mods_simplified_chinese_language_pack", null,
-			"[creature] will strike each opposing space that is occupied by a creature and additionally every side of the board occupied by a creature. It will strike directly if no creatures oppose it.", "[creature] ataca cada espaço adversário ocupado por uma criatura e também os dois espaços de cada metade do lado adversário que contenha uma criatura. Se não houver criaturas adversárias, ataca os dois espaços centrais.",
+			"[creature] will strike each opposing space that is occupied by a creature and additionally every side of the board occupied by a creature. It will strike directly if no creatures oppose it.", "[creature] ataca cada espaço adversário ocupado por uma criatura e também os dois espaços de cada metade do lado adversário que contenha uma criatura. Se não houver criaturas adversárias, ataca diretamente.",
 			Language.BrazilianPortuguese);
 
 		SimplifiedChineseLanguagePackPlugin.Translate("examplemodder.inscryption.mods_simplified_chinese_language_pack", null,
