@@ -47,7 +47,7 @@ SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplifi
 SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Activated Latch Brittle", "啟用型脆弱傳花", Language.ChineseTraditional);
 SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "When activated for a cost of 1 energy will allow the owner to give a creature Brittle.", "支付 1 點能量啟用後，擁有者可以給予一個生物脆弱印記。", Language.ChineseTraditional);
 SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Activated Latch Explode On Death", "啟用型引爆傳花", Language.ChineseTraditional);
-SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "When activated for a cost of 1 energy will allow the owner to give a creature Explode On Death.", "支付 2 點能量啟用後，擁有者可以給予一個生物引爆者印記。", Language.ChineseTraditional);
+SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "When activated for a cost of 1 energy will allow the owner to give a creature Explode On Death.", "支付 1 點能量啟用後，擁有者可以給予一個生物引爆者印記。", Language.ChineseTraditional);
 SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Activated Latch Nano Shield", "啟用型奈米護盾傳花", Language.ChineseTraditional);
 // The alternative costs use a full-width slash ／ in Chinese where the English has "/". On the
 // English wording, the cost is 1 energy or 2 bones.

@@ -117,9 +117,9 @@ namespace SimplifiedChineseLanguagePack.Languages.ChineseTraditional
             // wording around it is translated.
             Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "[creature] will get +2/0 after 2 turns of being unopposed.", "[creature]連續2回合沒有對位卡牌時，獲得+2/0。", Language.ChineseTraditional);
             Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Ghastly Body", "幽靈之軀", Language.ChineseTraditional);
-            Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Start Of Turn: [creature] will loose 1 Health.", "持牌人的回合結束時，[creature]受到1點傷害。", Language.ChineseTraditional);
+            Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Start Of Turn: [creature] will loose 1 Health.", "持牌人的回合開始時，[creature]失去1點生命力。", Language.ChineseTraditional);
             Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Damaged", "受損", Language.ChineseTraditional);
-            Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "When struck, [creature] will damage the striker with equal damage.", "[creature]受到傷害時，若傷害來源仍存活，便對其造成等同於來源目前攻擊力的傷害。", Language.ChineseTraditional);
+            Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "When struck, [creature] will damage the striker with equal damage.", "[creature]受到攻擊時，對攻擊者造成等同於所受傷害的傷害。", Language.ChineseTraditional);
             // The numbers 01 and 02 stay as written after 內骨骼 so the two cards stay
             // distinguishable.
             Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Endo 01", "內骨骼 01", Language.ChineseTraditional);
@@ -217,7 +217,7 @@ namespace SimplifiedChineseLanguagePack.Languages.ChineseTraditional
             // Same rule: the key keeps the source spelling, and the Chinese reads normally.
             Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "The sound of clanging metal echoes long after he falls apart. Yet, teh pieces still radiate something.", "他散架後，金屬撞擊的聲音仍久久迴盪。但碎片仍散發著某種東西。", Language.ChineseTraditional);
             Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Party Favors", "派對贈品", Language.ChineseTraditional);
-            Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "On Turn End: [creature] heals cards adjacent to it equal to its Attack.", "每個回合結束時，[creature]為左側格的卡牌恢復1點生命力；若沒有左側格，則改為恢復右側格的卡牌。", Language.ChineseTraditional);
+            Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "On Turn End: [creature] heals cards adjacent to it equal to its Attack.", "每個回合結束時，[creature]為相鄰的卡牌恢復等同於其攻擊力的生命力。", Language.ChineseTraditional);
             Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Phantom Chica", "幻影奇卡", Language.ChineseTraditional);
             Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "A remnant of the past. It can interact with this world for mere moments at a time.", "過去的殘影，每次只能短暫與這個世界互動。", Language.ChineseTraditional);
             Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Phantom Foxy", "幻影霍斯", Language.ChineseTraditional);
@@ -284,7 +284,7 @@ namespace SimplifiedChineseLanguagePack.Languages.ChineseTraditional
             Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Springtrap", "彈簧陷阱", Language.ChineseTraditional);
             Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "A murderer trapped in his own creation.", "被困在自己造物中的殺人犯。", Language.ChineseTraditional);
             Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Static", "靜電雜音", Language.ChineseTraditional);
-            Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "[creature] Irritates the Opponent, making it unable to attack.", "玩家一側的[creature]正對非巨型敵方卡牌時，其自身的被動攻擊力修正會被忽略。", Language.ChineseTraditional);
+            Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "[creature] Irritates the Opponent, making it unable to attack.", "[creature]激怒對手，使其無法攻擊。", Language.ChineseTraditional);
             Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Stuffed", "填塞", Language.ChineseTraditional);
             Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Dave", "戴夫", Language.ChineseTraditional);
             Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "... How did this guy get here?", "……這傢伙怎麼會來到這裡？", Language.ChineseTraditional);
@@ -293,7 +293,7 @@ namespace SimplifiedChineseLanguagePack.Languages.ChineseTraditional
             // does not reuse that entry.
             Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Burning Debris of Fazbears Fright", "費斯貝爾驚魂的燃燒殘骸", Language.ChineseTraditional);
             Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "The Bite", "咬傷", Language.ChineseTraditional);
-            Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "On Take Damage: [creature] will give 1 Remnant.", "當[creature]對自身造成傷害時，你獲得1點殘響。", Language.ChineseTraditional);
+            Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "On Take Damage: [creature] will give 1 Remnant.", "受到傷害時，[creature]提供1點殘響。", Language.ChineseTraditional);
             Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "The Mangle", "曼果", Language.ChineseTraditional);
             Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "He constantly falls apart, but she keeps putting herself back together.", "他總是散架，但她不斷重新拼好自己。", Language.ChineseTraditional);
             Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Toy Bonnie", "玩具邦尼", Language.ChineseTraditional);

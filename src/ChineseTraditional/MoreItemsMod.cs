@@ -295,7 +295,7 @@ namespace SimplifiedChineseLanguagePack.Languages.ChineseTraditional
                 "telbeza.inscryption.mods_simplified_chinese_language_pack",
                 null,
                 "Take a picture of a card on the board and add it to your deck",
-                "為檯面上的一張卡牌拍照，將其副本加入你的手牌",
+                "為檯面上的一張卡牌拍照，將其副本加入你的牌組",
                 Language.ChineseTraditional
             );
             SimplifiedChineseLanguagePackPlugin.Translate(

@@ -56,7 +56,7 @@ public class SquirrelBombMod
             Language.ChineseTraditional);
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
             "[creature] will strike each opposing space that is occupied by a creature and additionally every side of the board occupied by a creature. It will strike directly if no creatures oppose it.",
-            "[creature]攻擊時，對面左、右半場只要有可阻擋牠直接攻擊的生物，就攻擊該半場的兩個卡槽，並額外攻擊每個這樣的生物。若沒有可阻擋的對面生物，則直接攻擊中央兩格。",
+            "[creature]攻擊時，對面左、右半場只要有可阻擋牠直接攻擊的生物，就攻擊該半場的兩個卡槽，並額外攻擊每個這樣的生物。若沒有對面生物，則直接攻擊。",
             Language.ChineseTraditional);
 
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "A Call for Help", "求救電話",
