@@ -519,7 +519,7 @@ namespace SimplifiedChineseLanguagePack.Languages.French
                 "telbeza.inscryption.mods_simplified_chinese_language_pack",
                 null,
                 "Start Of Turn: [creature] will loose 1 Health.",
-                "À la fin du tour de son propriétaire, [creature] perd 1 santé.",
+                "Au début du tour de son propriétaire, [creature] perd 1 santé.",
                 Language.French);
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -535,7 +535,7 @@ namespace SimplifiedChineseLanguagePack.Languages.French
                 "telbeza.inscryption.mods_simplified_chinese_language_pack",
                 null,
                 "When struck, [creature] will damage the striker with equal damage.",
-                "Quand [creature] est frappée, elle inflige à la source des dégâts, si celle-ci survit, des dégâts égaux à son attaque actuelle.",
+                "Quand [creature] est frappée, elle inflige à l'attaquant des dégâts égaux à ceux qu'elle a subis.",
                 Language.French);
 
             // "Endo" is written out as "Endosquelette" in both numbered cards. The army card uses
@@ -1065,7 +1065,7 @@ namespace SimplifiedChineseLanguagePack.Languages.French
                 "telbeza.inscryption.mods_simplified_chinese_language_pack",
                 null,
                 "On Turn End: [creature] heals cards adjacent to it equal to its Attack.",
-                "À la fin de chaque tour, [creature] soigne de 1 la carte à sa gauche. S'il n'y a pas d'emplacement à gauche, elle soigne celle de droite.",
+                "À la fin du tour, [creature] soigne les cartes adjacentes d'un montant égal à son attaque.",
                 Language.French);
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -1454,13 +1454,11 @@ namespace SimplifiedChineseLanguagePack.Languages.French
                 "Parasites statiques",
                 Language.French);
 
-            // The French describes the mechanic, and the English key keeps its own sentence for
-            // lookup.
             SimplifiedChineseLanguagePackPlugin.Translate(
                 "telbeza.inscryption.mods_simplified_chinese_language_pack",
                 null,
                 "[creature] Irritates the Opponent, making it unable to attack.",
-                "Si [creature] est de votre côté et fait face à une carte qui n'est pas un Géant, son propre bonus d'attaque passif est ramené à zéro.",
+                "[creature] irrite l'adversaire, l'empêchant d'attaquer.",
                 Language.French);
 
             SimplifiedChineseLanguagePackPlugin.Translate(
@@ -1505,12 +1503,11 @@ namespace SimplifiedChineseLanguagePack.Languages.French
                 "La morsure",
                 Language.French);
 
-            // The French wording narrows the trigger. The English key stays as it is.
             SimplifiedChineseLanguagePackPlugin.Translate(
                 "telbeza.inscryption.mods_simplified_chinese_language_pack",
                 null,
                 "On Take Damage: [creature] will give 1 Remnant.",
-                "Quand [creature] s'inflige des dégâts à elle-même, gagnez 1 rémanence.",
+                "Quand [creature] subit des dégâts, elle donne 1 rémanence.",
                 Language.French);
 
             // "The Mangle" is rendered without an article, as "Mangle", which matches "Mangle

@@ -81,7 +81,7 @@ namespace SimplifiedChineseLanguagePack.Languages.French
             // The French name adds "bestial" while the English argument stays the single word
             // "Camera".
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Camera", "Appareil photo bestial", Language.French);
-            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Take a picture of a card on the board and add it to your deck", "Photographiez une carte sur le plateau et ajoutez-en une copie à votre main", Language.French);
+            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Take a picture of a card on the board and add it to your deck", "Photographiez une carte sur le plateau et ajoutez-en une copie à votre deck", Language.French);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "My spare camera, use it wisely.", "Mon appareil photo de secours, utilisez-le avec sagesse.", Language.French);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "The mystical power of that item scared the survivors away.", "Le pouvoir mystique de cet objet a effrayé les survivants et les a fait fuir.", Language.French);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "May you continue their legacy", "Puissiez-vous perpétuer leur héritage", Language.French);
