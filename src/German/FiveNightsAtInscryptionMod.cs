@@ -140,10 +140,10 @@ namespace SimplifiedChineseLanguagePack.Languages.German
 			SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.PluginGuid, null, "[creature] will get +2/0 after 2 turns of being unopposed.", "Nach 2 Zügen ohne gegenüberliegende Karte erhält [creature] +2/0.", Language.German);
 			// GhastlyBody
 			SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.PluginGuid, null, "Ghastly Body", "Geisterhafter Körper", Language.German);
-			SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.PluginGuid, null, "Start Of Turn: [creature] will loose 1 Health.", "Am Ende des Zugs ihres Besitzers verliert [creature] 1 Gesundheit.", Language.German);
+			SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.PluginGuid, null, "Start Of Turn: [creature] will loose 1 Health.", "Zu Beginn des Zugs ihres Besitzers verliert [creature] 1 Gesundheit.", Language.German);
 			// Damaged
 			SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.PluginGuid, null, "Damaged", "Beschädigt", Language.German);
-			SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.PluginGuid, null, "When struck, [creature] will damage the striker with equal damage.", "Wird [creature] getroffen, fügt sie der Schadensquelle, falls diese überlebt, Schaden in Höhe ihres aktuellen Angriffs zu.", Language.German);
+			SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.PluginGuid, null, "When struck, [creature] will damage the striker with equal damage.", "Wird [creature] getroffen, fügt sie dem Angreifer Schaden in Höhe des erlittenen Schadens zu.", Language.German);
 			// Endo 01
 			SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.PluginGuid, null, "Endo 01", "Endoskelett 01", Language.German);
 			SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.PluginGuid, null, "A suitless skeleton. A useless, easily broken husk.", "Ein Skelett ohne Kostüm. Eine nutzlose, leicht zerbrechliche Hülle.", Language.German);
@@ -260,7 +260,7 @@ namespace SimplifiedChineseLanguagePack.Languages.German
 			SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.PluginGuid, null, "The sound of clanging metal echoes long after he falls apart. Yet, teh pieces still radiate something.", "Das Klirren von Metall hallt noch lange nach, nachdem er auseinandergefallen ist. Dennoch strahlen die Teile noch etwas aus.", Language.German);
 			// Party Favors
 			SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.PluginGuid, null, "Party Favors", "Partygeschenke", Language.German);
-			SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.PluginGuid, null, "On Turn End: [creature] heals cards adjacent to it equal to its Attack.", "Am Ende jedes Zuges heilt [creature] die Karte links von ihr um 1. Gibt es links kein Feld, heilt sie stattdessen die Karte rechts.", Language.German);
+			SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.PluginGuid, null, "On Turn End: [creature] heals cards adjacent to it equal to its Attack.", "Am Ende des Zuges heilt [creature] die benachbarten Karten um einen Wert in Höhe ihres Angriffs.", Language.German);
 			// phantom chica
 			SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.PluginGuid, null, "Phantom Chica", "Phantom-Chica", Language.German);
 			SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.PluginGuid, null, "A remnant of the past. It can interact with this world for mere moments at a time.", "Ein Überbleibsel der Vergangenheit. Es kann immer nur für kurze Augenblicke mit dieser Welt interagieren.", Language.German);
@@ -345,7 +345,7 @@ namespace SimplifiedChineseLanguagePack.Languages.German
 			SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.PluginGuid, null, "A murderer trapped in his own creation.", "Ein Mörder, gefangen in seiner eigenen Schöpfung.", Language.German);
 			// Static
 			SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.PluginGuid, null, "Static", "Rauschen", Language.German);
-			SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.PluginGuid, null, "[creature] Irritates the Opponent, making it unable to attack.", "Steht [creature] auf deiner Seite einer Karte gegenüber, die kein Riese ist, wird ihre eigene passive Angriffsmodifikation auf null gesetzt.", Language.German);
+			SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.PluginGuid, null, "[creature] Irritates the Opponent, making it unable to attack.", "[creature] reizt den Gegner, sodass er nicht angreifen kann.", Language.German);
 			// Stuffed
 			SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.PluginGuid, null, "Stuffed", "Ausgestopft", Language.German);
 			// The Dave
@@ -357,7 +357,7 @@ namespace SimplifiedChineseLanguagePack.Languages.German
 			SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.PluginGuid, null, "Burning Debris of Fazbears Fright", "Brennende Trümmer von Fazbear's Fright", Language.German);
 			// The Bite
 			SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.PluginGuid, null, "The Bite", "Der Biss", Language.German);
-			SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.PluginGuid, null, "On Take Damage: [creature] will give 1 Remnant.", "Wenn [creature] sich selbst Schaden zufügt, erhältst du 1 Nachhall.", Language.German);
+			SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.PluginGuid, null, "On Take Damage: [creature] will give 1 Remnant.", "Wenn [creature] Schaden erleidet, gibt sie 1 Nachhall.", Language.German);
 			// The Mangle
 			SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.PluginGuid, null, "The Mangle", "Mangle", Language.German);
 			SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.PluginGuid, null, "He constantly falls apart, but she keeps putting herself back together.", "Er fällt ständig auseinander, aber sie setzt sich immer wieder zusammen.", Language.German);

@@ -73,8 +73,7 @@ public class MoreItemsMod
 		SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Still sharp since the day i crafted it", "Noch genauso scharf wie an dem Tag, an dem ich sie hergestellt habe", Language.German);
 		// The German name, "Bestienkamera", is longer than a literal "Kamera".
 		SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Camera", "Bestienkamera", Language.German);
-		// The German says the copy goes to the hand, while the English says the deck.
-		SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Take a picture of a card on the board and add it to your deck", "Fotografiere eine Karte auf dem Brett und füge deiner Hand eine Kopie davon hinzu", Language.German);
+		SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Take a picture of a card on the board and add it to your deck", "Fotografiere eine Karte auf dem Brett und füge deinem Stapel eine Kopie davon hinzu", Language.German);
 		SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "My spare camera, use it wisely.", "Meine Ersatzkamera. Setze sie weise ein.", Language.German);
 		// This line and the next are not tied to a name entry. They are flavour lines registered
 		// the same way as the others.
