@@ -121,7 +121,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Italian
 					"telbeza.inscryption.mods_simplified_chinese_language_pack",
 					null,
 					"When activated for a cost of 1 energy will allow the owner to give a creature Explode On Death.",
-					"L'attivazione al costo di 2 energia permette al proprietario di conferire Detonatore a una creatura.", Language.Italian);
+					"L'attivazione al costo di 1 energia permette al proprietario di conferire Detonatore a una creatura.", Language.Italian);
 
 					// Corazzato is the Italian for Nano Shield in both this name and the
 					// description that follows it.

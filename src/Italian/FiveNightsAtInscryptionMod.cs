@@ -142,10 +142,10 @@ namespace SimplifiedChineseLanguagePack.Languages.Italian
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "[creature] will get +2/0 after 2 turns of being unopposed.", "Dopo 2 turni senza una carta di fronte, [creature] ottiene +2/0.", Language.Italian);
 
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Ghastly Body", "Corpo spettrale", Language.Italian);
-            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Start Of Turn: [creature] will loose 1 Health.", "Alla fine del turno del suo proprietario, [creature] perde 1 salute.", Language.Italian);
+            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Start Of Turn: [creature] will loose 1 Health.", "All'inizio del turno del suo proprietario, [creature] perde 1 salute.", Language.Italian);
 
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Damaged", "Danneggiato", Language.Italian);
-            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "When struck, [creature] will damage the striker with equal damage.", "Quando [creature] viene colpita, infligge alla fonte dei danni, se sopravvive, danni pari al suo attacco attuale.", Language.Italian);
+            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "When struck, [creature] will damage the striker with equal damage.", "Quando [creature] viene colpita, infligge a chi la colpisce danni pari a quelli subiti.", Language.Italian);
 
             // The numeric suffix is kept so "Endo 01" and "Endo 02" stay distinct in Italian.
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Endo 01", "Endoscheletro 01", Language.Italian);
@@ -269,7 +269,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Italian
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "The sound of clanging metal echoes long after he falls apart. Yet, teh pieces still radiate something.", "Il clangore del metallo risuona a lungo dopo che si è disgregato. Eppure i pezzi emanano ancora qualcosa.", Language.Italian);
 
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Party Favors", "Regali di festa", Language.Italian);
-            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "On Turn End: [creature] heals cards adjacent to it equal to its Attack.", "Alla fine di ogni turno, [creature] cura di 1 la carta alla sua sinistra. Se non c'è uno spazio a sinistra, cura invece quella a destra.", Language.Italian);
+            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "On Turn End: [creature] heals cards adjacent to it equal to its Attack.", "Alla fine di ogni turno, [creature] cura le carte adiacenti di un valore pari al suo attacco.", Language.Italian);
 
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Phantom Chica", "Chica spettro", Language.Italian);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "A remnant of the past. It can interact with this world for mere moments at a time.", "Un residuo del passato. Può interagire con questo mondo solo per brevi momenti alla volta.", Language.Italian);
@@ -357,7 +357,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Italian
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "A murderer trapped in his own creation.", "Un assassino intrappolato nella propria creazione.", Language.Italian);
 
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Static", "Scariche statiche", Language.Italian);
-            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "[creature] Irritates the Opponent, making it unable to attack.", "Se [creature] è sul tuo lato e ha di fronte una carta che non è un Gigante, la sua modifica passiva all'attacco viene azzerata.", Language.Italian);
+            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "[creature] Irritates the Opponent, making it unable to attack.", "[creature] irrita l'avversario, impedendogli di attaccare.", Language.Italian);
 
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Stuffed", "Imbottito", Language.Italian);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Dave", "Dave", Language.Italian);
@@ -367,7 +367,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Italian
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Burning Debris of Fazbears Fright", "Detriti in fiamme di Fazbear's Fright", Language.Italian);
 
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "The Bite", "Il morso", Language.Italian);
-            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "On Take Damage: [creature] will give 1 Remnant.", "Quando [creature] infligge danni a se stessa, ottieni 1 eco residuo.", Language.Italian);
+            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "On Take Damage: [creature] will give 1 Remnant.", "Quando [creature] subisce danni, fornisce 1 eco residuo.", Language.Italian);
 
             // The Italian drops the article from the name and leaves just "Mangle".
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "The Mangle", "Mangle", Language.Italian);

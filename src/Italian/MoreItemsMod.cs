@@ -66,7 +66,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Italian
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "All my cards on the board are replaced with a gold nugget", "Tutte le carte avversarie sul tavolo vengono sostituite da pepite d'oro", Language.Italian);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Still sharp since the day i crafted it", "È ancora affilato come il giorno in cui l'ho fabbricato", Language.Italian);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Camera", "Macchina fotografica delle bestie", Language.Italian);
-            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Take a picture of a card on the board and add it to your deck", "Fotografa una carta sul tavolo e aggiungine una copia alla tua mano", Language.Italian);
+            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Take a picture of a card on the board and add it to your deck", "Fotografa una carta sul tavolo e aggiungine una copia al tuo mazzo", Language.Italian);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "My spare camera, use it wisely.", "La mia macchina fotografica di riserva, usala con saggezza.", Language.Italian);
             // These two lines have no item name beside them and are registered as standalone
             // strings.
