@@ -49,7 +49,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Japanese
 			SimplifiedChineseLanguagePackPlugin.Translate(modPrefix, null, "When activated for a cost of 1 energy will allow the owner to give a creature Brittle.", "エネルギー1を支払って起動すると、所有者は生物に不安定の印を与えられる。", Language.Japanese);
 			//Activated Latch Explode On Death
 			SimplifiedChineseLanguagePackPlugin.Translate(modPrefix, null, "Activated Latch Explode On Death", "起動型・起爆信号入力", Language.Japanese);
-			SimplifiedChineseLanguagePackPlugin.Translate(modPrefix, null, "When activated for a cost of 1 energy will allow the owner to give a creature Explode On Death.", "エネルギー2を支払って起動すると、所有者は生物に起爆剤の印を与えられる。", Language.Japanese);
+			SimplifiedChineseLanguagePackPlugin.Translate(modPrefix, null, "When activated for a cost of 1 energy will allow the owner to give a creature Explode On Death.", "エネルギー1を支払って起動すると、所有者は生物に起爆剤の印を与えられる。", Language.Japanese);
 			//Activated Latch Nano Shield
 			SimplifiedChineseLanguagePackPlugin.Translate(modPrefix, null, "Activated Latch Nano Shield", "起動型・ナノシールド信号入力", Language.Japanese);
 			// The Japanese uses a full-width slash for display. The English key keeps its plain

@@ -113,7 +113,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Japanese
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Still sharp since the day i crafted it", "作った日からずっと鋭いままだ", Language.Japanese);
             //      TheCamera
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Camera", "獣のカメラ", Language.Japanese);
-            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Take a picture of a card on the board and add it to your deck", "盤上のカードを撮影し、そのコピーを手札に加える", Language.Japanese);
+            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Take a picture of a card on the board and add it to your deck", "盤上のカードを撮影し、そのコピーをデッキに加える", Language.Japanese);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "My spare camera, use it wisely.", "私の予備のカメラだ。賢く使ってくれ。", Language.Japanese);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "The mystical power of that item scared the survivors away.", "あのアイテムの神秘的な力が生存者たちを追い払った。", Language.Japanese);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "May you continue their legacy", "彼らの遺志を受け継げますように", Language.Japanese);

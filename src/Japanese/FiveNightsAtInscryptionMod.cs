@@ -124,7 +124,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Japanese
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Ghastly Body", "幽霊の体", Language.Japanese);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Start Of Turn: [creature] will loose 1 Health.", "持ち主のターン開始時、[creature]は体力を1失う。", Language.Japanese);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Damaged", "損傷", Language.Japanese);
-            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "When struck, [creature] will damage the striker with equal damage.", "[creature]がダメージを受けた時、ダメージの発生源が生存していれば、その現在の攻撃力に等しいダメージを発生源に与える。", Language.Japanese);
+            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "When struck, [creature] will damage the striker with equal damage.", "[creature]が攻撃を受けた時、攻撃したカードに受けたダメージと同じダメージを与える。", Language.Japanese);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Endo 01", "エンド 01", Language.Japanese);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "A suitless skeleton. A useless, easily broken husk.", "着ぐるみを持たない骨格。役に立たず、壊れやすい抜け殻。", Language.Japanese);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Endo 02", "エンド 02", Language.Japanese);
@@ -206,7 +206,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Japanese
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Pan Stan", "パン・スタン", Language.Japanese);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "The sound of clanging metal echoes long after he falls apart. Yet, teh pieces still radiate something.", "彼がばらばらになってからも、金属のぶつかる音が長く響く。それでも破片は何かを放っている。", Language.Japanese);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Party Favors", "パーティーの贈り物", Language.Japanese);
-            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "On Turn End: [creature] heals cards adjacent to it equal to its Attack.", "各ターン終了時、[creature]は左のマスのカードを1回復する。左のマスがない場合は、代わりに右のマスのカードを回復する。", Language.Japanese);
+            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "On Turn End: [creature] heals cards adjacent to it equal to its Attack.", "各ターン終了時、[creature]は隣接するカードを自身の攻撃力に等しい量だけ回復する。", Language.Japanese);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Phantom Chica", "ファントム・チカ", Language.Japanese);
             // Lowercase "remnant" in flavour text is rendered 残影 here and in the other Phantom
             // texts, while the capitalised resource word Remnant is 残響 in every entry that has it.

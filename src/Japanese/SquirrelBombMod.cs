@@ -46,7 +46,7 @@ SimplifiedChineseLanguagePackPlugin.Translate(RedbearMod_modGUID, null, "Empty s
 SimplifiedChineseLanguagePackPlugin.Translate(RedbearMod_modGUID, null, "NEO Strike", "NEOの一撃", Language.Japanese);
 // The Japanese description is not word-for-word. It spells out targeting details that the English
 // key does not state.
-SimplifiedChineseLanguagePackPlugin.Translate(RedbearMod_modGUID, null, "[creature] will strike each opposing space that is occupied by a creature and additionally every side of the board occupied by a creature. It will strike directly if no creatures oppose it.", "[creature]は攻撃時、相手側の左半分と右半分それぞれに直接攻撃を阻む生物がいれば、その半分の2マスを攻撃し、さらに各生物を攻撃する。阻む生物がいなければ中央の2マスを直接攻撃する。", Language.Japanese);
+SimplifiedChineseLanguagePackPlugin.Translate(RedbearMod_modGUID, null, "[creature] will strike each opposing space that is occupied by a creature and additionally every side of the board occupied by a creature. It will strike directly if no creatures oppose it.", "[creature]は攻撃時、相手側の左半分と右半分それぞれに直接攻撃を阻む生物がいれば、その半分の2マスを攻撃し、さらに各生物を攻撃する。阻む生物がいなければ直接攻撃する。", Language.Japanese);
 SimplifiedChineseLanguagePackPlugin.Translate(RedbearMod_modGUID, null, "A Call for Help", "助けを呼ぶ声", Language.Japanese);
 SimplifiedChineseLanguagePackPlugin.Translate(RedbearMod_modGUID, null, "At the end of the owner's turn, [creature] will call for help.", "所有者のターン終了時、[creature]は助けを呼ぶ。", Language.Japanese);
 SimplifiedChineseLanguagePackPlugin.Translate(RedbearMod_modGUID, null, "Run Forth", "前進", Language.Japanese);
