@@ -507,13 +507,12 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
 				"유령의 몸",
 				Language.Korean);
 
-			// The Korean places this at the end of the owner's turn and calls it taking 1 damage,
-			// with 소유자의 턴 as the timing.
+			// The Korean places this at the start of the owner's turn, with 소유자의 턴 as the timing.
 			SimplifiedChineseLanguagePackPlugin.Translate(
 				"telbeza.inscryption.mods_simplified_chinese_language_pack",
 				null,
 				"Start Of Turn: [creature] will loose 1 Health.",
-				"소유자의 턴이 끝날 때 [creature]이(가) 피해를 1 받는다.",
+				"소유자의 턴이 시작될 때 [creature]이(가) 체력을 1 잃는다.",
 				Language.Korean);
 
 			SimplifiedChineseLanguagePackPlugin.Translate(

@@ -100,10 +100,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "When a creature bearing this sigil is played, choose another friendly creature to eat. The eaten creature will have its health and power added to the creature bearing this sigil.", "이 도장을 지닌 피조물을 내면 먹을 다른 아군 피조물을 선택한다. 먹힌 피조물의 체력과 공격력이 도장 보유자에게 더해진다.", Language.Korean);
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "It seems eating another creature has caused yours to grow stronger.", "다른 피조물을 먹고 당신의 피조물이 강해진 모양이다.", Language.Korean);
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Shove", "밀치기", Language.Korean);
-			// The Korean text describes more steps than the English does: pushing, changing sides
-			// and a blocked case. Check the sigil's actual behaviour before shortening either
-			// string.
-			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "When a creature bearing this sigil is played, it will move up to the space opposing it. Creatures that are in the way will be pushed in the same direction.", "플레이어가 이 도장을 지닌 피조물을 내면 맞은편 카드가 있을 경우 상대 대기열로 밀어낸다. 이후 이 피조물은 상대 카드가 되어 맞은편 칸으로 이동한다. 맞은편 카드에 자를 수 없음 특성이 있으면 밀어낼 수 없고 이동하지 않는다.", Language.Korean);
+			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "When a creature bearing this sigil is played, it will move up to the space opposing it. Creatures that are in the way will be pushed in the same direction.", "이 도장을 지닌 피조물을 내면 맞은편 칸으로 전진한다. 길을 막는 피조물은 같은 방향으로 밀려난다.", Language.Korean);
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "You have such fickle allies.", "당신의 아군은 참 변덕스럽군.", Language.Korean);
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Standoffish", "냉담함", Language.Korean);
 			// The +2 attack value is written into both strings. If the bonus ever changes, both

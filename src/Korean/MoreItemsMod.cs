@@ -156,7 +156,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Camera", "야수 카메라", Language.Korean);
 			#endregion
 			#region 相机
-			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Take a picture of a card on the board and add it to your deck", "보드의 카드 한 장을 촬영해 사본을 패에 추가한다", Language.Korean);
+			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Take a picture of a card on the board and add it to your deck", "보드의 카드 한 장을 촬영해 사본을 덱에 추가한다", Language.Korean);
 			#endregion
 			#region 相机
 			SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "My spare camera, use it wisely.", "내 예비 카메라다. 현명하게 사용해라.", Language.Korean);

@@ -50,7 +50,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
 
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", (string)null, "NEO Strike", "NEO 타격", Language.Korean);
 
-            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", (string)null, "[creature] will strike each opposing space that is occupied by a creature and additionally every side of the board occupied by a creature. It will strike directly if no creatures oppose it.", "[creature]이(가) 공격할 때 상대 보드의 왼쪽과 오른쪽 절반에 직접 공격을 막는 피조물이 있으면 해당 절반의 두 칸을 공격하고, 그런 피조물마다 추가 공격한다. 막는 피조물이 없으면 중앙 두 칸을 직접 공격한다.", Language.Korean);
+            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", (string)null, "[creature] will strike each opposing space that is occupied by a creature and additionally every side of the board occupied by a creature. It will strike directly if no creatures oppose it.", "[creature]이(가) 공격할 때 상대 보드의 왼쪽과 오른쪽 절반에 직접 공격을 막는 피조물이 있으면 해당 절반의 두 칸을 공격하고, 그런 피조물마다 추가 공격한다. 막는 피조물이 없으면 직접 공격한다.", Language.Korean);
 
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", (string)null, "A Call for Help", "도움 요청", Language.Korean);
 
