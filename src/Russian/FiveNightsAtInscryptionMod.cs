@@ -118,9 +118,9 @@ public class FiveNightsAtInscryptionMod
 		// is used on the "+1/0" line further down.
 		SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "[creature] will get +2/0 after 2 turns of being unopposed.", "[creature] получает +2/0 после 2 ходов без существа напротив.", Language.Russian);
 		SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Ghastly Body", "Призрачное тело", Language.Russian);
-		SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Start Of Turn: [creature] will loose 1 Health.", "В конце хода владельца: [creature] получает 1 ед. урона.", Language.Russian);
+		SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Start Of Turn: [creature] will loose 1 Health.", "В начале хода владельца: [creature] теряет 1 ед. здоровья.", Language.Russian);
 		SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Damaged", "Повреждённый", Language.Russian);
-		SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "When struck, [creature] will damage the striker with equal damage.", "Получив урон, [creature] наносит его источнику, если тот ещё жив, урон, равный его текущей атаке.", Language.Russian);
+		SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "When struck, [creature] will damage the striker with equal damage.", "Получив удар, [creature] наносит атакующему урон, равный полученному.", Language.Russian);
 		SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Endo 01", "Эндо 01", Language.Russian);
 		SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "A suitless skeleton. A useless, easily broken husk.", "Скелет без костюма. Бесполезная, легко ломающаяся оболочка.", Language.Russian);
 		SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Endo 02", "Эндо 02", Language.Russian);
@@ -206,7 +206,7 @@ public class FiveNightsAtInscryptionMod
 		SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Pan Stan", "Стэн с кастрюлей", Language.Russian);
 		SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "The sound of clanging metal echoes long after he falls apart. Yet, teh pieces still radiate something.", "Звон металла разносится ещё долго после того, как он развалился. И всё же осколки продолжают что-то излучать.", Language.Russian);
 		SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Party Favors", "Подарки для гостей", Language.Russian);
-		SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "On Turn End: [creature] heals cards adjacent to it equal to its Attack.", "В конце каждого хода [creature] восстанавливает 1 здоровье карте слева. Если клетки слева нет, она восстанавливает 1 здоровье карте справа.", Language.Russian);
+		SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "On Turn End: [creature] heals cards adjacent to it equal to its Attack.", "В конце хода: [creature] восстанавливает соседним картам здоровье, равное её атаке.", Language.Russian);
 		SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Phantom Chica", "Фантомная Чика", Language.Russian);
 		SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "A remnant of the past. It can interact with this world for mere moments at a time.", "Отголосок прошлого. Она может взаимодействовать с этим миром лишь на короткие мгновения.", Language.Russian);
 		SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Phantom Foxy", "Фантомный Фокси", Language.Russian);
@@ -267,7 +267,7 @@ public class FiveNightsAtInscryptionMod
 		SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Springtrap", "Спрингтрап", Language.Russian);
 		SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "A murderer trapped in his own creation.", "Убийца, запертый в собственном творении.", Language.Russian);
 		SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Static", "Статика", Language.Russian);
-		SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "[creature] Irritates the Opponent, making it unable to attack.", "Пока [creature] находится на стороне игрока напротив вражеской карты, которая не является Гигантом, её собственные пассивные изменения атаки игнорируются.", Language.Russian);
+		SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "[creature] Irritates the Opponent, making it unable to attack.", "[creature] раздражает противника, лишая его возможности атаковать.", Language.Russian);
 		SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Stuffed", "Набитый", Language.Russian);
 		SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Dave", "Дейв", Language.Russian);
 		SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "... How did this guy get here?", "...Как этот парень сюда попал?", Language.Russian);
@@ -276,7 +276,7 @@ public class FiveNightsAtInscryptionMod
 		// the list.
 		SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Burning Debris of Fazbears Fright", "Горящие обломки Fazbear's Fright", Language.Russian);
 		SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "The Bite", "Укус", Language.Russian);
-		SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "On Take Damage: [creature] will give 1 Remnant.", "Когда [creature] наносит урон самой себе, вы получаете 1 Ремнант.", Language.Russian);
+		SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "On Take Damage: [creature] will give 1 Remnant.", "При получении урона: [creature] даёт вам 1 Ремнант.", Language.Russian);
 		SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "The Mangle", "Мангл", Language.Russian);
 		SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "He constantly falls apart, but she keeps putting herself back together.", "Он постоянно разваливается, но она снова и снова собирает себя.", Language.Russian);
 		SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Toy Bonnie", "Игрушечный Бонни", Language.Russian);

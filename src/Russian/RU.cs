@@ -101,7 +101,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Russian
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "All my cards on the board are replaced with a gold nugget", "Все карты противника на доске заменяются золотыми самородками.", Language.Russian);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Still sharp since the day i crafted it", "С самого дня изготовления она остаётся острой", Language.Russian);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Camera", "Звериная камера", Language.Russian);
-            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Take a picture of a card on the board and add it to your deck", "Сфотографируйте карту на доске и добавьте её себе в руку.", Language.Russian);
+            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Take a picture of a card on the board and add it to your deck", "Сфотографируйте карту на доске и добавьте её себе в колоду.", Language.Russian);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "My spare camera, use it wisely.", "Мой запасной фотоаппарат. Используйте его с умом.", Language.Russian);
             // The whitespace between arguments has no effect. Only the string contents form the
             // pair.
