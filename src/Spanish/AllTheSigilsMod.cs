@@ -40,7 +40,7 @@ public class AllTheSigilsMod {
 		// The ability called "Explode On Death" in English appears in Spanish only as "Detonador".
 		// This name and the description below must agree.
 		SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.PluginGuid, null, "Activated Latch Explode On Death", "Acople activado de Detonador", Language.Spanish);
-		SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.PluginGuid, null, "When activated for a cost of 1 energy will allow the owner to give a creature Explode On Death.", "Al activarse por 2 de energía, el propietario puede otorgar Detonador a una criatura.", Language.Spanish);
+		SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.PluginGuid, null, "When activated for a cost of 1 energy will allow the owner to give a creature Explode On Death.", "Al activarse por 1 de energía, el propietario puede otorgar Detonador a una criatura.", Language.Spanish);
 		// "Acorazado" stands for Nano Shield in both this name and its description.
 		SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.PluginGuid, null, "Activated Latch Nano Shield", "Acople activado de Acorazado", Language.Spanish);
 		SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.PluginGuid, null, "When activated for a cost of 1 energy / 2 bones will allow the owner to give a creature Nano Shield.", "Al activarse por 1 de energía / 2 huesos, el propietario puede otorgar Acorazado a una criatura.", Language.Spanish);
