@@ -64,7 +64,7 @@ public class MoreItemsMod
         // The Turkish name adds a word that the English key lacks. Only the Turkish side can be
         // reworded without changing which text is registered.
         SimplifiedChineseLanguagePackPlugin.Translate(modName, null, "Camera", "Canavar Kamerası", language);
-        SimplifiedChineseLanguagePackPlugin.Translate(modName, null, "Take a picture of a card on the board and add it to your deck", "Oyun tahtasındaki bir kartın fotoğrafını çek ve onu eline ekle.", language);
+        SimplifiedChineseLanguagePackPlugin.Translate(modName, null, "Take a picture of a card on the board and add it to your deck", "Oyun tahtasındaki bir kartın fotoğrafını çek ve onu destene ekle.", language);
         SimplifiedChineseLanguagePackPlugin.Translate(modName, null, "My spare camera, use it wisely.", "Yedek kameram. Akıllıca kullan.", language);
         SimplifiedChineseLanguagePackPlugin.Translate(modName, null, "The mystical power of that item scared the survivors away.", "O eşyanın gizemli gücü hayatta kalanları korkutup kaçırdı.", language);
         SimplifiedChineseLanguagePackPlugin.Translate(modName, null, "May you continue their legacy", "Miraslarını sürdürmen dileğiyle", language);

@@ -47,7 +47,7 @@ SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplifi
 
 SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "NEO Strike", "NEO Saldırısı", Language.Turkish);
 
-SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "[creature] will strike each opposing space that is occupied by a creature and additionally every side of the board occupied by a creature. It will strike directly if no creatures oppose it.", "[creature], rakibin yaratık bulunan her alanına ve ayrıca rakip tarafın içinde yaratık bulunan her yarısındaki iki alana da saldırır. Rakip yaratık yoksa ortadaki iki alana saldırır.", Language.Turkish);
+SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "[creature] will strike each opposing space that is occupied by a creature and additionally every side of the board occupied by a creature. It will strike directly if no creatures oppose it.", "[creature], rakibin yaratık bulunan her alanına ve ayrıca rakip tarafın içinde yaratık bulunan her yarısındaki iki alana da saldırır. Rakip yaratık yoksa doğrudan saldırır.", Language.Turkish);
 
 SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "A Call for Help", "Yardım Çağrısı", Language.Turkish);
 
