@@ -1,6 +1,0 @@
-namespace SimplifiedChineseLanguagePack.Languages.BrazilianPortuguese
-{
-    public partial class SauriaCardsMod
-    {
-    }
-}

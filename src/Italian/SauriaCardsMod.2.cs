@@ -1,6 +1,0 @@
-namespace SimplifiedChineseLanguagePack.Languages.Italian
-{
-    public partial class SauriaCardsMod
-    {
-    }
-}
