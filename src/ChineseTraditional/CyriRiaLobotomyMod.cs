@@ -6,7 +6,7 @@ namespace SimplifiedChineseLanguagePack.Languages.ChineseTraditional
     /// <summary>
     /// 繁體中文翻譯（台灣用語）
     /// </summary>
-    public class CyriRiaLobotomyMod
+    public partial class CyriRiaLobotomyMod
     {
         /// <summary>
         /// Registers every Traditional Chinese entry for this one mod. Each call has the same
