@@ -43,7 +43,7 @@ namespace Tests
             Assert.DoesNotContain("Error", fixture.Log);
         }
 
-        // Jobs 2-12: "Antber" comes from each folder's AntsPlusMod, the second text from the last class each pack registers,
+        // "Antber" comes from each folder's AntsPlusMod, the second text from the last class each pack registers,
         // so a pack that stops part way fails here.
         [Theory]
         [InlineData(Language.ChineseSimplified, "蚁石", "[e:Neutral]This is getting dangerous. Get ready.", "[e:Neutral]情况开始危险了，准备好。")]

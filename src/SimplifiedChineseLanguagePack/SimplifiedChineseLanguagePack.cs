@@ -64,7 +64,7 @@ namespace SimplifiedChineseLanguagePack
 						// The entry is removed before the Add, so a later run of this postfix
 						// skips the GUID and never adds it a second time.
 						ModLanguagePacks.ModDictionaries.Remove(plugin.Metadata.GUID);
-						LanguagePackHandler.LanguagePackLoaders.Add(plugin.Metadata.GUID, (System.Reflection.MethodInfo)type.GetMethod("RegisterTranslations"));
+						LanguagePackHandler.LanguagePackLoaders.Add(plugin.Metadata.GUID, type.GetMethod("RegisterTranslations"));
 						LanguagePackHandler.LanguagePackLoaders[plugin.Metadata.GUID].Invoke(null, null);
 
 

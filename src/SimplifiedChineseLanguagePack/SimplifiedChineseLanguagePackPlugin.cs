@@ -410,14 +410,14 @@ namespace SimplifiedChineseLanguagePack
                 UnityEngine.Debug.Log($"Post Register Translations for WeltemexsSigilarium");
             // In this block the Chinese gem words go into the English key and the one-character
             // forms go into the translation. The key also keeps a space before "</color>".
-            Dictionary<GemType, string> localizedGemNamesShort2 = new Dictionary<GemType, string>{ { GemType.Orange, "橙色" }, { GemType.Blue, "蓝色" }, { GemType.Green, "绿色" } };
-            Dictionary<GemType, string> localizedGemNames2 = new Dictionary<GemType, string>{ { GemType.Orange, "橙" }, { GemType.Blue, "蓝" }, { GemType.Green, "绿" } };
+            Dictionary<GemType, string> localizedGemNames2 = new Dictionary<GemType, string>{ { GemType.Orange, "橙色" }, { GemType.Blue, "蓝色" }, { GemType.Green, "绿色" } };
+            Dictionary<GemType, string> localizedGemNamesShort2 = new Dictionary<GemType, string>{ { GemType.Orange, "橙" }, { GemType.Blue, "蓝" }, { GemType.Green, "绿" } };
             foreach (var card in postRegisterCards)
             {
                 if (card.HasDisplayedNameEnglish)
                 {
-                    foreach (var gemtype in localizedGemNames2.Keys)
-                    { Translate(GUID, null, "You need two " + HintsHandler.GetColorCodeForGem(gemtype) + localizedGemNamesShort2[gemtype] + " </color> gems to play that " + card.DisplayedNameLocalized, "需要两颗" + HintsHandler.GetColorCodeForGem(gemtype) + localizedGemNames2[gemtype] + "</color>宝石才能使用这张" + card.DisplayedNameLocalized, Language.ChineseSimplified); }
+                    foreach (var gemtype in localizedGemNamesShort2.Keys)
+                    { Translate(GUID, null, "You need two " + HintsHandler.GetColorCodeForGem(gemtype) + localizedGemNames2[gemtype] + " </color> gems to play that " + card.DisplayedNameLocalized, "需要两颗" + HintsHandler.GetColorCodeForGem(gemtype) + localizedGemNamesShort2[gemtype] + "</color>宝石才能使用这张" + card.DisplayedNameLocalized, Language.ChineseSimplified); }
                     { Translate(GUID, null, "Your [c:bR]" + card.DisplayedName + "[c:] seems empowered by your sacrifice.", "你的[c:bR]" + card.DisplayedNameLocalized + "[c:]因献祭而强化了。", Language.ChineseSimplified); }
                     { Translate(GUID, null, "Your " + card.DisplayedName + " was empowered!", "你的" + card.DisplayedNameLocalized + "被强化了！", Language.ChineseSimplified); }
                     { Translate(GUID, null, "Your [c:bR]" + card.DisplayedName + "[c:] seems bolstered by your sacrifice.", "你的[c:bR]" + card.DisplayedNameLocalized + "[c:]因献祭而被巩固了。", Language.ChineseSimplified); }
@@ -517,29 +517,28 @@ namespace SimplifiedChineseLanguagePack
                     if (NameStartsWithVowel(card.DisplayedName))
                     {
                         pronoun = "An";
-                        string attackHealthChunk2 = "";
-                        string attackHealthChunk3 = "";
+                        string abilityList = "";
+                        string localizedAbilityList = "";
                         foreach (Ability ability in card.Abilities)
                         {
                             // Each ability adds ", " plus its rulebook name, so the list starts
                             // with a comma. For example, Attack 2, Health 3 and one ability X give
                             // "An Y is defined as: 2 Power, 3 Health, X." With no abilities the
                             // key ends "3 Health.".
-                            attackHealthChunk2 = attackHealthChunk2 + ", " + AbilitiesUtil.GetInfo(ability).rulebookName;
-                            attackHealthChunk3 = attackHealthChunk3 + "，" + Localize(AbilitiesUtil.GetInfo(ability).rulebookName);
+                            abilityList = abilityList + ", " + AbilitiesUtil.GetInfo(ability).rulebookName;
+                            localizedAbilityList = localizedAbilityList + "，" + Localize(AbilitiesUtil.GetInfo(ability).rulebookName);
                         }
-                        attackHealthChunk2 += ".";
-                        attackHealthChunk3 += "。";
-                        localizedDescriptionConditional = $"An {card.DisplayedName} is defined as: {card.Attack} Power, {card.Health} Health".ToString() + attackHealthChunk2;
-                        localizedDescriptionConditional1 = $"{card.DisplayedNameLocalized}具有：{card.Attack}点力量，{card.Health}点生命值".ToString() + attackHealthChunk3;
+                        abilityList += ".";
+                        localizedAbilityList += "。";
+                        localizedDescriptionConditional = $"An {card.DisplayedName} is defined as: {card.Attack} Power, {card.Health} Health".ToString() + abilityList;
+                        localizedDescriptionConditional1 = $"{card.DisplayedNameLocalized}具有：{card.Attack}点力量，{card.Health}点生命值".ToString() + localizedAbilityList;
                     }
 
                     // The Chinese form is rolledIntoYourHand, a space, the localized name, then
                     // "牌。", then the Chinese description.
                     string localizedStringConditional = pronoun + " " + card.DisplayedName + " is created in your hand. " + localizedDescriptionConditional;
-                    string localizedStringConditionalSimplifiedChinese = card.DisplayedNameLocalized;
-                    string localizedStringConditionalSimplifiedChinese1 = rolledIntoYourHand + " " + localizedStringConditionalSimplifiedChinese + "牌。" + localizedDescriptionConditional1;
-                    Translate(GUID, null, localizedStringConditional, localizedStringConditionalSimplifiedChinese1, Language.ChineseSimplified);
+                    string localizedStringConditionalSimplifiedChinese = rolledIntoYourHand + " " + card.DisplayedNameLocalized + "牌。" + localizedDescriptionConditional1;
+                    Translate(GUID, null, localizedStringConditional, localizedStringConditionalSimplifiedChinese, Language.ChineseSimplified);
                     { Translate(GUID, null, "While " + card.DisplayedNameLocalized + " is on the board, remove ally Terrain and Pelt cards and transform the rest into random Apostles.", "当" + card.DisplayedNameLocalized + "在场上时，移除友方地形和毛皮，并将剩余的卡牌随机转化为使徒。", Language.ChineseSimplified); }
                     { Translate(GUID, null, "[c:bR]The Clock[c:] and your [c:bR]" + card.DisplayedNameLocalized + "[c:] will remain in that abandoned time.", "[c:bR]时钟[c:]和你的[c:bR]" + card.DisplayedNameLocalized + "[c:]将留在那个被遗弃的时刻里。", Language.ChineseSimplified); }
                     { Translate(GUID, null, "False " + card.DisplayedNameLocalized, "伪" + card.DisplayedNameLocalized, Language.ChineseSimplified); }
