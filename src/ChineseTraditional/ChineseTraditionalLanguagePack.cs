@@ -481,8 +481,7 @@ internal static class ChineseTraditionalLanguagePack
                     text4 = $"{card.DisplayedNameLocalized}具有{card.Attack}點攻擊力與{card.Health}點生命力" + text6;
                 }
                 string text7 = text + " " + card.DisplayedName + " is created in your hand. " + text3;
-                string text8 = card.DisplayedNameLocalized;
-                string text9 = text2 + " " + text8 + "卡牌。" + text4;
+                string text9 = text2 + " " + card.DisplayedNameLocalized + "卡牌。" + text4;
                 SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, text7, text9, Language.ChineseTraditional);
                 // This key embeds the localized name rather than the English one, unlike the
                 // bottle line above.

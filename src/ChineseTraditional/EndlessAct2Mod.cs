@@ -263,26 +263,26 @@ namespace SimplifiedChineseLanguagePack.Languages.ChineseTraditional {
                     // entry, so the two sides always use matching parts. For example, "Barry" +
                     // "son" gives "Barryson", and "貝瑞" + "森" gives "貝瑞森".
                     var nameEng = eachFirstName.Key + eachLastNameSuffixAndEnd.Key;
-                    var nameJpn = eachFirstName.Value + eachLastNameSuffixAndEnd.Value;
+                    var nameCht = eachFirstName.Value + eachLastNameSuffixAndEnd.Value;
                     // The bare name is registered on its own as well as inside the lines below, so
                     // it has a translation both alone and in dialogue.
-                    SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePluginGuid, null, nameEng, nameJpn, language);
+                    SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePluginGuid, null, nameEng, nameCht, language);
                     // Each dialogue line has the full name built into its text, so it has to be
                     // registered once for every generated name rather than once as a template.
-                    SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePluginGuid, null, "But this ain't the last of " + nameEng + "!", "但" + nameJpn + "還沒有完！", language);
-                    SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePluginGuid, null, nameEng + ". Seeking revenge..", nameJpn + "。前來復仇……", language);
-                    SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePluginGuid, null, "The one who destroyed " + nameEng + "... You won't get away with it again.", "毀掉" + nameJpn + "的傢伙……這次你逃不掉了。", language);
-                    SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePluginGuid, null, "Didn't expect to see " + nameEng + " again, did ya?", "沒想到會再見到" + nameJpn + "吧？", language);
-                    SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePluginGuid, null, "Unfortunately, " + nameEng + " is back.", "很不幸，" + nameJpn + "回來了。", language);
-                    SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePluginGuid, null, "They call me.. " + nameEng + ".. You can't defeat ME!", "他們叫我……" + nameJpn + "……你打不倒我！", language);
-                    SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePluginGuid, null, "Let's see you stop " + nameEng + ".", "讓我看看你怎麼阻止" + nameJpn + "。", language);
-                    SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePluginGuid, null, "Just remember that " + nameEng + " can not be defeated.", "記住，" + nameJpn + "是打不倒的。", language);
-                    SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePluginGuid, null, nameEng + " will be your executioner for the evening.", "今晚" + nameJpn + "就是你的行刑者。", language);
+                    SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePluginGuid, null, "But this ain't the last of " + nameEng + "!", "但" + nameCht + "還沒有完！", language);
+                    SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePluginGuid, null, nameEng + ". Seeking revenge..", nameCht + "。前來復仇……", language);
+                    SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePluginGuid, null, "The one who destroyed " + nameEng + "... You won't get away with it again.", "毀掉" + nameCht + "的傢伙……這次你逃不掉了。", language);
+                    SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePluginGuid, null, "Didn't expect to see " + nameEng + " again, did ya?", "沒想到會再見到" + nameCht + "吧？", language);
+                    SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePluginGuid, null, "Unfortunately, " + nameEng + " is back.", "很不幸，" + nameCht + "回來了。", language);
+                    SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePluginGuid, null, "They call me.. " + nameEng + ".. You can't defeat ME!", "他們叫我……" + nameCht + "……你打不倒我！", language);
+                    SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePluginGuid, null, "Let's see you stop " + nameEng + ".", "讓我看看你怎麼阻止" + nameCht + "。", language);
+                    SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePluginGuid, null, "Just remember that " + nameEng + " can not be defeated.", "記住，" + nameCht + "是打不倒的。", language);
+                    SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePluginGuid, null, nameEng + " will be your executioner for the evening.", "今晚" + nameCht + "就是你的行刑者。", language);
 
                     // The ten lines above are repeated inside this loop for the prefixed names. A
                     // template changed in one list has to be changed the same way in the other, or
                     // plain and prefixed names will get different wording.
-                    var baseEng = nameEng; var baseJpn = nameJpn;
+                    var baseEng = nameEng; var baseCht = nameCht;
                     foreach (var eachLastNamePrefix in lastNamePrefixes)
                     {
                         // Prefix keys carry their own separator. "Von ", "Van ", "Sir " and
@@ -291,18 +291,18 @@ namespace SimplifiedChineseLanguagePack.Languages.ChineseTraditional {
                         nameEng = eachLastNamePrefix.Key + baseEng;
                         // Of the Chinese prefixes, only "馮 " and "凡 " keep a trailing space; the
                         // others join the name directly.
-                        nameJpn = eachLastNamePrefix.Value + baseJpn;
-                        SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePluginGuid, null, nameEng, nameJpn, language);
+                        nameCht = eachLastNamePrefix.Value + baseCht;
+                        SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePluginGuid, null, nameEng, nameCht, language);
 
-                        SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePluginGuid, null, "But this ain't the last of " + nameEng + "!", "但" + nameJpn + "還沒有完！", language);
-                        SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePluginGuid, null, nameEng + ". Seeking revenge..", nameJpn + "。前來復仇……", language);
-                        SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePluginGuid, null, "The one who destroyed " + nameEng + "... You won't get away with it again.", "毀掉" + nameJpn + "的傢伙……這次你逃不掉了。", language);
-                        SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePluginGuid, null, "Didn't expect to see " + nameEng + " again, did ya?", "沒想到會再見到" + nameJpn + "吧？", language);
-                        SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePluginGuid, null, "Unfortunately, " + nameEng + " is back.", "很不幸，" + nameJpn + "回來了。", language);
-                        SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePluginGuid, null, "They call me.. " + nameEng + ".. You can't defeat ME!", "他們叫我……" + nameJpn + "……你打不倒我！", language);
-                        SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePluginGuid, null, "Let's see you stop " + nameEng + ".", "讓我看看你怎麼阻止" + nameJpn + "。", language);
-                        SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePluginGuid, null, "Just remember that " + nameEng + " can not be defeated.", "記住，" + nameJpn + "是打不倒的。", language);
-                        SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePluginGuid, null, nameEng + " will be your executioner for the evening.", "今晚" + nameJpn + "就是你的行刑者。", language);
+                        SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePluginGuid, null, "But this ain't the last of " + nameEng + "!", "但" + nameCht + "還沒有完！", language);
+                        SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePluginGuid, null, nameEng + ". Seeking revenge..", nameCht + "。前來復仇……", language);
+                        SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePluginGuid, null, "The one who destroyed " + nameEng + "... You won't get away with it again.", "毀掉" + nameCht + "的傢伙……這次你逃不掉了。", language);
+                        SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePluginGuid, null, "Didn't expect to see " + nameEng + " again, did ya?", "沒想到會再見到" + nameCht + "吧？", language);
+                        SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePluginGuid, null, "Unfortunately, " + nameEng + " is back.", "很不幸，" + nameCht + "回來了。", language);
+                        SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePluginGuid, null, "They call me.. " + nameEng + ".. You can't defeat ME!", "他們叫我……" + nameCht + "……你打不倒我！", language);
+                        SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePluginGuid, null, "Let's see you stop " + nameEng + ".", "讓我看看你怎麼阻止" + nameCht + "。", language);
+                        SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePluginGuid, null, "Just remember that " + nameEng + " can not be defeated.", "記住，" + nameCht + "是打不倒的。", language);
+                        SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePluginGuid, null, nameEng + " will be your executioner for the evening.", "今晚" + nameCht + "就是你的行刑者。", language);
                     } // End ("Von ", "馮 "),("Van ", "凡 "),("Sir ", "爵士"),("Madame ", "夫人"),("Mc", "麥"),("Mac", "麥克")
                 } // End ("son", "森"),("stein", "史坦"),("dottir", "多堤"),("vic", "維克"),("berg", "伯格"),("sky", "思凱"),("ski", "斯基"),("sin", "辛"),("sim", "西姆"),("fellow", "費洛"),("ed", "埃德")," II" " III"
             }

@@ -419,7 +419,7 @@ namespace SimplifiedChineseLanguagePack.Languages.ChineseTraditional
 			// they are changed while being enumerated.
 			foreach (KeyValuePair<string, string> keyValuePair in P03InKayceesModMod.Cards)
 			{
-				string obj;
+				string skeleName;
 				string translation;
 				// Key is checked for null before ToLowerInvariant is called on it. A null key
 				// takes the else branch, where string concatenation treats null as empty.
@@ -430,17 +430,17 @@ namespace SimplifiedChineseLanguagePack.Languages.ChineseTraditional
 					// Keys containing skel-e use a hyphenated form. Spaces in the key become
 					// hyphens, a fixed "Skel-E-" prefix is put in front with no space, and 骷髏 is
 					// appended to the Chinese instead of 外骨骼.
-					obj = "Skel-E-" + keyValuePair.Key.Replace(" ", "-");
+					skeleName = "Skel-E-" + keyValuePair.Key.Replace(" ", "-");
 					translation = keyValuePair.Value + "骷髏";
 				}
 				else
 				{
 					// All other keys get the prefix with a space. For example, Gunbot becomes
 					// "Skele Gunbot" and maps to 槍械機器人外骨骼.
-					obj = "Skele " + keyValuePair.Key;
+					skeleName = "Skele " + keyValuePair.Key;
 					translation = keyValuePair.Value + "外骨骼";
 				}
-				SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, obj, translation, Language.ChineseTraditional);
+				SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, skeleName, translation, Language.ChineseTraditional);
 				// Beta becomes a suffix in Chinese, because the word order differs: "Beta Gunbot"
 				// maps to 槍械機器人測試版.
 				SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Beta " + keyValuePair.Key, keyValuePair.Value + "測試版", Language.ChineseTraditional);

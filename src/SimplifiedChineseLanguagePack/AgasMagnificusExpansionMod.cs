@@ -16,7 +16,7 @@ public class AgasMagnificusExpansionMod
     {
         // This is logged before any registration, so it still appears if a later call throws
         // partway through the batch.
-        Debug.Log((object)"Registering Translations for AgasMagnificusExpansion Mod");
+        Debug.Log("Registering Translations for AgasMagnificusExpansion Mod");
         // Every call passes the same identifier as its first argument and null as its second; new
         // lines should pass the same two values. This pair and the next are the add-on's own title
         // and summary, so they go through Translate only and have no RegisterCard call.

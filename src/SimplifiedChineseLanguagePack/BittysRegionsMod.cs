@@ -19,7 +19,7 @@ public class BittysRegionsMod
 	{
 		// The log line is written before the first Translate call, so it still appears if a later
 		// call throws partway through the list.
-		Debug.Log((object)"Registering Translations for BittysRegions Mod");
+		Debug.Log("Registering Translations for BittysRegions Mod");
 		// This id is the first argument of every call below, so all these entries are registered
 		// under one id. It is a local, so changing it here changes every entry in this method at
 		// once and no other registration method.

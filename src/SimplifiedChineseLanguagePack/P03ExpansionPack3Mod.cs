@@ -486,24 +486,24 @@ namespace SimplifiedChineseLanguagePack
             // method ran, this registers 105 derived names. That is one skeleton form, a Beta, a
             // Lesser and an Elder form, and 101 numbered forms.
             foreach (KeyValuePair<string, string> element in P03InKayceesModMod.Cards) {
-				string c0_1;
-				string c0_2;
+				string skeleName;
+				string skeleTranslation;
 				// Matching ignores case because the key is lowered first. The null check only
 				// protects the ToLowerInvariant call.
 				if (element.Key != null && element.Key.ToLowerInvariant().Contains("skel-e")) {
 					// Keys that already contain "skel-e" get the hyphenated prefix, with spaces
 					// turned into hyphens. A key "Mega Skel-E" would give "Skel-E-Mega-Skel-E",
 					// with the value followed by 骷髅.
-					c0_1 = "Skel-E-" + element.Key.Replace(" ", "-");
-					c0_2 = element.Value + "骷髅";
+					skeleName = "Skel-E-" + element.Key.Replace(" ", "-");
+					skeleTranslation = element.Value + "骷髅";
 				}
 				else {
 					// All other keys get a plain "Skele " prefix with the space kept. "Gunbot"
 					// gives "Skele Gunbot" → 枪械机器人外骨骼.
-					c0_1 = "Skele " + element.Key;
-					c0_2 = element.Value + "外骨骼";
+					skeleName = "Skele " + element.Key;
+					skeleTranslation = element.Value + "外骨骼";
 				}
-				SimplifiedChineseLanguagePackPlugin.Translate(PluginGuid, null, c0_1, c0_2, Language.ChineseSimplified);
+				SimplifiedChineseLanguagePackPlugin.Translate(PluginGuid, null, skeleName, skeleTranslation, Language.ChineseSimplified);
 				// In Chinese, Beta becomes a suffix while Lesser and Elder become prefixes. "Beta
 				// Gunbot" → 枪械机器人测试版, "Lesser Gunbot" → 幼小枪械机器人, "Elder Gunbot" → 长老枪械机器人.
 				SimplifiedChineseLanguagePackPlugin.Translate(PluginGuid, null, "Beta " + element.Key, element.Value + "测试版", Language.ChineseSimplified);
