@@ -13,7 +13,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Japanese {
         public static void RegisterTranslations() {
             // This is logged before any pair is registered, so the message appears even if a later
             // registration throws.
-            UnityEngine.Debug.Log((object)"Registering Translations for BittysSigils Mod");
+            UnityEngine.Debug.Log("Registering Translations for BittysSigils Mod");
             // The eggs and firs named in these two messages use 卵 and モミ, the same words as the
             // Eggist and Fir Caller texts below. Change these lines and those together.
             SimplifiedChineseLanguagePackPlugin.Translate(

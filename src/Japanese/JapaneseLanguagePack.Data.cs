@@ -803,10 +803,10 @@ namespace SimplifiedChineseLanguagePack.Languages.Japanese
                     "瓶の中の" + card.DisplayedNameLocalized,
                     Language.Japanese);
 
-                // Despite its name, this holds the English article for the key: "A", or "An" when
+                // This holds the English article for the key: "A", or "An" when
                 // the displayed name starts with a vowel.
-                string japaneseArticle = "A";
-                string bottleJapaneseArticle = "君の手札に";
+                string englishArticle = "A";
+                string japaneseHandPhrase = "君の手札に";
                 string defineKeyword = "[define:" + card.Name + "]";
                 // For names that start with a consonant, both texts end in the literal
                 // "[define:<card.Name>]" tag. Only vowel-initial names get the spelled-out stat
@@ -815,9 +815,9 @@ namespace SimplifiedChineseLanguagePack.Languages.Japanese
 
                 if (NameStartsWithVowel(card.DisplayedName))
                 {
-                    japaneseArticle = "An";
-                    string pelt = "";
-                    string japanesePelt = "";
+                    englishArticle = "An";
+                    string englishAbilities = "";
+                    string japaneseAbilities = "";
                     // Each ability adds ", name" to the English text and "、name" to the Japanese.
                     // For example, "Elk" with Attack 2, Health 4 and abilities whose rulebook
                     // names are A and B gives "An Elk is defined as: 2 Power, 4 Health, A, B."
@@ -825,21 +825,20 @@ namespace SimplifiedChineseLanguagePack.Languages.Japanese
                     // snapshot substitutes an empty array.
                     foreach (Ability ability in card.Abilities)
                     {
-                        pelt = pelt + ", " + AbilitiesUtil.GetInfo(ability).rulebookName;
-                        japanesePelt = japanesePelt + "、" + Localize(AbilitiesUtil.GetInfo(ability).rulebookName);
+                        englishAbilities = englishAbilities + ", " + AbilitiesUtil.GetInfo(ability).rulebookName;
+                        japaneseAbilities = japaneseAbilities + "、" + Localize(AbilitiesUtil.GetInfo(ability).rulebookName);
                     }
 
-                    pelt = pelt + ".";
-                    japanesePelt = japanesePelt + "。";
-                    defineKeyword = string.Format("An {0} is defined as: {1} Power, {2} Health", card.DisplayedName, card.Attack, card.Health) + pelt;
-                    japaneseDefine = string.Format("{0}の能力は攻撃力{1}、体力{2}", card.DisplayedNameLocalized, card.Attack, card.Health) + japanesePelt;
+                    englishAbilities = englishAbilities + ".";
+                    japaneseAbilities = japaneseAbilities + "。";
+                    defineKeyword = string.Format("An {0} is defined as: {1} Power, {2} Health", card.DisplayedName, card.Attack, card.Health) + englishAbilities;
+                    japaneseDefine = string.Format("{0}の能力は攻撃力{1}、体力{2}", card.DisplayedNameLocalized, card.Attack, card.Health) + japaneseAbilities;
                 }
 
-                string englishText = japaneseArticle + " " + card.DisplayedName + " is created in your hand. " + defineKeyword;
-                string japaneseDisplayedName = card.DisplayedNameLocalized;
+                string englishText = englishArticle + " " + card.DisplayedName + " is created in your hand. " + defineKeyword;
                 // The Japanese text keeps a space between the hand phrase and the card name, so
                 // the value has the form "君の手札に <name>のカードが作られる。…".
-                string japaneseText = bottleJapaneseArticle + " " + japaneseDisplayedName + "のカードが作られる。" + japaneseDefine;
+                string japaneseText = japaneseHandPhrase + " " + card.DisplayedNameLocalized + "のカードが作られる。" + japaneseDefine;
                 SimplifiedChineseLanguagePackPlugin.Translate(
                     PluginGuid,
                     null,

@@ -20,28 +20,28 @@ namespace SimplifiedChineseLanguagePack.Languages.Japanese
         public static Dictionary<string, string> CardParts = new Dictionary<string, string>();
 
 
-        public static void RegisterConsumable(string en, string zh)
+        public static void RegisterConsumable(string en, string ja)
         {
             // Add throws ArgumentException when this English text is already registered, so each
             // consumable and modifier can be registered only once.
-            Consumables.Add(en, zh);
+            Consumables.Add(en, ja);
         }
 
-        public static void RegisterMod(string en, string zh)
+        public static void RegisterMod(string en, string ja)
         {
-            Mods.Add(en, zh);
+            Mods.Add(en, ja);
         }
 
-        public static void RegisterCard(string en, string zh)
+        public static void RegisterCard(string en, string ja)
         {
             // Assigning through the indexer lets a later registration of the same English name
             // replace the earlier translation.
-            Cards[en] = zh;
+            Cards[en] = ja;
         }
 
-        public static void RegisterCardPart(string en, string zh)
+        public static void RegisterCardPart(string en, string ja)
         {
-            CardParts[en] = zh;
+            CardParts[en] = ja;
         }
 
         #endregion

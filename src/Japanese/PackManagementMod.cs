@@ -27,10 +27,10 @@ namespace SimplifiedChineseLanguagePack.Languages.Japanese
 		/// a null one. The title goes in first, so a failing title stops before
 		/// EncountersDescription is touched and the two tables stay in step.
 		/// </summary>
-		public static void RegisterEncounter(string en, string zh, string endes, string zhdes)
+		public static void RegisterEncounter(string en, string ja, string endes, string jades)
 		{
-			PackManagementMod.EncountersTitle.Add(en, zh);
-			PackManagementMod.EncountersDescription.Add(en, new KeyValuePair<string, string>(endes, zhdes));
+			PackManagementMod.EncountersTitle.Add(en, ja);
+			PackManagementMod.EncountersDescription.Add(en, new KeyValuePair<string, string>(endes, jades));
 		}
 
 		/// <summary>

@@ -5,10 +5,10 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
     public partial class GrimoraMod
     {
 
-        public static void RegisterCard(string en, string zh)
+        public static void RegisterCard(string en, string ko)
         {
             // Add throws on a repeated English name, and Cards must be assigned first.
-            Cards.Add(en, zh);
+            Cards.Add(en, ko);
         }
     }
 }

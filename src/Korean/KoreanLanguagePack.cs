@@ -195,13 +195,13 @@ internal static class KoreanLanguagePack
 
         string first = name.Substring(0, separatorIndex);
         string second = name.Substring(separatorIndex + 1);
-        if (!P03InKayceesModMod.CardParts.TryGetValue(first, out string firstCn) ||
-            !P03InKayceesModMod.CardParts.TryGetValue(second, out string secondCn))
+        if (!P03InKayceesModMod.CardParts.TryGetValue(first, out string firstKorean) ||
+            !P03InKayceesModMod.CardParts.TryGetValue(second, out string secondKorean))
         {
             return;
         }
 
-        string translatedName = firstCn + secondCn;
+        string translatedName = firstKorean + secondKorean;
         SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, name, translatedName, Language.Korean);
 
         // The match is case-insensitive. The Skel-E key has every space in the name turned into a
@@ -539,24 +539,24 @@ internal static class KoreanLanguagePack
         foreach (var cardData in cardDataSnapshot)
         {
             if (!cardData.HasDisplayedNameEnglish) continue;
-            string seventhSkeletonsName;
-            string seventhSkeletonsNameCn;
+            string skeletonName;
+            string skeletonNameKorean;
             // This mirrors the prefixed variants in RegisterGeneratedCardName for every card name,
             // but with suffixes 0.0 to 10.0 only.
             if (cardData.DisplayedNameEnglish.ToLowerInvariant().Contains("skel-e"))
             {
-                seventhSkeletonsName = "Skel-E-" + cardData.DisplayedNameEnglish.Replace(" ", "-");
-                seventhSkeletonsNameCn = cardData.DisplayedNameLocalized + " 해골";
+                skeletonName = "Skel-E-" + cardData.DisplayedNameEnglish.Replace(" ", "-");
+                skeletonNameKorean = cardData.DisplayedNameLocalized + " 해골";
             }
             else
             {
-                seventhSkeletonsName = "Skele " + cardData.DisplayedNameEnglish;
-                seventhSkeletonsNameCn = cardData.DisplayedNameLocalized + " 외골격";
+                skeletonName = "Skele " + cardData.DisplayedNameEnglish;
+                skeletonNameKorean = cardData.DisplayedNameLocalized + " 외골격";
             }
 
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
-                seventhSkeletonsName,
-                seventhSkeletonsNameCn,
+                skeletonName,
+                skeletonNameKorean,
                 Language.Korean);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
                 "Beta " + cardData.DisplayedNameEnglish,
@@ -703,8 +703,7 @@ internal static class KoreanLanguagePack
             // Example: "Wolf" with internal name "W" gives "A Wolf is created in your hand.
             // [define:W]".
             var englishText = article + " " + cardData.DisplayedName + " is created in your hand. " + definition;
-            var koreanCardName = cardData.DisplayedNameLocalized;
-            var koreanText = $"{koreanPrefix} {koreanCardName}카드가 생성된다." + localizedDefinition;
+            var koreanText = $"{koreanPrefix} {cardData.DisplayedNameLocalized}카드가 생성된다." + localizedDefinition;
 
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, englishText, koreanText, Language.Korean);
 

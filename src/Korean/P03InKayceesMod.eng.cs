@@ -13,15 +13,15 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
         /// Add throws ArgumentException if the English key is already registered, so each
         /// consumable or modifier is registered once.
         /// </summary>
-        public static void RegisterConsumable(string en, string zh) { Consumables.Add(en, zh); }
+        public static void RegisterConsumable(string en, string ko) { Consumables.Add(en, ko); }
 
-        public static void RegisterMod(string en, string zh) { Mods.Add(en, zh); }
+        public static void RegisterMod(string en, string ko) { Mods.Add(en, ko); }
 
         /// <summary>
         /// The indexer overwrites, so re-registering a card or card part keeps the latest
         /// translation.
         /// </summary>
-        public static void RegisterCard(string en, string zh) { Cards[en] = zh; }
-        public static void RegisterCardPart(string en, string zh) { CardParts[en] = zh; }
+        public static void RegisterCard(string en, string ko) { Cards[en] = ko; }
+        public static void RegisterCardPart(string en, string ko) { CardParts[en] = ko; }
     }
 }

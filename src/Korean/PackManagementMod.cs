@@ -22,10 +22,10 @@ public class PackManagementMod
     /// can therefore be registered only once per process, and RegisterTranslations can succeed only
     /// once.
     /// </summary>
-    public static void RegisterEncounter(string en, string zh, string endes, string zhdes)
+    public static void RegisterEncounter(string en, string ko, string endes, string kodes)
     {
-        EncountersTitle.Add(en, zh);
-        EncountersDescription.Add(en, new(endes, zhdes));
+        EncountersTitle.Add(en, ko);
+        EncountersDescription.Add(en, new(endes, kodes));
     }
 
     public static void RegisterTranslations()

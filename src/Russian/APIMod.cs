@@ -131,10 +131,10 @@ public class APIMod
 
         // Only pelts the trader offers at the moment this runs get entries. Pelts added later are
         // not covered.
-        foreach (PeltManager.PeltData allPelts in PeltManager.AllPeltsAvailableAtTrader())
+        foreach (PeltManager.PeltData pelt in PeltManager.AllPeltsAvailableAtTrader())
         {
             // Pelts whose tier name cannot be found are skipped without any log.
-            if (PeltDialogueLocalization.TryGetTierName(allPelts, out string tierName))
+            if (PeltDialogueLocalization.TryGetTierName(pelt, out string tierName))
             {
                 // This check runs before the dictionary index below, so a tier without a Russian
                 // name is logged and skipped instead of throwing.

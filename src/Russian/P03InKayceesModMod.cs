@@ -16,25 +16,25 @@ namespace SimplifiedChineseLanguagePack.Languages.Russian
         //Card Parts
         public static Dictionary<string, string> CardParts = new();
 
-        public static void RegisterConsumable(string en, string zh)
+        public static void RegisterConsumable(string en, string ru)
         {
             // Add throws on a repeated English key, so each consumable and mod text may be
             // registered only once.
-            Consumables.Add(en, zh);
+            Consumables.Add(en, ru);
         }
-        public static void RegisterMod(string en, string zh)
+        public static void RegisterMod(string en, string ru)
         {
-            Mods.Add(en, zh);
+            Mods.Add(en, ru);
         }
-        public static void RegisterCard(string en, string zh)
+        public static void RegisterCard(string en, string ru)
         {
             // Unlike consumables and mods, a repeated card or part key replaces the earlier
             // translation.
-            Cards[en] = zh;
+            Cards[en] = ru;
         }
-        public static void RegisterCardPart(string en, string zh)
+        public static void RegisterCardPart(string en, string ru)
         {
-            CardParts[en] = zh;
+            CardParts[en] = ru;
         }
     }
 }

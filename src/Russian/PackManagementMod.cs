@@ -31,10 +31,10 @@ namespace SimplifiedChineseLanguagePack.Languages.Russian
         /// them, so a second run of RegisterTranslations throws at its first RegisterEncounter
         /// call.
         /// </summary>
-        public static void RegisterEncounter(string en, string zh, string endes, string zhdes)
+        public static void RegisterEncounter(string en, string ru, string endes, string rudes)
         {
-            EncountersTitle.Add(en, zh);
-            EncountersDescription.Add(en, new KeyValuePair<string, string>(endes, zhdes));
+            EncountersTitle.Add(en, ru);
+            EncountersDescription.Add(en, new KeyValuePair<string, string>(endes, rudes));
         }
         /// <summary>
         /// Registers the menu strings, then each pack's title and description, then the per-pack
