@@ -661,8 +661,7 @@ internal static class BrazilianPortugueseLanguagePack
                 }
 
                 string text = $"{prefix} {card.DisplayedName} is created in your hand. " + description;
-                string text2 = $"{card.DisplayedNameLocalized}";
-                string ptText = $"{ptPrefix} " + text2 + " aparecerá em sua mão. " + ptDescription;
+                string ptText = $"{ptPrefix} " + card.DisplayedNameLocalized + " aparecerá em sua mão. " + ptDescription;
 
                 SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.PluginGuid, null, text, ptText,
                     Language.BrazilianPortuguese);

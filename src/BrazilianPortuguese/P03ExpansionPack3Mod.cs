@@ -39,7 +39,7 @@ public class P03ExpansionPack3Mod
     /// </summary>
     public static void RegisterTranslations()
     {
-        UnityEngine.Debug.Log((object)"Registering Translations for P03ExpansionPack3 Mod");
+        UnityEngine.Debug.Log("Registering Translations for P03ExpansionPack3 Mod");
         T("Gunbot Summoner", "Invocador de Robôs Armados");
         // The English string identifies the text being translated. The translation keeps every
         // bracketed token exactly as the English has it, such as [creature], [count], [v:0] and

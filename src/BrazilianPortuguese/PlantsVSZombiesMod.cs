@@ -35,7 +35,7 @@ namespace SimplifiedChineseLanguagePack.Languages.BrazilianPortuguese
       {
         // Logged once before any entry is added, so the log shows this class was reached even if a
         // later registration fails.
-        global::UnityEngine.Debug.Log((object) "Registering Translations for PlantsVSZombies Mod");
+        global::UnityEngine.Debug.Log("Registering Translations for PlantsVSZombies Mod");
         // Card names come first, each followed by its flavour text. Some cards register only a
         // name and some flavour texts stand without a name nearby.
         Add("Peashooter", "Disparervilha");

@@ -12,8 +12,7 @@ public class SquirrelBombMod
 	/// </summary>
 	public static void RegisterTranslations()
 	{
-		// Debug.Log takes an object parameter, hence the cast on the string literal.
-		Debug.Log((object)"Registering Translations for SquirrelBombMod Mod");
+		Debug.Log("Registering Translations for SquirrelBombMod Mod");
 
 		// Every call passes the same arguments in the same order: the same identifier string,
 		// null, the English text, the Portuguese text and Language.BrazilianPortuguese. Only the

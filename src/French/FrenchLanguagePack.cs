@@ -757,10 +757,9 @@ internal static class FrenchLanguagePack
                     statsLocalized = $"La carte {card.DisplayedNameLocalized} possède : {card.Attack} de puissance, {card.Health} de santé" + abilitiesLocalized;
                 }
                 var create_text1 = articleLower + " " + card.DisplayedName + " is created in your hand. " + stats;
-                var name_localized = $"{card.DisplayedNameLocalized}";
                 // The French text always begins with "Une carte", whichever article the English
                 // key uses.
-                var create_text1_localized = articleUpper + " " + name_localized + " est créée dans votre main. " + statsLocalized;
+                var create_text1_localized = articleUpper + " " + card.DisplayedNameLocalized + " est créée dans votre main. " + statsLocalized;
                 SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
                     create_text1,
                     create_text1_localized,

@@ -18,8 +18,8 @@ public class SireMoDeersMod
 	public static void RegisterTranslations()
 	{
 		// Logs once before any entry is registered, so the player log shows which pack's French
-		// entries were being added. The cast to object selects the Debug.Log(object) overload.
-		UnityEngine.Debug.Log((object)"Registering Translations for Sire_MoDeers Mod");
+		// entries were being added.
+		UnityEngine.Debug.Log("Registering Translations for Sire_MoDeers Mod");
 
 		// Every call has the same shape: the same id string, null, the English text, the French
 		// text, and Language.French. The id string is repeated literally in each call, so changing

@@ -12,7 +12,7 @@ public class DinoMod
 {
 	public static void RegisterTranslations()
 	{
-		Debug.Log((object)"Registering Translations for Dino Mod");
+		Debug.Log("Registering Translations for Dino Mod");
 		// When the German name is the same as the English, as with most scientific names, the pair
 		// is still listed. This gives every card name of the set a German entry.
 		SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Akainacephalus", "Akainacephalus", Language.German);

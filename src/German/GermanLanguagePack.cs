@@ -432,10 +432,9 @@ namespace SimplifiedChineseLanguagePack.Languages.German
                     }
                     // The English tip always uses ArticleNoun, while the German side always starts
                     // with "Eine Karte".
-                    string tipName = ArticleNoun + " " + card.DisplayedName + " is created in your hand. " + canvasTipEnglish;
-                    string tipNameLocalized = card.DisplayedNameLocalized;
-                    string tipText = ArticleNounLocalized + " " + tipNameLocalized + " wird auf deiner Hand erzeugt. " + canvasTip;
-                    Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, tipName, tipText, Language.German);
+                    string tipEnglish = ArticleNoun + " " + card.DisplayedName + " is created in your hand. " + canvasTipEnglish;
+                    string tipText = ArticleNounLocalized + " " + card.DisplayedNameLocalized + " wird auf deiner Hand erzeugt. " + canvasTip;
+                    Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, tipEnglish, tipText, Language.German);
 
                     Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "While " + card.DisplayedNameLocalized + " is on the board, remove ally Terrain and Pelt cards and transform the rest into random Apostles.", "Solange " + card.DisplayedNameLocalized + " auf dem Brett ist, entferne verbündete Gelände- und Fellkarten und verwandle die übrigen in zufällige Apostel.", Language.German);
                     Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "[c:bR]The Clock[c:] and your [c:bR]" + card.DisplayedNameLocalized + "[c:] will remain in that abandoned time.", "[c:bR]Die Uhr[c:] und deine Karte [c:bR]" + card.DisplayedNameLocalized + "[c:] bleiben in jener verlassenen Zeit.", Language.German);

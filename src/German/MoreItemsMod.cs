@@ -14,7 +14,7 @@ public class MoreItemsMod
 	{
 		// Marks in the Unity log that this set was registered, so the log shows which of the sets
 		// ran.
-		Debug.Log((object)"Registering Translations for MoreItems Mod");
+		Debug.Log("Registering Translations for MoreItems Mod");
 		// Each call pairs one English text with its German text. An item's name comes first,
 		// followed by its description and flavour line where it has them.
 		SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "All Brittle", "Alle brüchig", Language.German);

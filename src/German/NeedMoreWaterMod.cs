@@ -26,12 +26,12 @@ namespace SimplifiedChineseLanguagePack.Languages.German
 
             // This source string has no space after the colon, while the German one adds a space.
             // Keep the source spelled exactly as it stands.
-            string gem = "Card Pack:NMW";
+            string source = "Card Pack:NMW";
             string ger = "Kartenpaket: NMW";
             // This is set once and reused by every call below, so all entries here apply only to
             // German.
             Language lang = Language.German;
-            SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.PluginID, null, gem, ger, lang);
+            SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.PluginID, null, source, ger, lang);
 
             // This is the sigil name. Its rules text follows on the next entry.
             SimplifiedChineseLanguagePackPlugin.Translate(SimplifiedChineseLanguagePackPlugin.PluginID, null, "Cardumen", "Fischschwarm", lang);

@@ -18,7 +18,7 @@ public class NewSpellCardToolkitMod
 	{
 		// Marks in the log the point where this batch of German entries starts, so a failure
 		// further down can be placed after it.
-		Debug.Log((object)"Registering Translations for NewSpellCardToolkit Mod");
+		Debug.Log("Registering Translations for NewSpellCardToolkit Mod");
 		SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Attack Up", "Angriffserhöhung", Language.German);
 		SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Increases the target's attack for the rest of the battle.", "Erhöht den Angriff des Ziels für den Rest des Kampfes.", Language.German);
 		SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Attack Down", "Angriffssenkung", Language.German);

@@ -16,7 +16,7 @@ namespace SimplifiedChineseLanguagePack.Languages.German;
 		{
 			// This is logged before the first entry. If it appears in the Unity log, the method
 			// was entered, even if a later call throws.
-			UnityEngine.Debug.Log((object)"Registering Translations for RevenantMod Mod");
+			UnityEngine.Debug.Log("Registering Translations for RevenantMod Mod");
 			// Every call in this method passes the same id literal first, null second and
 			// Language.German last. Changing the id on one call alone would file that entry apart
 			// from all the others.

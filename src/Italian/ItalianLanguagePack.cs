@@ -471,9 +471,8 @@ internal static class ItalianLanguagePack
 
                 string englishStatus =
                     prefix + " " + card.DisplayedName + " is created in your hand. " + statusEnglish;
-                string localizedName = card.DisplayedNameLocalized;
                 string localizedStatus =
-                    localizedPrefix + " " + localizedName + " viene creata nella tua mano. " + statusLocalized;
+                    localizedPrefix + " " + card.DisplayedNameLocalized + " viene creata nella tua mano. " + statusLocalized;
                 SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
                     englishStatus, localizedStatus, Language.Italian);
                 SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null,
