@@ -192,7 +192,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Spanish
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Dead", "Muerto", Language.Spanish);
 
             // ---------- Bounty Hunter Names ---------- 
-            Dictionary<string, string> Façade = new Dictionary<string, string>() {
+            Dictionary<string, string> baseNames = new Dictionary<string, string>() {
 
                 { "Barry", "Barry"},
                 { "Bolt", "Perno"},
@@ -278,7 +278,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Spanish
             // only a prefix, gets no entry from these loops. This foreach has no braces, so the
             // inner foreach is its whole body; adding a statement between the two loops needs
             // braces first.
-            foreach (KeyValuePair<string, string> f in Façade)
+            foreach (KeyValuePair<string, string> f in baseNames)
 
                 foreach (KeyValuePair<string, string> a in after)
                 {

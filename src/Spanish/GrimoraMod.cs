@@ -4,10 +4,10 @@ namespace SimplifiedChineseLanguagePack.Languages.Spanish
 {
     public partial class GrimoraMod
     {
-        public static void RegisterCard (string en, string zh)
+        public static void RegisterCard (string en, string es)
         {
             // Add throws on a repeated English name, so register each card once.
-            Cards.Add(en, zh);
+            Cards.Add(en, es);
         }
     }
 }

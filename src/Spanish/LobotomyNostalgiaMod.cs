@@ -14,7 +14,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Spanish {
 			// Writes a line to the Unity log when registration for this pack begins. That lets the
 			// log show whether this method ran at all, separately from whether a given entry took
 			// effect.
-			UnityEngine.Debug.Log((object)"Registering Translations for Lobotomy_Nostalgia_Mod Mod");
+			UnityEngine.Debug.Log("Registering Translations for Lobotomy_Nostalgia_Mod Mod");
 			// Every call repeats the same plugin id literal. It has to stay identical on every
 			// line, because an entry with a differing id would be registered under that other id
 			// instead of the language pack's.

@@ -9,26 +9,26 @@ namespace SimplifiedChineseLanguagePack.Languages.Spanish
         public static Dictionary<string, string> Cards = new();
         public static Dictionary<string, string> CardParts = new();
 
-        public static void RegisterConsumable(string en , string zh)
+        public static void RegisterConsumable(string en , string es)
         {
             // Add throws on a duplicate English name, so each consumable registers once.
-            Consumables.Add(en , zh);
+            Consumables.Add(en , es);
         }
 
-        public static void RegisterMod(string en, string zh)
+        public static void RegisterMod(string en, string es)
         {
-            Mods.Add(en, zh);
+            Mods.Add(en, es);
         }
 
-        public static void RegisterCard(string en, string zh)
+        public static void RegisterCard(string en, string es)
         {
             // The indexer overwrites, so re-registering a card keeps the last translation.
-            Cards[en] = zh;
+            Cards[en] = es;
         }
 
-        public static void RegisterCardPart(string en, string zh)
+        public static void RegisterCardPart(string en, string es)
         {
-            CardParts[en] = zh;
+            CardParts[en] = es;
         }
 
     }

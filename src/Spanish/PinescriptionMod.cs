@@ -16,7 +16,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Spanish
         {
             // The log line comes before any registration, so it still shows up if one of the calls
             // below throws. That makes a partial run visible in the log.
-            Debug.Log((object)"Registering Translations for Pinescription Mod");
+            Debug.Log("Registering Translations for Pinescription Mod");
             // Entries mostly run as a card name followed by that card's flavour text. Not every
             // name has a flavour line, and some flavour lines stand alone, so a line's neighbour
             // is not always its partner.

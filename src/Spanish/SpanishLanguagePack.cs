@@ -409,15 +409,15 @@ internal static class SpanishLanguagePack
 
                 // The English article switches between "A" and "An", while the Spanish value
                 // always uses "Una carta".
-                string animation = "A";
-                string animation2 = "Una carta";
+                string englishArticle = "A";
+                string localizedOpening = "Una carta";
                 // Cards whose displayed name does not start with a vowel keep this "[define:Name]"
                 // text in both key and value. Only vowel-initial names get a full stat definition.
                 string definitions = "[define:" + pr.Name + "]";
                 string definitions2 = "[define:" + pr.Name + "]";
                 if (NameStartsWithVowel(pr.DisplayedName))
                 {
-                    animation = "An";
+                    englishArticle = "An";
                     string abilities = "";
                     string abilities2 = "";
                     foreach (var ability in pr.Abilities)
@@ -433,12 +433,11 @@ internal static class SpanishLanguagePack
                     definitions = string.Format("An {0} is defined as: {1} Power, {2} Health", pr.DisplayedName, pr.Attack, pr.Health) + abilities;
                     definitions2 = string.Format("{0} tiene: {1} de poder, {2} de salud", pr.DisplayedNameLocalized, pr.Attack, pr.Health) + abilities2;
                 }
-                string engTransText = animation + " " + pr.DisplayedName + " is created in your hand. " + definitions;
-                string CNTransText = notEngName;
-                string CNTransText2 = animation2 + " " + CNTransText + " se crea en tu mano. " + definitions2;
+                string engTransText = englishArticle + " " + pr.DisplayedName + " is created in your hand. " + definitions;
+                string localizedTransText = localizedOpening + " " + notEngName + " se crea en tu mano. " + definitions2;
 
                 //MOD "Lobotomy: Whistle's Wind Battleground"
-                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, engTransText, CNTransText2, Language.Spanish);
+                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, engTransText, localizedTransText, Language.Spanish);
                 //MOD "Lobotomy: Whistle's Wind Battleground"
                 SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "While " + pr.DisplayedNameLocalized + " is on the board, remove ally Terrain and Pelt cards and transform the rest into random Apostles.", "Mientras " + notEngName + " esté en el tablero, retira las cartas aliadas de Terreno y Piel y transforma las restantes en Apóstoles aleatorios.", Language.Spanish);
                 //MOD "Lobotomy: Whistle's Wind Battleground"

@@ -18,7 +18,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Spanish
         {
             // This log line comes before the batch, so if one of the following calls throws, the
             // Unity log shows which mod's pairings were being made.
-            UnityEngine.Debug.Log((object)"Registering Translations for Tribal_Pelts Mod");
+            UnityEngine.Debug.Log("Registering Translations for Tribal_Pelts Mod");
 
             // Función Translate invocada con los datos: ( GUID del Mod DLL, Version del Mod DLL, string en inglés, string a traducir por defecto, Idioma al que se traduce)
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Raven Epidermis", "Piel de cuervo", Language.Spanish);

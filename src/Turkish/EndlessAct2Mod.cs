@@ -286,7 +286,7 @@ public class EndlessAct2Mod
             // There are 30 first-name parts. A collection initializer calls Add, so a repeated key
             // throws an ArgumentException while this method runs, and every registration after
             // this point is skipped. Keys must stay unique; values may repeat.
-            Dictionary<string, string> name = new()
+            Dictionary<string, string> firstNames = new()
             {
                 { "Barry", "Barry" },
                 { "Bolt", "Cıvata" },
@@ -323,7 +323,7 @@ public class EndlessAct2Mod
             // III" carry their own leading space. Several endings share the Turkish "gil", so
             // different English names can end up with the same Turkish name. Only the keys need to
             // be unique.
-            Dictionary<string, string> last = new()
+            Dictionary<string, string> lastNames = new()
             {
                 { "son", "oğlu" },
                 { "stein", "gil" },
@@ -355,9 +355,9 @@ public class EndlessAct2Mod
             // 10 entries. Each full name is then crossed with 6 prefixes: 390 × 6 = 2,340 prefixed
             // names, also with 10 entries each. That gives 3,900 + 23,400 = 27,300 registrations.
             // Adding one first name adds 13 × 7 × 10 = 910 entries.
-            foreach (var firstname in name)
+            foreach (var firstname in firstNames)
             {
-                foreach (var lastname in last)
+                foreach (var lastname in lastNames)
                 {
                     // The English and Turkish names are built in the same order from matching
                     // parts. For example, "Bolt" + "son" gives "Boltson", and "Cıvata" + "oğlu"
@@ -378,14 +378,14 @@ public class EndlessAct2Mod
 
                     // Prefixes are applied only to names that already have an ending. A prefix on
                     // a bare first name, such as "Sir Barry", gets no entry.
-                    foreach (var barell in prefix)
+                    foreach (var prefixPart in prefix)
                     {
                         // The prefix goes in front of the finished full name. For example, "Mac" +
                         // "Boltson" gives "MacBoltson", translated as "SavarCıvataoğlu". With a
                         // spaced prefix, "Von " + "Gear" + " II" gives "Von Gear II", translated
                         // as "Usta Dişli II".
-                        var prefixedName = barell.Key + fullName;
-                        var translatedPrefixedName = barell.Value + translatedName;
+                        var prefixedName = prefixPart.Key + fullName;
+                        var translatedPrefixedName = prefixPart.Value + translatedName;
                         // These ten entries repeat the unprefixed set above with the prefixed
                         // name, in the same order and with the same sentence shapes. A taunt added
                         // or changed in one block has to be mirrored in the other.

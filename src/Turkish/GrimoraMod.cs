@@ -5,9 +5,9 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish;
 public partial class GrimoraMod
 {
     
-    public static void RegisterCard(string en, string zh)
+    public static void RegisterCard(string en, string tr)
     {
         // Throws ArgumentException if the same English name is registered twice.
-        Cards.Add(en, zh);
+        Cards.Add(en, tr);
     }
 }

@@ -431,11 +431,11 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                 // when this loop is reached. An entry added to it after this point gets none of
                 // these derived names. Each entry yields 105 registrations: one skeleton name, the
                 // Beta, Lesser and Elder forms, and 101 numbered versions.
-                string skeleportCard;
+                string skeleName;
                 // Both strings are declared without a value. C# definite assignment then requires
                 // every branch below to set both before they are used, so any new branch must
                 // assign them too.
-                string skeleportExoCard;
+                string localizedSkeleName;
                 // TURKISH ONLY: Skele-E requires a hyphen instead of a space
                 if (card.Key != null && card.Key.ToLowerInvariant().Contains("skel-e"))
                 {
@@ -444,19 +444,19 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
                     // key skips the test and falls to the else branch, where interpolation gives
                     // just "Skele " with nothing after it. The English side here is "Skel-E-"
                     // followed by the whole key with every space turned into a hyphen.
-                    skeleportCard = "Skel-E-" + card.Key.Replace(" ", "-");
+                    skeleName = "Skel-E-" + card.Key.Replace(" ", "-");
                     // Turkish puts the descriptor after the name. This branch appends " İskelet",
                     // where the other branch appends " Dış İskelet".
-                    skeleportExoCard = card.Value + " İskelet";
+                    localizedSkeleName = card.Value + " İskelet";
                 }
                 else
                 {
                     // Example: key "Gunbot" with value "Silah Botu" registers "Skele Gunbot" as
                     // "Silah Botu Dış İskelet". The English prefix becomes a Turkish suffix.
-                    skeleportCard = $"Skele {card.Key}";
-                    skeleportExoCard = card.Value + " Dış İskelet";
+                    skeleName = $"Skele {card.Key}";
+                    localizedSkeleName = card.Value + " Dış İskelet";
                 }
-                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, skeleportCard, skeleportExoCard, Language.Turkish);
+                SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, skeleName, localizedSkeleName, Language.Turkish);
                 // The prefix and the name are translated separately, so "Lesser Gunbot" becomes
                 // "Küçük Silah Botu" and "Elder Gunbot" becomes "Yaşlı Silah Botu". Beta is left
                 // as Beta. Turkish adjectives come before the noun, so the prefix keeps its place.

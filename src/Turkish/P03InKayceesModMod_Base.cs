@@ -8,25 +8,25 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
         public static Dictionary<string, string> Mods = new Dictionary<string, string>();
         public static Dictionary<string, string> Cards = new Dictionary<string, string>();
         public static Dictionary<string, string> CardParts = new Dictionary<string, string>();
-        public static void RegisterConsumable(string en, string zh)
+        public static void RegisterConsumable(string en, string tr)
         {
             // Add throws when the English text is already registered, so a duplicate entry fails
             // here. RegisterMod behaves the same way.
-            Consumables.Add(en, zh);
+            Consumables.Add(en, tr);
         }
-        public static void RegisterMod(string en, string zh)
+        public static void RegisterMod(string en, string tr)
         {
-            Mods.Add(en, zh);
+            Mods.Add(en, tr);
         }
-        public static void RegisterCard(string en, string zh)
+        public static void RegisterCard(string en, string tr)
         {
             // The indexer overwrites instead, so a repeated English key keeps the last
             // translation. RegisterCardPart does the same.
-            Cards[en] = zh;
+            Cards[en] = tr;
         }
-        public static void RegisterCardPart(string en, string zh)
+        public static void RegisterCardPart(string en, string tr)
         {
-            CardParts[en] = zh;
+            CardParts[en] = tr;
         }
     }
 }

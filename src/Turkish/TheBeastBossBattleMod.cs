@@ -16,7 +16,7 @@ public class TheBeastBossBattleMod
 	public static void RegisterTranslations()
 	{
 		// Written to the Unity log once, before any line is registered.
-		Debug.Log((object)"Registering Translations for The_Beast_Boss_Battle Mod");
+		Debug.Log("Registering Translations for The_Beast_Boss_Battle Mod");
 		// The English argument is the text this Turkish line is paired with. Keep it exactly as
 		// the expansion writes it, with the same spelling, case and punctuation, even where the
 		// Turkish side reads differently.

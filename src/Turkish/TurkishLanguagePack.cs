@@ -460,8 +460,7 @@ internal static class TurkishLanguagePack
             }
 
             string englishBase = englishArticle + " " + card.DisplayedName + " is created in your hand. " + englishCardDescription;
-            string localizedName = card.DisplayedNameLocalized;
-            string targetLocalizedBase = localizedFragment + " " + localizedName + " kartı oluşur. " + localizedCardDescription;
+            string targetLocalizedBase = localizedFragment + " " + card.DisplayedNameLocalized + " kartı oluşur. " + localizedCardDescription;
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, englishBase, targetLocalizedBase, Language.Turkish);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "While " + card.DisplayedNameLocalized + " is on the board, remove ally Terrain and Pelt cards and transform the rest into random Apostles.", card.DisplayedNameLocalized + " oyun alanındayken dost Arazi ve Post kartlarını kaldırın ve kalanları rastgele Havarilere dönüştürün.", Language.Turkish);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "[c:bR]The Clock[c:] and your [c:bR]" + card.DisplayedNameLocalized + "[c:] will remain in that abandoned time.", "[c:bR]Saat[c:] ve [c:bR]" + card.DisplayedNameLocalized + "[c:] kartın o terk edilmiş zamanda kalacak.", Language.Turkish);

@@ -17,7 +17,7 @@ public class WildernessLegendMod
 	{
 		// Written to the Unity log on each run of this method, which marks where this set's
 		// registration starts.
-		Debug.Log((object)"Registering Translations for WildernessLegend Mod");
+		Debug.Log("Registering Translations for WildernessLegend Mod");
 		// Every call below passes this same identifier, so changing it here changes it for all
 		// entries in this file at once.
 		string guid = "telbeza.inscryption.mods_simplified_chinese_language_pack";
