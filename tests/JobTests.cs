@@ -15,7 +15,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>One test a job of the plug-in, through the plug-in as the example starts it.</summary>
+    /// <summary>One test a job, through the plug-in as the example starts it.</summary>
     [Collection("plugin")]
     public class JobTests
     {
