@@ -63,6 +63,7 @@ namespace Tests
 
             Assert.Equal(antber, Localization.Translate("Antber"));
             Assert.Equal(lastTranslated, Localization.Translate(last));
+            Assert.Contains("6", Localization.Translate("At the end of the owner's turn, [creature] will deal 2 damage to the owner in exchange for a 0 to 6 increase in stats. Failing to pay this cost will result in death."));
         }
 
         [Fact]

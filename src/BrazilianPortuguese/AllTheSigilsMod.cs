@@ -547,7 +547,7 @@ namespace SimplifiedChineseLanguagePack.Languages.BrazilianPortuguese
 
             //Life Gambler
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Life Gambler", "Apostador Vital", Language.BrazilianPortuguese);
-            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "At the end of the owner's turn, [creature] will deal 2 damage to the owner in exchange for a 0 to 6 increase in stats. Failing to pay this cost will result in death.", "No fim do turno de seu dono, [creature] ganha de 0 a 5 pontos distribuídos aleatoriamente entre ataque e vida, depois causa 2 de dano a seu dono. Esse custo pode levar o dono à derrota.", Language.BrazilianPortuguese);
+            SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "At the end of the owner's turn, [creature] will deal 2 damage to the owner in exchange for a 0 to 6 increase in stats. Failing to pay this cost will result in death.", "No fim do turno de seu dono, [creature] ganha de 0 a 6 pontos distribuídos aleatoriamente entre ataque e vida, depois causa 2 de dano a seu dono. Esse custo pode levar o dono à derrota.", Language.BrazilianPortuguese);
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Your blood, their strength!", "Seu sangue, a força deles!", Language.BrazilianPortuguese);
 
             //Linguist

@@ -1372,7 +1372,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Italian
 					"telbeza.inscryption.mods_simplified_chinese_language_pack",
 					null,
 					"At the end of the owner's turn, [creature] will deal 2 damage to the owner in exchange for a 0 to 6 increase in stats. Failing to pay this cost will result in death.",
-					"Alla fine del turno del suo proprietario, [creature] ottiene da 0 a 5 punti distribuiti casualmente tra attacco e salute, poi infligge 2 danni al giocatore. Questi danni possono farti perdere la partita.", Language.Italian);
+					"Alla fine del turno del suo proprietario, [creature] ottiene da 0 a 6 punti distribuiti casualmente tra attacco e salute, poi infligge 2 danni al giocatore. Questi danni possono farti perdere la partita.", Language.Italian);
 
 					SimplifiedChineseLanguagePackPlugin.Translate(
 					"telbeza.inscryption.mods_simplified_chinese_language_pack",

@@ -15,7 +15,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Italian
             // Writes a line to the Unity log so it can be confirmed that this registration ran.
             UnityEngine.Debug.Log("Registering Translations for NewSpellCardToolkit Mod");
 
-            // Every call passes the same identifier, a null second argument and Language.ITALIAN.
+            // Every call passes the same identifier, a null second argument and Language.Italian.
             // Keep these identical when adding entries so all pairs are registered the same way.
             SimplifiedChineseLanguagePackPlugin.Translate("telbeza.inscryption.mods_simplified_chinese_language_pack", null, "Attack Up", "Attacco aumentato", Language.Italian);
 

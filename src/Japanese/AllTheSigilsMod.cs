@@ -369,7 +369,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Japanese
 			SimplifiedChineseLanguagePackPlugin.Translate(modPrefix, null, "When [creature] attacks it will also attack the space on the left of the attacked slot.", "[creature]は攻撃時、攻撃先のスロットの左のマスも攻撃する。", Language.Japanese);
 			//Life Gambler
 			SimplifiedChineseLanguagePackPlugin.Translate(modPrefix, null, "Life Gambler", "命の賭博師", Language.Japanese);
-			SimplifiedChineseLanguagePackPlugin.Translate(modPrefix, null, "At the end of the owner's turn, [creature] will deal 2 damage to the owner in exchange for a 0 to 6 increase in stats. Failing to pay this cost will result in death.", "所有者のターン終了時、[creature]は能力値を合計0から5増やし、その後プレイヤーに2ダメージを与える。この代価に耐えられなければプレイヤーは敗北する。", Language.Japanese);
+			SimplifiedChineseLanguagePackPlugin.Translate(modPrefix, null, "At the end of the owner's turn, [creature] will deal 2 damage to the owner in exchange for a 0 to 6 increase in stats. Failing to pay this cost will result in death.", "所有者のターン終了時、[creature]は能力値を合計0から6増やし、その後プレイヤーに2ダメージを与える。この代価に耐えられなければプレイヤーは敗北する。", Language.Japanese);
 			SimplifiedChineseLanguagePackPlugin.Translate(modPrefix, null, "Your blood, their strength!", "君の血が、彼らの力になる！", Language.Japanese);
 			//Linguist
 			SimplifiedChineseLanguagePackPlugin.Translate(modPrefix, null, "Linguist", "言語学者", Language.Japanese);

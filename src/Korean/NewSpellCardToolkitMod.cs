@@ -10,7 +10,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Korean
 	{
 		/// <summary>
 		/// Every call uses the same language-pack identifier, a null second argument and
-		/// Language.KOREAN. A new entry should copy that pattern and change only the two phrases.
+		/// Language.Korean. A new entry should copy that pattern and change only the two phrases.
 		/// </summary>
 		public static void RegisterTranslations()
 		{

@@ -1690,7 +1690,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Russian
             SimplifiedChineseLanguagePackPlugin.Translate(
                 PluginGuid, null,
                 "At the end of the owner's turn, [creature] will deal 2 damage to the owner in exchange for a 0 to 6 increase in stats. Failing to pay this cost will result in death.",
-                "В конце хода владельца [creature] получает от 0 до 5 очков, случайно распределённых между силой и здоровьем, а затем наносит владельцу 2 урона. Эта цена может привести владельца к поражению.",
+                "В конце хода владельца [creature] получает от 0 до 6 очков, случайно распределённых между силой и здоровьем, а затем наносит владельцу 2 урона. Эта цена может привести владельца к поражению.",
                 Language.Russian
             );
             

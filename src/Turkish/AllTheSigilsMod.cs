@@ -1171,7 +1171,7 @@ namespace SimplifiedChineseLanguagePack.Languages.Turkish
 			SimplifiedChineseLanguagePackPlugin.Translate(
 				"telbeza.inscryption.mods_simplified_chinese_language_pack", null,
 				"At the end of the owner's turn, [creature] will deal 2 damage to the owner in exchange for a 0 to 6 increase in stats. Failing to pay this cost will result in death.",
-				"Sahibinin turunun sonunda [creature] saldırı ve can arasında rastgele dağıtılan 0 ile 5 arasında puan kazanır, ardından sahibine 2 hasar verir. Bu bedel sahibinin yenilgisine yol açabilir.",
+				"Sahibinin turunun sonunda [creature] saldırı ve can arasında rastgele dağıtılan 0 ile 6 arasında puan kazanır, ardından sahibine 2 hasar verir. Bu bedel sahibinin yenilgisine yol açabilir.",
 				Language.Turkish);
 			SimplifiedChineseLanguagePackPlugin.Translate(
 				"telbeza.inscryption.mods_simplified_chinese_language_pack", null,
